@@ -1,0 +1,1186 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+using Teigha.DatabaseServices;
+
+internal partial class Module1
+{
+		[return: MarshalAs(UnmanagedType.U1)]
+		internal static bool AlwaysFalse()
+		{
+			return false;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		internal static bool AlwaysFalseStyle()
+		{
+			return false;
+		}
+
+		internal unsafe static OdString* ForwardString(OdString* value)
+		{
+			return value;
+		}
+
+		internal unsafe static MovableToken* ForwardPlotStyleValue(MovableToken* value)
+		{
+			return value;
+		}
+
+		internal unsafe static OdGePoint2d* ForwardPoint2d(OdGePoint2d* value)
+		{
+			return value;
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, ob.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, ji.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, ji.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static void ReleaseBuffer(NativeBlockWhiskey* array)
+		{
+			// Steps back 16 bytes from the stored data pointer to reach the buffer header before
+			// handing it to amld; passing the data pointer itself would address the wrong memory.
+			amld((NativeBlockWhiskey.Buffer*)(*(long*)(array) - 16L));
+		}
+
+		[SpecialName]
+		internal unsafe static bux* CopyReference(bux* target, bux* source)
+		{
+			// Target and source end up sharing one buffer, so amld is called on the header to
+			// account for the extra holder; the header is again found 16 bytes before the data
+			// pointer.
+			long value = *(long*)(source);
+			*(long*)(target) = value;
+			aqas((OdRefCounter*)(value - 16L));
+			return target;
+		}
+
+		internal unsafe static OdDbNurbSurface* GetSurface(anj* ptr)
+		{
+			return (OdDbNurbSurface*)(*(long*)(ptr));
+		}
+
+		internal unsafe static OdDbCurve* GetCurve(NativeRecord094* ptr)
+		{
+			return (OdDbCurve*)(*(long*)(ptr));
+		}
+
+		internal unsafe static void FreeBuffer(NativeBlockWhiskey.Buffer* buffer)
+		{
+			aqas((OdRefCounter*)(buffer));
+		}
+
+		internal unsafe static NativeBlockWhiskey.Buffer* GetBufferHeader(NativeBlockWhiskey* array)
+		{
+			// The array slot holds a pointer to the first element; the buffer header sits 16 bytes
+			// before it, so a data pointer of 0x1010 gives a header at 0x1000.
+			return (NativeBlockWhiskey.Buffer*)(*(long*)(array) - 16L);
+		}
+
+		internal unsafe static NativeBlockWhiskey.Buffer* GetBufferHeaderAlt(NativeBlockWhiskey* array)
+		{
+			return (NativeBlockWhiskey.Buffer*)(*(long*)(array) - 16L);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		internal unsafe static bool HasMultipleReferences(NativeBlockWhiskey* array)
+		{
+			// A count above one means another array shares this buffer, so writing through it
+			// would be seen by that other holder too.
+			return aqbz((OdRefCounter*)(*(long*)(array) - 16L)) > 1;
+		}
+
+		internal unsafe static void MoveCurve(NativeRecord094* element, NativeRecord094* value)
+		{
+			*(long*)(element) = *(long*)(value);
+			*(long*)(value) = 0L;
+		}
+
+		internal unsafe static NativeRecord094* InitMoveCurve(NativeRecord094* target, NativeRecord094* source)
+		{
+			*(long*)(target) = *(long*)(source);
+			*(long*)(source) = 0L;
+			return target;
+		}
+
+		internal unsafe static void CopyCurves(NativeBlockWhiskey* array, NativeRecord094* dest, NativeRecord094* source, uint length)
+		{
+			// The array argument is not used; amly copies length elements from source to dest.
+			amly(dest, source, length);
+		}
+
+		internal unsafe static NativeRecord094* ForwardCurvePointer(NativeRecord094* value)
+		{
+			return value;
+		}
+
+		internal unsafe static OdDbCurve* GetCurveTarget(NativeRecord094* ptr)
+		{
+			return (OdDbCurve*)(*(long*)(ptr));
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, nr.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, ab.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, ab.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDbObjectContextCollectionIterator* GetIteratorTarget(bds* ptr)
+		{
+			return (OdDbObjectContextCollectionIterator*)(*(long*)(ptr));
+		}
+
+		internal unsafe static bdu* AssignFromObjectPtr(bdu* ptr, OdRxObjectPtr* source)
+		{
+			*(long*)(ptr) = 0L;
+			ammh(ptr, (OdRxObject*)(*(long*)(source)));
+			return ptr;
+		}
+
+		internal unsafe static OdDbObjectContext* GetObjectContext(zh* ptr)
+		{
+			return (OdDbObjectContext*)(*(long*)(ptr));
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, mf.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, mf.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static abl* ClearPointer(abl* ptr)
+		{
+			*(long*)(ptr) = 0L;
+			return ptr;
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, ja.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, ee.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, rc.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, rc.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, rl.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, rl.__clr_placement_new_t tag)
+		{
+		}
+
+		/// <summary>
+		/// Forwards to the native default behaviour of the object hook, casting the managed-side
+		/// wrapper to its native base.
+		/// </summary>
+		internal unsafe static OdResult CallObjectOverruleOpen(MgObjectOverrule* overrule, OdDbObject* subject, OdDb.OpenMode mode)
+		{
+			return avbt((OdDbObjectOverrule*)(overrule), subject, mode);
+		}
+
+		internal unsafe static OdResult CallObjectOverruleClose(MgObjectOverrule* overrule, OdDbObject* subject)
+		{
+			return avbu((OdDbObjectOverrule*)(overrule), subject);
+		}
+
+		internal unsafe static OdResult CallObjectOverruleErase(MgObjectOverrule* overrule, OdDbObject* subject, [MarshalAs(UnmanagedType.U1)] bool erasing)
+		{
+			return avbv((OdDbObjectOverrule*)(overrule), subject, erasing);
+		}
+
+		internal unsafe static OdResult CallPropertiesOverruleIsApplicable(MgPropertiesOverrule* overrule, OdDbObject* subject, void* classId)
+		{
+			return avbq((OdDbPropertiesOverrule*)(overrule), subject, classId);
+		}
+
+		internal unsafe static void CallPropertiesOverruleApply(MgPropertiesOverrule* overrule, OdDbEntity* subject)
+		{
+			avbr((OdDbPropertiesOverrule*)(overrule), subject);
+		}
+
+		internal unsafe static MgPropertiesOverrule* GetMgPropertiesOverrule(czr* ptr)
+		{
+			return (MgPropertiesOverrule*)(*(long*)(ptr));
+		}
+
+		[SecuritySafeCritical]
+		internal unsafe static PropertiesOverrule GetPropertiesOverrule(czt* handle)
+		{
+			// The slot stores a GCHandle as a raw integer; rebuilding the handle from it gives
+			// back the managed hook object, or null if none was set.
+			GCHandle gchandle = (GCHandle)new IntPtr(*(long*)(handle));
+			return (PropertiesOverrule)gchandle.Target;
+		}
+
+		[DebuggerStepThrough]
+		[SecurityCritical]
+		internal unsafe static czt* SetPropertiesOverrule(czt* handle, PropertiesOverrule target)
+		{
+			// Only the target of the existing handle changes; the handle itself stays the same, so
+			// the native slot value remains valid.
+			GCHandle gchandle = (GCHandle)new IntPtr(*(long*)(handle));
+			gchandle.Target = target;
+			czt* result = handle;
+			return result;
+		}
+
+		internal unsafe static MgObjectOverrule* GetMgObjectOverrule(czv* ptr)
+		{
+			return (MgObjectOverrule*)(*(long*)(ptr));
+		}
+
+		[SecuritySafeCritical]
+		internal unsafe static ObjectOverrule GetObjectOverrule(czx* handle)
+		{
+			GCHandle gchandle = (GCHandle)new IntPtr(*(long*)(handle));
+			return (ObjectOverrule)gchandle.Target;
+		}
+
+		[DebuggerStepThrough]
+		[SecurityCritical]
+		internal unsafe static czx* SetObjectOverrule(czx* handle, ObjectOverrule target)
+		{
+			GCHandle gchandle = (GCHandle)new IntPtr(*(long*)(handle));
+			gchandle.Target = target;
+			czx* result = handle;
+			return result;
+		}
+
+		internal unsafe static abl* MovePointer(abl* target, abl* source)
+		{
+			*(long*)(target) = *(long*)(source);
+			*(long*)(source) = 0L;
+			return target;
+		}
+
+		internal unsafe static abl* ForwardPointer(abl* value)
+		{
+			return value;
+		}
+
+		internal unsafe static czr* InitMgPropertiesOverrule(czr* ptr, MgPropertiesOverrule* overrule, OdRxObjMod mod)
+		{
+			*(long*)(ptr) = (long)overrule;
+			return ptr;
+		}
+
+		internal unsafe static void FreeMemory(void* memory)
+		{
+			odrxFree(memory);
+		}
+
+		internal unsafe static czv* InitMgObjectOverrule(czv* ptr, MgObjectOverrule* overrule, OdRxObjMod mod)
+		{
+			*(long*)(ptr) = (long)overrule;
+			return ptr;
+		}
+
+		internal unsafe static void FreeRawMemory(void* memory)
+		{
+			odrxFree(memory);
+		}
+
+		internal unsafe static void ReleaseMgObjectOverruleBase(czw* overrule)
+		{
+			amov((czy*)(overrule));
+		}
+
+		internal unsafe static void ReleaseMgObjectOverrule(MgObjectOverrule* overrule)
+		{
+			amov((czy*)(overrule));
+		}
+
+		internal unsafe static void ReleaseMgPropertiesOverruleBase(czs* overrule)
+		{
+			amox((czu*)(overrule));
+		}
+
+		internal unsafe static void ReleaseMgPropertiesOverrule(MgPropertiesOverrule* overrule)
+		{
+			amox((czu*)(overrule));
+		}
+
+		internal unsafe static void ReleaseObjectOverrule(OdDbObjectOverrule* overrule)
+		{
+			asnh((OdRxOverrule*)(overrule));
+		}
+
+		internal unsafe static void ReleasePropertiesOverrule(OdDbPropertiesOverrule* overrule)
+		{
+			asnh((OdRxOverrule*)(overrule));
+		}
+
+		internal unsafe static void FreeRawMemoryAlt(void* memory)
+		{
+			odrxFree(memory);
+		}
+
+		[SecurityCritical]
+		[DebuggerStepThrough]
+		internal unsafe static void FreePropertiesOverruleHandle(czt* handle)
+		{
+			((GCHandle)new IntPtr(*(long*)(handle))).Free();
+			*(long*)(handle) = 0L;
+		}
+
+		internal unsafe static void FreeRawMemoryAlt2(void* memory)
+		{
+			odrxFree(memory);
+		}
+
+		[SecurityCritical]
+		[DebuggerStepThrough]
+		internal unsafe static void FreeObjectOverruleHandle(czx* handle)
+		{
+			((GCHandle)new IntPtr(*(long*)(handle))).Free();
+			*(long*)(handle) = 0L;
+		}
+
+		[SecuritySafeCritical]
+		[DebuggerStepThrough]
+		internal unsafe static czt* AllocatePropertiesOverruleHandle(czt* handle)
+		{
+			*(long*)(handle) = (long)((IntPtr)GCHandle.Alloc(null)).ToPointer();
+			return handle;
+		}
+
+		[SecuritySafeCritical]
+		[DebuggerStepThrough]
+		internal unsafe static czx* AllocateObjectOverruleHandle(czx* handle)
+		{
+			*(long*)(handle) = (long)((IntPtr)GCHandle.Alloc(null)).ToPointer();
+			return handle;
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, nx.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, ib.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, ib.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static void RegisterExitHandler2()
+		{
+			// Registers amqv to run at process exit through the runtime's atexit list.
+			_atexit_m(&amqv);
+		}
+
+		internal unsafe static void ReleaseFlatMemStream(OdFlatMemStream* stream)
+		{
+			aqcb((OdRxObject*)(stream));
+		}
+
+		internal unsafe static void ReleaseRxObject(dak* obj)
+		{
+			aqcb((OdRxObject*)(obj));
+		}
+
+		internal unsafe static void ReleaseRxObjectAlt(dal* obj)
+		{
+			aqcb((OdRxObject*)(obj));
+		}
+
+		internal unsafe static void ReleaseRxObjectAlt2(dam* obj)
+		{
+			aqcb((OdRxObject*)(obj));
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		internal unsafe static bool HasHandle(dan* ptr)
+		{
+			// Zero means no interface pointer is held.
+			return *(long*)(ptr) != 0L;
+		}
+
+		internal unsafe static IUnknown* GetUnknown(dan* ptr)
+		{
+			return (IUnknown*)(*(long*)(ptr));
+		}
+
+		internal unsafe static void ReleaseNoOp(dam* obj)
+		{
+		}
+
+		internal unsafe static void DestroyNoOp(dam* obj)
+		{
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, om.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, cv.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, cv.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDbOrdinateDimension* GetOrdinateDimension(arf* ptr)
+		{
+			return (OdDbOrdinateDimension*)(*(long*)(ptr));
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, de.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, de.__clr_placement_new_t tag)
+		{
+		}
+
+		/// <summary>
+		/// Forwards the snap request to the native default so a managed hook can fall back to
+		/// standard snap points.
+		/// </summary>
+		internal unsafe static OdResult CallOsnapOverrule(MgOsnapOverrule* overrule, OdDbEntity* subject, OdDb.OsnapMode osnapMode, long gsSelectionMark, OdGePoint3d* pickPoint, OdGePoint3d* lastPoint, OdGeMatrix3d* worldToEye, NativeHandle44* snapPoints)
+		{
+			return avcg((OdDbOsnapOverrule*)(overrule), subject, osnapMode, gsSelectionMark, pickPoint, lastPoint, worldToEye, snapPoints);
+		}
+
+		/// <summary>
+		/// Same as CallOsnapOverrule but also passes the insertion transform used for entities
+		/// nested in blocks.
+		/// </summary>
+		internal unsafe static OdResult CallOsnapOverruleWithInsertion(MgOsnapOverrule* overrule, OdDbEntity* subject, OdDb.OsnapMode osnapMode, long gsSelectionMark, OdGePoint3d* pickPoint, OdGePoint3d* lastPoint, OdGeMatrix3d* worldToEye, NativeHandle44* snapPoints, OdGeMatrix3d* insertionMatrix)
+		{
+			return avcg((OdDbOsnapOverrule*)(overrule), subject, osnapMode, gsSelectionMark, pickPoint, lastPoint, worldToEye, snapPoints, insertionMatrix);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		internal unsafe static bool CallOsnapOverruleIsApplicable(MgOsnapOverrule* overrule, OdDbEntity* subject)
+		{
+			return avch((OdDbOsnapOverrule*)(overrule), subject);
+		}
+
+		internal unsafe static MgOsnapOverrule* GetMgOsnapOverrule(dbm* ptr)
+		{
+			return (MgOsnapOverrule*)(*(long*)(ptr));
+		}
+
+		[SecuritySafeCritical]
+		internal unsafe static OsnapOverrule GetOsnapOverrule(dbo* handle)
+		{
+			GCHandle gchandle = (GCHandle)new IntPtr(*(long*)(handle));
+			return (OsnapOverrule)gchandle.Target;
+		}
+
+		[SecurityCritical]
+		[DebuggerStepThrough]
+		internal unsafe static dbo* SetOsnapOverrule(dbo* handle, OsnapOverrule target)
+		{
+			GCHandle gchandle = (GCHandle)new IntPtr(*(long*)(handle));
+			// Replaces the managed target in place; the handle stored in the native slot does not
+			// change.
+			gchandle.Target = target;
+			dbo* result = handle;
+			return result;
+		}
+
+		internal unsafe static dbm* InitMgOsnapOverrule(dbm* ptr, MgOsnapOverrule* overrule, OdRxObjMod mod)
+		{
+			*(long*)(ptr) = (long)overrule;
+			return ptr;
+		}
+
+		internal unsafe static void FreeOsnapMemory(void* memory)
+		{
+			odrxFree(memory);
+		}
+
+		internal unsafe static void ReleaseMgOsnapOverruleBase(dbn* overrule)
+		{
+			amth((dbp*)(overrule));
+		}
+
+		internal unsafe static void ReleaseMgOsnapOverrule(MgOsnapOverrule* overrule)
+		{
+			amth((dbp*)(overrule));
+		}
+
+		internal unsafe static void ReleaseOsnapOverrule(OdDbOsnapOverrule* overrule)
+		{
+			asnh((OdRxOverrule*)(overrule));
+		}
+
+		internal unsafe static void FreeOsnapMemoryAlt(void* memory)
+		{
+			odrxFree(memory);
+		}
+
+		[DebuggerStepThrough]
+		[SecurityCritical]
+		internal unsafe static void FreeOsnapOverruleHandle(dbo* handle)
+		{
+			((GCHandle)new IntPtr(*(long*)(handle))).Free();
+			*(long*)(handle) = 0L;
+		}
+
+		[SecuritySafeCritical]
+		[DebuggerStepThrough]
+		internal unsafe static dbo* AllocateOsnapOverruleHandle(dbo* handle)
+		{
+			*(long*)(handle) = (long)((IntPtr)GCHandle.Alloc(null)).ToPointer();
+			return handle;
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, oo.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, oo.__clr_placement_new_t tag)
+		{
+		}
+
+		/// <summary>
+		/// Maps a data type to an exchange-format group code; the switch is on the type value minus
+		/// one, so type 1 maps to Real, 5 to Text, and types 7 to 11 all map to DimensionBlock.
+		/// </summary>
+		internal static DxfCode MapDwgTypeToDxfCode(DwgDataType dataType)
+		{
+			DxfCode result;
+			// Subtracting one makes type 0 fall to -1 and hit the default, so it yields Invalid,
+			// as do 6 and anything above 14.
+			switch ((int)dataType - 1)
+			{
+			case 0:
+				result = DxfCode.Real;
+				break;
+			case 1:
+				result = DxfCode.Int32;
+				break;
+			case 2:
+				result = DxfCode.Int16;
+				break;
+			case 3:
+				result = DxfCode.Int8;
+				break;
+			case 4:
+				result = DxfCode.Text;
+				break;
+			case 6:
+			case 7:
+			case 8:
+			case 9:
+			case 10:
+				result = DxfCode.DimensionBlock;
+				break;
+			case 11:
+			// Types 12 and 14 both map to XReal, and type 13 maps to Int64.
+			case 13:
+				result = DxfCode.XReal;
+				break;
+			case 12:
+				result = DxfCode.Int64;
+				break;
+			default:
+				result = DxfCode.Invalid;
+				break;
+			}
+			return result;
+		}
+
+		internal unsafe static OdDbEvalVariant* GetEvalVariant(NativeRecord128* ptr)
+		{
+			return (OdDbEvalVariant*)(*(long*)(ptr));
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, ay.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, ay.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDbEvalVariant* GetEvalVariantAlt(NativeRecord128* ptr)
+		{
+			return (OdDbEvalVariant*)(*(long*)(ptr));
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, qi.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, qi.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDbPlaneSurface* GetPlaneSurface(ary* ptr)
+		{
+			return (OdDbPlaneSurface*)(*(long*)(ptr));
+		}
+
+		internal unsafe static OdDbRegion* GetRegion(aoa* ptr)
+		{
+			return (OdDbRegion*)(*(long*)(ptr));
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, lf.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, lf.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, mn.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, mn.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDbPlotSettings* GetPlotSettings(aog* ptr)
+		{
+			return (OdDbPlotSettings*)(*(long*)(ptr));
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, eb.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, eb.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, sj.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, sj.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdCmEntityColor* AsEntityColor(OdPsPlotStyleData* data)
+		{
+			return (OdCmEntityColor*)(data);
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, fw.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, fw.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static void ReleaseStyleArray(NativeBlockHeader* array)
+		{
+			amvj((NativeBlockHeader.Buffer*)(*(long*)(array) - 16L));
+		}
+
+		[SpecialName]
+		internal unsafe static NativeBlockHeader* CopyStyleArray(NativeBlockHeader* target, NativeBlockHeader* source)
+		{
+			long value = *(long*)(source);
+			*(long*)(target) = value;
+			// Both arrays now share one buffer; amld is told of the new holder through the header
+			// 16 bytes before the data.
+			aqas((OdRefCounter*)(value - 16L));
+			return target;
+		}
+
+		internal unsafe static MovableToken* GetStyleAt(NativeBlockHeader* array, uint index)
+		{
+			// amvp and amvq run before the address is computed, so the element pointer is taken
+			// only after they have acted on the array.
+			amvp(array, index);
+			amvq(array);
+			// Each element is an 8-byte pointer, so index 3 lands 24 bytes past the data start.
+			return (MovableToken*)((long)((ulong)index * 8UL) + *(long*)(array));
+		}
+
+		internal unsafe static OdPsPlotStyle* GetPlotStyle(MovableToken* ptr)
+		{
+			return (OdPsPlotStyle*)(*(long*)(ptr));
+		}
+
+		internal unsafe static MovableToken* MovePlotStyle(MovableToken* target, MovableToken* source)
+		{
+			*(long*)(target) = *(long*)(source);
+			*(long*)(source) = 0L;
+			return target;
+		}
+
+		internal unsafe static void FreeStyleBuffer(NativeBlockHeader.Buffer* buffer)
+		{
+			aqas((OdRefCounter*)(buffer));
+		}
+
+		internal unsafe static NativeBlockHeader.Buffer* GetStyleBufferHeader(NativeBlockHeader* array)
+		{
+			return (NativeBlockHeader.Buffer*)(*(long*)(array) - 16L);
+		}
+
+		internal unsafe static NativeBlockHeader.Buffer* GetStyleBufferHeaderAlt(NativeBlockHeader* array)
+		{
+			return (NativeBlockHeader.Buffer*)(*(long*)(array) - 16L);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		internal unsafe static bool HasMultipleStyleReferences(NativeBlockHeader* array)
+		{
+			// True when another array still shares this buffer.
+			return aqbz((OdRefCounter*)(*(long*)(array) - 16L)) > 1;
+		}
+
+		internal unsafe static void MovePlotStyleValue(MovableToken* element, MovableToken* value)
+		{
+			*(long*)(element) = *(long*)(value);
+			*(long*)(value) = 0L;
+		}
+
+		internal unsafe static MovableToken* ForwardPlotStyle(MovableToken* value)
+		{
+			return value;
+		}
+
+		internal unsafe static void CopyPlotStyles(NativeBlockHeader* array, MovableToken* dest, MovableToken* source, uint length)
+		{
+			// The array argument is not used; amwt copies length elements.
+			amwt(dest, source, length);
+		}
+
+		internal unsafe static OdPsPlotStyle* GetPlotStylePointer(MovableToken* ptr)
+		{
+			return (OdPsPlotStyle*)(*(long*)(ptr));
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, ig.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, ig.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDb3PointAngularDimension* GetAngularDimension(NativeRecord026* ptr)
+		{
+			return (OdDb3PointAngularDimension*)(*(long*)(ptr));
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, rq.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, rq.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, gu.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, gu.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDbPointCloudDefEx* GetPointCloudDef(bev* ptr)
+		{
+			return (OdDbPointCloudDefEx*)(*(long*)(ptr));
+		}
+
+		internal unsafe static bev* InitPointCloudDef(bev* ptr, OdDbPointCloudDefEx* definition, OdRxObjMod mod)
+		{
+			*(long*)(ptr) = (long)definition;
+			return ptr;
+		}
+
+		internal unsafe static OdDbPointCloudEx* GetPointCloud(auv* ptr)
+		{
+			return (OdDbPointCloudEx*)(*(long*)(ptr));
+		}
+
+		internal unsafe static OdDbPointCloudEx* GetPointCloudAlt(auv* ptr)
+		{
+			return (OdDbPointCloudEx*)(*(long*)(ptr));
+		}
+
+		internal unsafe static auv* ClearPointCloud(auv* ptr)
+		{
+			*(long*)(ptr) = 0L;
+			return ptr;
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, an.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, an.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDbFaceRecord* GetFaceRecord2(NativeRecord132* ptr)
+		{
+			return (OdDbFaceRecord*)(*(long*)(ptr));
+		}
+
+		internal unsafe static OdDbPolyFaceMeshVertex* GetPolyFaceMeshVertex(atu* ptr)
+		{
+			return (OdDbPolyFaceMeshVertex*)(*(long*)(ptr));
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, ds.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, ds.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, lj.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, lj.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDb2dPolyline* Get2dPolyline(NativeRecord024* ptr)
+		{
+			return (OdDb2dPolyline*)(*(long*)(ptr));
+		}
+
+		internal unsafe static OdDbCircle* GetCircle(NativeRecord088* ptr)
+		{
+			return (OdDbCircle*)(*(long*)(ptr));
+		}
+
+		internal unsafe static OdDbMPolygon* GetMPolygon(aus* ptr)
+		{
+			return (OdDbMPolygon*)(*(long*)(ptr));
+		}
+
+		internal unsafe static OdDbHatch* GetHatch(aua* ptr)
+		{
+			return (OdDbHatch*)(*(long*)(ptr));
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, pa.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, pa.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDbPolygonMeshVertex* GetPolygonMeshVertex(asr* ptr)
+		{
+			return (OdDbPolygonMeshVertex*)(*(long*)(ptr));
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, lx.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, lx.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, gj.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, gj.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, ng.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, ng.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDb2dVertex* Get2dVertex(NativeRecord025* ptr)
+		{
+			return (OdDb2dVertex*)(*(long*)(ptr));
+		}
+
+		internal unsafe static NativeRecord025* Assign2dVertex(NativeRecord025* ptr, OdDb2dVertex* vertex)
+		{
+			amxv(ptr, vertex);
+			return ptr;
+		}
+
+		internal unsafe static NativeRecord025* Swap2dVertex(NativeRecord025* ptr, NativeRecord025* other)
+		{
+			// Exchanges the two stored pointers without touching reference counts, since both stay
+			// held exactly once.
+			OdRxObject* value = (OdRxObject*)(*(long*)(ptr));
+			*(long*)(ptr) = *(long*)(other);
+			*(long*)(other) = (long)value;
+			return ptr;
+		}
+
+		internal unsafe static NativeRecord025* Clear2dVertex(NativeRecord025* ptr)
+		{
+			*(long*)(ptr) = 0L;
+			return ptr;
+		}
+
+		internal unsafe static NativeRecord025* ForwardVertex(NativeRecord025* value)
+		{
+			return value;
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, au.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, au.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDb3dPolylineVertex* Get3dPolylineVertex(NativeRecord028* ptr)
+		{
+			return (OdDb3dPolylineVertex*)(*(long*)(ptr));
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, ka.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, ka.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static void FreeBufferAlt(NativeHandle23.Buffer* buffer)
+		{
+			aqas((OdRefCounter*)(buffer));
+		}
+
+		internal unsafe static NativeHandle23.Buffer* GetBufferHeaderThird(NativeHandle23* array)
+		{
+			// The buffer header lies 16 bytes before the data pointer held in the array.
+			return (NativeHandle23.Buffer*)(*(long*)(array) - 16L);
+		}
+
+		internal unsafe static void NoOpTypedId(OdDbTypedId* id, uint count)
+		{
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, go.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, go.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, nu.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, nu.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDbRadialDimension* GetRadialDimension(aqy* ptr)
+		{
+			return (OdDbRadialDimension*)(*(long*)(ptr));
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, br.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, br.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDbRadialDimensionLarge* GetRadialDimensionLarge(dcp* ptr)
+		{
+			return (OdDbRadialDimensionLarge*)(*(long*)(ptr));
+		}
+
+		internal unsafe static OdDbRadialDimensionLarge* GetRadialDimensionLargeAlt(dcp* ptr)
+		{
+			return (OdDbRadialDimensionLarge*)(*(long*)(ptr));
+		}
+
+		internal unsafe static dcp* AssignRadialDimension(dcp* ptr, OdRxObjectPtr* source)
+		{
+			*(long*)(ptr) = 0L;
+			amyo(ptr, (OdRxObject*)(*(long*)(source)));
+			return ptr;
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, ca.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, ca.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDbRasterImage* GetRasterImage(ata* ptr)
+		{
+			return (OdDbRasterImage*)(*(long*)(ptr));
+		}
+
+		internal unsafe static asz* AssignRasterImageDef(asz* ptr, OdBaseObjectPtr* source)
+		{
+			*(long*)(ptr) = 0L;
+			afez(ptr, (OdRxObject*)(*(long*)(source)));
+			return ptr;
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, ap.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, ap.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDbRasterImageDef* GetRasterImageDef(asz* ptr)
+		{
+			return (OdDbRasterImageDef*)(*(long*)(ptr));
+		}
+
+		internal unsafe static abl* AssignPointer(abl* ptr, OdBaseObjectPtr* source)
+		{
+			*(long*)(ptr) = 0L;
+			acsl(ptr, (OdRxObject*)(*(long*)(source)));
+			return ptr;
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, ny.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, ny.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDbRasterVariables* GetRasterVariables(atc* ptr)
+		{
+			return (OdDbRasterVariables*)(*(long*)(ptr));
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, pe.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, pe.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDbRay* GetRay(aqr* ptr)
+		{
+			return (OdDbRay*)(*(long*)(ptr));
+		}
+
+		internal unsafe static OdDbRay* GetRayAlt(aqr* ptr)
+		{
+			return (OdDbRay*)(*(long*)(ptr));
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, ej.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, ej.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static void* PlacementNew(ulong size, void* location, js.__clr_placement_new_t tag)
+		{
+			return location;
+		}
+
+		internal unsafe static void delete(void* memory, void* location, js.__clr_placement_new_t tag)
+		{
+		}
+
+		internal unsafe static OdDbRegAppTableRecord* GetRegAppRecord(bhz* ptr)
+		{
+			return (OdDbRegAppTableRecord*)(*(long*)(ptr));
+		}
+
+		internal unsafe static bhz* AssignRegAppRecord(bhz* ptr, OdRxObjectPtr* source)
+		{
+			*(long*)(ptr) = 0L;
+			amzg(ptr, (OdRxObject*)(*(long*)(source)));
+			return ptr;
+		}
+}

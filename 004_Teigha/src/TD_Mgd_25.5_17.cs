@@ -1,0 +1,1548 @@
+using System;
+using System.Runtime.InteropServices;
+
+internal unsafe partial class Module1
+{
+  /// <summary>
+  /// Identity helper: returns its argument unchanged, so any address given, including null, comes
+  /// back as it was.
+  /// </summary>
+  internal static unsafe OdGeEntity3d** ReturnEntity3dPointer(OdGeEntity3d** _Arg)
+  {
+    return _Arg;
+  }
+
+  /// <summary>
+  /// Swaps only the two stored pointers; the curves they lead to are not moved, copied or freed.
+  /// </summary>
+  internal static unsafe void SwapCurve2dPointers(OdGeCurve2d*** _Left, OdGeCurve2d*** _Right)
+  {
+    OdGeCurve2d** ptr = *_Left;
+    *_Left = *_Right;
+    *_Right = ptr;
+  }
+
+  internal static unsafe void SwapEntity3dPointers(OdGeEntity3d*** _Left, OdGeEntity3d*** _Right)
+  {
+    OdGeEntity3d** ptr = *_Left;
+    *_Left = *_Right;
+    *_Right = ptr;
+  }
+
+  internal static unsafe OdGeCurve2d*** ReturnCurve2dPointerRef(OdGeCurve2d*** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static unsafe OdGeEntity3d*** ReturnEntity3dPointerRef(OdGeEntity3d*** _Arg)
+  {
+    return _Arg;
+  }
+
+  /// <summary>
+  /// Placement form: no memory is allocated and size is ignored; the caller's storage at _Where is
+  /// returned as is for construction in place. The tag type only selects this overload.
+  /// </summary>
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    gh.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    hv.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  /// <summary>
+  /// Reads the first pointer-sized field of the holder as the wrapped entity; this depends on the
+  /// entity pointer sitting at offset 0 of the holder.
+  /// </summary>
+  internal static unsafe OdGeCurveCurveInt2d* ReadCurveCurveInt2dPointer(bzl* holder)
+  {
+    return *(OdGeCurveCurveInt2d**) holder;
+  }
+
+  /// <summary>
+  /// Bit 1 of flags decides whether memory is released after the entity is torn down; without it
+  /// only the teardown runs and the storage stays with the caller. Bit 4 then picks the release
+  /// path: clear frees through odrxFree, set goes through delete with a size of 8. The same pointer
+  /// is returned in every case, so callers must not use it after bit 1 was set.
+  /// </summary>
+  internal static unsafe void* DeleteCurveCurveInt2d(
+    OdGeCurveCurveInt2d* entity,
+    uint flags)
+  {
+    // Teardown runs before any free so the entity is still readable while it is dismantled;
+    // reversing the order would touch released memory.
+    arag((OdGeEntity2d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  /// <summary>
+  /// Runs the same teardown as DeleteCurveCurveInt2d but never frees, for entities whose storage is
+  /// owned elsewhere.
+  /// </summary>
+  internal static unsafe void ReleaseCurveCurveInt2d(
+    OdGeCurveCurveInt2d* entity)
+  {
+    arag((OdGeEntity2d*) entity);
+  }
+
+  internal static unsafe IntPtr CreateCurveCurveInt2dWrapper(
+    OdGeCurveCurveInt2d* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    bzm* nativeObjectBase = (bzm*) @new(32UL);
+    // flag1 is set only after aima returns, so if aima throws, the finally block frees the 32-byte
+    // block and no half-built holder leaks; the exception still propagates.
+    bool flag1 = false;
+    bzm* nativeObjectBase1;
+    try
+    {
+      if (nativeObjectBase != null)
+      {
+        nativeObjectBase1 = aima(nativeObjectBase, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase1 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      // Size 32 here must match the @new(32UL) above; changing one without the other breaks the
+      // sized release.
+      if (!flag1)
+        delete((void*) nativeObjectBase, 32UL);
+    }
+    IntPtr num = new IntPtr((void*) nativeObjectBase1);
+    return num;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    os.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe OdGeCurveCurveInt3d* ReadCurveCurveInt3dPointer(bzp* holder)
+  {
+    return *(OdGeCurveCurveInt3d**) holder;
+  }
+
+  /// <summary>
+  /// Same flag rules as DeleteCurveCurveInt2d, with the 3D teardown aqkm in place of arag; 3D
+  /// entities must go through aqkm and 2D ones through arag.
+  /// </summary>
+  internal static unsafe void* DeleteCurveCurveInt3d(
+    OdGeCurveCurveInt3d* entity,
+    uint flags)
+  {
+    aqkm((OdGeEntity3d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  internal static unsafe void ReleaseCurveCurveInt3d(
+    OdGeCurveCurveInt3d* entity)
+  {
+    aqkm((OdGeEntity3d*) entity);
+  }
+
+  internal static unsafe IntPtr CreateCurveCurveInt3dWrapper(
+    OdGeCurveCurveInt3d* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    bzq* nativeObjectBase = (bzq*) @new(32UL);
+    bool flag1 = false;
+    bzq* nativeObjectBase1;
+    try
+    {
+      if (nativeObjectBase != null)
+      {
+        nativeObjectBase1 = aimm(nativeObjectBase, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase1 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase, 32UL);
+    }
+    IntPtr num = new IntPtr((void*) nativeObjectBase1);
+    return num;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    bt.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe OdGeCylinder* ReadCylinderPointer(bzs* holder)
+  {
+    return *(OdGeCylinder**) holder;
+  }
+
+  /// <summary>
+  /// Bit 1 asks for release of memory, bit 4 chooses delete over odrxFree; teardown always runs
+  /// first.
+  /// </summary>
+  internal static unsafe void* DeleteCylinder(OdGeCylinder* entity, uint flags)
+  {
+    aqkm((OdGeEntity3d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  internal static unsafe void ReleaseCylinder(OdGeCylinder* entity)
+  {
+    aqkm((OdGeEntity3d*) entity);
+  }
+
+  internal static unsafe IntPtr CreateCylinderWrapper(
+    OdGeCylinder* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    // Every holder in this file is allocated as 32 bytes; the constructor call that follows must
+    // fit within that size.
+    CylinderImp* nativeObjectBase = (CylinderImp*) @new(32UL);
+    bool flag1 = false;
+    CylinderImp* nativeObjectBase1;
+    try
+    {
+      if (nativeObjectBase != null)
+      {
+        nativeObjectBase1 = aimy(nativeObjectBase, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase1 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase, 32UL);
+    }
+    IntPtr num = new IntPtr((void*) nativeObjectBase1);
+    return num;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    rv.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    dz.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* DeleteEllipArc2d(OdGeEllipArc2d* entity, uint flags)
+  {
+    arag((OdGeEntity2d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  internal static unsafe void ReleaseEllipArc2d(OdGeEllipArc2d* entity)
+  {
+    arag((OdGeEntity2d*) entity);
+  }
+
+  internal static unsafe IntPtr CreateEllipArc2dWrapper(
+    OdGeEllipArc2d* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    byd* nativeObjectBase = (byd*) @new(32UL);
+    bool flag1 = false;
+    byd* nativeObjectBase1;
+    try
+    {
+      if (nativeObjectBase != null)
+      {
+        nativeObjectBase1 = ainh(nativeObjectBase, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase1 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase, 32UL);
+    }
+    IntPtr num = new IntPtr((void*) nativeObjectBase1);
+    return num;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    kz.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* DeleteEllipArc3d(OdGeEllipArc3d* entity, uint flags)
+  {
+    aqkm((OdGeEntity3d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  internal static unsafe IntPtr CreateEllipArc3dWrapper(
+    OdGeEllipArc3d* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    byu* nativeObjectBase = (byu*) @new(32UL);
+    bool flag1 = false;
+    byu* nativeObjectBase1;
+    try
+    {
+      if (nativeObjectBase != null)
+      {
+        nativeObjectBase1 = ainp(nativeObjectBase, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase1 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase, 32UL);
+    }
+    IntPtr num = new IntPtr((void*) nativeObjectBase1);
+    return num;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    mo.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe OdGeEllipCone* ReadEllipConePointer(bzy* holder)
+  {
+    return *(OdGeEllipCone**) holder;
+  }
+
+  internal static unsafe void* DeleteEllipCone(OdGeEllipCone* entity, uint flags)
+  {
+    aqkm((OdGeEntity3d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  internal static unsafe void ReleaseEllipCone(OdGeEllipCone* entity)
+  {
+    aqkm((OdGeEntity3d*) entity);
+  }
+
+  internal static unsafe IntPtr CreateEllipConeWrapper(
+    OdGeEllipCone* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    EllipticalConeImp* nativeObjectBase = (EllipticalConeImp*) @new(32UL);
+    bool flag1 = false;
+    EllipticalConeImp* nativeObjectBase1;
+    try
+    {
+      if (nativeObjectBase != null)
+      {
+        nativeObjectBase1 = aiob(nativeObjectBase, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase1 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase, 32UL);
+    }
+    IntPtr num = new IntPtr((void*) nativeObjectBase1);
+    return num;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    bd.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe OdGeEllipCylinder* ReadEllipCylinderPointer(cab* holder)
+  {
+    return *(OdGeEllipCylinder**) holder;
+  }
+
+  internal static unsafe void* DeleteEllipCylinder(OdGeEllipCylinder* entity, uint flags)
+  {
+    aqkm((OdGeEntity3d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  internal static unsafe void ReleaseEllipCylinder(OdGeEllipCylinder* entity)
+  {
+    aqkm((OdGeEntity3d*) entity);
+  }
+
+  internal static unsafe IntPtr CreateEllipCylinderWrapper(
+    OdGeEllipCylinder* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    EllipticalCylinderImp* nativeObjectBase = (EllipticalCylinderImp*) @new(32UL);
+    bool flag1 = false;
+    EllipticalCylinderImp* nativeObjectBase1;
+    try
+    {
+      if (nativeObjectBase != null)
+      {
+        nativeObjectBase1 = aion(nativeObjectBase, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase1 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase, 32UL);
+    }
+    IntPtr num = new IntPtr((void*) nativeObjectBase1);
+    return num;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    eq.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    ls.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    ea.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  /// <summary>
+  /// Teardown only, with no release of memory; pair it with storage owned by someone else.
+  /// </summary>
+  internal static unsafe void ReleaseExternalSurface(
+    OdGeExternalSurface* entity)
+  {
+    aqkm((OdGeEntity3d*) entity);
+  }
+
+  internal static unsafe OdGeExternalBoundedSurface* ReadExternalBoundedSurfacePointer(cag* holder)
+  {
+    return *(OdGeExternalBoundedSurface**) holder;
+  }
+
+  internal static unsafe void* DeleteExternalBoundedSurface(
+    OdGeExternalBoundedSurface* entity,
+    uint flags)
+  {
+    aqkm((OdGeEntity3d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  internal static unsafe void ReleaseExternalBoundedSurface(
+    OdGeExternalBoundedSurface* entity)
+  {
+    aqkm((OdGeEntity3d*) entity);
+  }
+
+  internal static unsafe IntPtr CreateExternalBoundedSurfaceWrapper(
+    OdGeExternalBoundedSurface* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    ExternalBoundedSurfaceImp* nativeObjectBase = (ExternalBoundedSurfaceImp*) @new(32UL);
+    bool flag1 = false;
+    ExternalBoundedSurfaceImp* nativeObjectBase1;
+    try
+    {
+      if (nativeObjectBase != null)
+      {
+        nativeObjectBase1 = aipf(nativeObjectBase, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase1 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase, 32UL);
+    }
+    IntPtr num = new IntPtr((void*) nativeObjectBase1);
+    return num;
+  }
+
+  internal static unsafe NativeObjectBase* CreateExternalSurfaceObject(
+    OdGeExternalSurface* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    NativeSlot03* nativeObjectBase1 = (NativeSlot03*) @new(32UL);
+    bool flag1 = false;
+    NativeSlot03* nativeObjectBase2;
+    try
+    {
+      if (nativeObjectBase1 != null)
+      {
+        nativeObjectBase2 = aipe(nativeObjectBase1, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase2 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      // Frees only when aipe threw; on success, or when allocation itself failed, nothing is
+      // released here.
+      if (!flag1)
+        delete((void*) nativeObjectBase1, 32UL);
+    }
+    return (NativeObjectBase*) nativeObjectBase2;
+  }
+
+  internal static unsafe void* DeleteExternalSurface(
+    OdGeExternalSurface* entity,
+    uint flags)
+  {
+    aqkm((OdGeEntity3d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    oh.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void ReleaseNurbCurve2d(OdGeNurbCurve2d* entity)
+  {
+    arag((OdGeEntity2d*) entity);
+  }
+
+  internal static unsafe void* DeleteExternalCurve2d(
+    OdGeExternalCurve2d* entity,
+    uint flags)
+  {
+    arag((OdGeEntity2d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  /// <summary>
+  /// A value of flags with bit 1 clear leaves the curve's memory in place, so the same entity may
+  /// be torn down in storage that is reused.
+  /// </summary>
+  internal static unsafe void* DeleteNurbCurve2d(OdGeNurbCurve2d* entity, uint flags)
+  {
+    arag((OdGeEntity2d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  internal static unsafe void ReleaseExternalCurve2d(
+    OdGeExternalCurve2d* entity)
+  {
+    arag((OdGeEntity2d*) entity);
+  }
+
+  internal static unsafe IntPtr CreateExternalCurve2dWrapper(
+    OdGeExternalCurve2d* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    NativeSlot01* nativeObjectBase = (NativeSlot01*) @new(32UL);
+    bool flag1 = false;
+    NativeSlot01* nativeObjectBase1;
+    try
+    {
+      if (nativeObjectBase != null)
+      {
+        nativeObjectBase1 = aiqa(nativeObjectBase, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase1 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase, 32UL);
+    }
+    IntPtr num = new IntPtr((void*) nativeObjectBase1);
+    return num;
+  }
+
+  internal static unsafe NativeObjectBase* CreateNurbCurve2dObject(
+    OdGeNurbCurve2d* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    NativeSlot10* nativeObjectBase1 = (NativeSlot10*) @new(32UL);
+    bool flag1 = false;
+    NativeSlot10* nativeObjectBase2;
+    try
+    {
+      if (nativeObjectBase1 != null)
+      {
+        nativeObjectBase2 = aiqb(nativeObjectBase1, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase2 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase1, 32UL);
+    }
+    return (NativeObjectBase*) nativeObjectBase2;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    bw.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* DeleteExternalCurve3d(
+    OdGeExternalCurve3d* entity,
+    uint flags)
+  {
+    aqkm((OdGeEntity3d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  internal static unsafe void ReleaseExternalCurve3d(
+    OdGeExternalCurve3d* entity)
+  {
+    aqkm((OdGeEntity3d*) entity);
+  }
+
+  internal static unsafe IntPtr CreateExternalCurve3dWrapper(
+    OdGeExternalCurve3d* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    NativeSlot02* nativeObjectBase = (NativeSlot02*) @new(32UL);
+    bool flag1 = false;
+    NativeSlot02* nativeObjectBase1;
+    try
+    {
+      if (nativeObjectBase != null)
+      {
+        nativeObjectBase1 = aiql(nativeObjectBase, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase1 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase, 32UL);
+    }
+    IntPtr num = new IntPtr((void*) nativeObjectBase1);
+    return num;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    qd.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe OdGeExternalSurface* ReadExternalSurfacePointer(cak* holder)
+  {
+    return *(OdGeExternalSurface**) holder;
+  }
+
+  /// <summary>
+  /// Builds the same kind of holder as CreateExternalSurfaceObject through aipe; the two differ
+  /// only in return type, so both must stay in step if the holder layout changes.
+  /// </summary>
+  internal static unsafe IntPtr CreateExternalSurfaceWrapper(
+    OdGeExternalSurface* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    NativeSlot03* nativeObjectBase = (NativeSlot03*) @new(32UL);
+    bool flag1 = false;
+    NativeSlot03* nativeObjectBase1;
+    try
+    {
+      if (nativeObjectBase != null)
+      {
+        nativeObjectBase1 = aipe(nativeObjectBase, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase1 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase, 32UL);
+    }
+    IntPtr num = new IntPtr((void*) nativeObjectBase1);
+    return num;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    jg.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    ck.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    gl.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    se.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    bs.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  /// <summary>
+  /// Unlike the entity deleters there is no bit 4 choice: when bit 1 is set the knot vector is
+  /// always released through delete with a size of 16 after atff tears it down.
+  /// </summary>
+  internal static unsafe void* DeleteKnotVector(OdGeKnotVector* entity, uint flags)
+  {
+    atff(entity);
+    if (((int) flags & 1) != 0)
+      delete((void*) entity, 16UL);
+    return (void*) entity;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    kp.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    od.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    cy.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    kd.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe OdGeRay2d* ReadRay2dPointer(caw* holder)
+  {
+    return *(OdGeRay2d**) holder;
+  }
+
+  internal static unsafe void* DeleteLinearEnt2d(
+    OdGeLinearEnt2d* entity,
+    uint flags)
+  {
+    arag((OdGeEntity2d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  internal static unsafe NativeObjectBase* CreateLinearEnt2dObject(
+    OdGeLinearEnt2d* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    NativeSlot08* nativeObjectBase1 = (NativeSlot08*) @new(32UL);
+    bool flag1 = false;
+    NativeSlot08* nativeObjectBase2;
+    try
+    {
+      if (nativeObjectBase1 != null)
+      {
+        nativeObjectBase2 = aire(nativeObjectBase1, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase2 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase1, 32UL);
+    }
+    return (NativeObjectBase*) nativeObjectBase2;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    dq.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe OdGeRay3d* ReadRay3dPointer(caz* holder)
+  {
+    return *(OdGeRay3d**) holder;
+  }
+
+  internal static unsafe void* DeleteRay3d(OdGeRay3d* entity, uint flags)
+  {
+    aqkm((OdGeEntity3d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  internal static unsafe void* DeleteLinearEnt3d(OdGeLinearEnt3d* entity, uint flags)
+  {
+    aqkm((OdGeEntity3d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  internal static unsafe void ReleaseRay3d(OdGeRay3d* entity)
+  {
+    aqkm((OdGeEntity3d*) entity);
+  }
+
+  internal static unsafe IntPtr CreateRay3dWrapper(
+    OdGeRay3d* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    NativeSlot28* nativeObjectBase = (NativeSlot28*) @new(32UL);
+    bool flag1 = false;
+    NativeSlot28* nativeObjectBase1;
+    try
+    {
+      if (nativeObjectBase != null)
+      {
+        nativeObjectBase1 = airw(nativeObjectBase, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase1 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase, 32UL);
+    }
+    IntPtr num = new IntPtr((void*) nativeObjectBase1);
+    return num;
+  }
+
+  internal static unsafe NativeObjectBase* CreateLinearEnt3dObject(
+    OdGeLinearEnt3d* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    NativeSlot09* nativeObjectBase1 = (NativeSlot09*) @new(32UL);
+    bool flag1 = false;
+    NativeSlot09* nativeObjectBase2;
+    try
+    {
+      if (nativeObjectBase1 != null)
+      {
+        nativeObjectBase2 = airx(nativeObjectBase1, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase2 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase1, 32UL);
+    }
+    return (NativeObjectBase*) nativeObjectBase2;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    rn.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    fe.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    hd.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  /// <summary>
+  /// Strictly greater than tol, so a value equal to tol is not positive; with tol 0.001, 0.001 is
+  /// false and 0.0011 is true.
+  /// </summary>
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static bool OdPositive(double x, double tol)
+  {
+    int num;
+    if (x > tol)
+      num = 1;
+    else
+      num = 0;
+    return num != 0;
+  }
+
+  /// <summary>
+  /// Strictly below -tol, so -tol itself is not negative; OdPositive, OdNegative and OdZero never
+  /// hold for the same x and tol, and exactly one of them holds for any ordinary number.
+  /// </summary>
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static bool OdNegative(double x, double tol)
+  {
+    int num;
+    if (x < -tol)
+      num = 1;
+    else
+      num = 0;
+    return num != 0;
+  }
+
+  /// <summary>
+  /// True only when x lies in the closed band [-tol, tol]; the boundary counts as zero, e.g. tol
+  /// 0.001 makes 0.001 and -0.001 zero but 0.0011 not zero.
+  /// </summary>
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static bool OdZero(double x, double tol)
+  {
+    int num1;
+    if (x > tol)
+      num1 = 0;
+    else
+    {
+      int num2;
+      if (x < -tol)
+        num2 = 1;
+      else
+        num2 = 0;
+      // num2 is 1 when x is below -tol, so num1 becomes 1 only when x is neither above tol nor
+      // below -tol.
+      num1 = num2 == 0 ? 1 : 0;
+    }
+    return num1 != 0;
+  }
+
+  /// <summary>
+  /// Equality within tolerance is judged on the difference, so x 1.0005 and y 1.0 with tol 0.001
+  /// are equal, while x 1.002 and y 1.0 are not.
+  /// </summary>
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static bool OdEqual(double x, double y, double tol)
+  {
+    return Module1.OdZero(x - y, tol);
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    ta.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    bn.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe OdGePolyline2d* ReadPolyline2dPointer(cbg* holder)
+  {
+    return *(OdGePolyline2d**) holder;
+  }
+
+  /// <summary>
+  /// Copies exactly 8 bytes, one double, from value into pElement; memmove keeps this correct even
+  /// when both pointers refer to the same double.
+  /// </summary>
+  internal static unsafe void CopyDouble(double* pElement, double* value)
+  {
+    memmove((void*) pElement, (void*) value, 8UL);
+  }
+
+  /// <summary>
+  /// Same holder as CreateNurbCurve2dObject, built by aiqb, but returned as an IntPtr; both paths
+  /// allocate 32 bytes and must agree on that size.
+  /// </summary>
+  internal static unsafe IntPtr CreateNurbCurve2dWrapper(
+    OdGeNurbCurve2d* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    NativeSlot10* nativeObjectBase1 = (NativeSlot10*) @new(32UL);
+    bool flag1 = false;
+    NativeSlot10* nativeObjectBase2;
+    try
+    {
+      if (nativeObjectBase1 != null)
+      {
+        nativeObjectBase2 = aiqb(nativeObjectBase1, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase2 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase1, 32UL);
+    }
+    IntPtr num = new IntPtr((void*) nativeObjectBase2);
+    return num;
+  }
+
+  internal static unsafe double* ReturnDoublePointer(double* _Val)
+  {
+    return _Val;
+  }
+
+  internal static unsafe double* ReturnDoublePointerArg(double* _Arg)
+  {
+    return _Arg;
+  }
+
+  /// <summary>
+  /// Exchanges the two double pointers held by the callers; the doubles themselves stay where they
+  /// are.
+  /// </summary>
+  internal static unsafe void SwapDoublePointers(double** _Left, double** _Right)
+  {
+    double* numPtr = *_Left;
+    *_Left = *_Right;
+    *_Right = numPtr;
+  }
+
+  internal static unsafe double* ReturnDoublePointerVal(double* _Val)
+  {
+    return _Val;
+  }
+
+  internal static unsafe double** ReturnDoublePointerRef(double** _Arg)
+  {
+    return _Arg;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    lq.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    no.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* DeleteNurbCurve3d(OdGeNurbCurve3d* entity, uint flags)
+  {
+    aqkm((OdGeEntity3d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  internal static unsafe void ReleaseNurbCurve3d(OdGeNurbCurve3d* entity)
+  {
+    aqkm((OdGeEntity3d*) entity);
+  }
+
+  internal static unsafe IntPtr CreateNurbCurve3dWrapper(
+    OdGeNurbCurve3d* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    NativeSlot11* nativeObjectBase = (NativeSlot11*) @new(32UL);
+    bool flag1 = false;
+    NativeSlot11* nativeObjectBase1;
+    try
+    {
+      if (nativeObjectBase != null)
+      {
+        nativeObjectBase1 = aitb(nativeObjectBase, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase1 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase, 32UL);
+    }
+    IntPtr num = new IntPtr((void*) nativeObjectBase1);
+    return num;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    hb.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    jj.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  /// <summary>
+  /// Bit 1 releases memory after aqkm; with bit 4 set the release uses delete with size 8,
+  /// otherwise odrxFree.
+  /// </summary>
+  internal static unsafe void* DeleteNurbSurface(OdGeNurbSurface* entity, uint flags)
+  {
+    aqkm((OdGeEntity3d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  internal static unsafe void ReleaseNurbSurface(OdGeNurbSurface* entity)
+  {
+    aqkm((OdGeEntity3d*) entity);
+  }
+
+  internal static unsafe IntPtr CreateNurbSurfaceWrapper(
+    OdGeNurbSurface* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    NativeSlot12* nativeObjectBase = (NativeSlot12*) @new(32UL);
+    bool flag1 = false;
+    NativeSlot12* nativeObjectBase1;
+    try
+    {
+      if (nativeObjectBase != null)
+      {
+        nativeObjectBase1 = aitk(nativeObjectBase, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase1 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase, 32UL);
+    }
+    IntPtr num = new IntPtr((void*) nativeObjectBase1);
+    return num;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    er.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    hc.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* DeleteOffsetCurve2d(
+    OdGeOffsetCurve2d* entity,
+    uint flags)
+  {
+    arag((OdGeEntity2d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  internal static unsafe void ReleaseOffsetCurve2d(OdGeOffsetCurve2d* entity)
+  {
+    arag((OdGeEntity2d*) entity);
+  }
+
+  internal static unsafe IntPtr CreateOffsetCurve2dWrapper(
+    OdGeOffsetCurve2d* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    NativeSlot13* nativeObjectBase = (NativeSlot13*) @new(32UL);
+    bool flag1 = false;
+    NativeSlot13* nativeObjectBase1;
+    try
+    {
+      if (nativeObjectBase != null)
+      {
+        nativeObjectBase1 = aitt(nativeObjectBase, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase1 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase, 32UL);
+    }
+    IntPtr num = new IntPtr((void*) nativeObjectBase1);
+    return num;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    tc.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  internal static unsafe void* DeleteOffsetCurve3d(
+    OdGeOffsetCurve3d* entity,
+    uint flags)
+  {
+    aqkm((OdGeEntity3d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  internal static unsafe void ReleaseOffsetCurve3d(OdGeOffsetCurve3d* entity)
+  {
+    aqkm((OdGeEntity3d*) entity);
+  }
+
+  internal static unsafe IntPtr CreateOffsetCurve3dWrapper(
+    OdGeOffsetCurve3d* pT,
+    [MarshalAs(UnmanagedType.U1)] bool bOwner)
+  {
+    NativeSlot14* nativeObjectBase = (NativeSlot14*) @new(32UL);
+    bool flag1 = false;
+    NativeSlot14* nativeObjectBase1;
+    try
+    {
+      if (nativeObjectBase != null)
+      {
+        nativeObjectBase1 = aiuc(nativeObjectBase, pT, bOwner);
+        flag1 = true;
+      }
+      else
+      {
+        nativeObjectBase1 = null;
+        flag1 = true;
+      }
+    }
+    finally
+    {
+      if (!flag1)
+        delete((void*) nativeObjectBase, 32UL);
+    }
+    IntPtr num = new IntPtr((void*) nativeObjectBase1);
+    return num;
+  }
+
+  internal static unsafe void* PlacementNew(
+    ulong size,
+    void* _Where,
+    ek.__clr_placement_new_t tag)
+  {
+    return _Where;
+  }
+
+  /// <summary>
+  /// Assumes the surface pointer is the first field of the cbq holder.
+  /// </summary>
+  internal static unsafe OdGeOffsetSurface* ReadOffsetSurfacePointer(cbq* holder)
+  {
+    return *(OdGeOffsetSurface**) holder;
+  }
+
+  internal static unsafe void* DeleteOffsetSurface(OdGeOffsetSurface* entity, uint flags)
+  {
+    aqkm((OdGeEntity3d*) entity);
+    if (((int) flags & 1) != 0)
+    {
+      if (((int) flags & 4) == 0)
+        odrxFree((void*) entity);
+      else
+        delete((void*) entity, 8UL);
+    }
+    return (void*) entity;
+  }
+
+  internal static unsafe void ReleaseOffsetSurface(OdGeOffsetSurface* entity)
+  {
+    aqkm((OdGeEntity3d*) entity);
+  }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Runtime.CompilerServices;
+using Teigha.Runtime;
+
+namespace Teigha.Geometry
+{
+  [Wrapper("OdGeLine3d")]
+  public sealed class Line3d : LinearEntity3d
+  {
+    internal unsafe NativeSlot05* GetImpStoragePtr()
+    {
+      IntPtr zero = this.UnmanagedObject;
+      void* pointer = zero.ToPointer();
+      GC.KeepAlive((object) this);
+      return (NativeSlot05*) pointer;
+    }
+
+    internal Line3d(IntPtr unmanagedPointer)
+      : base(unmanagedPointer)
+    {
+    }
+
+    /// <summary>
+    /// The wrapper takes ownership of nativeObject and deletes it on dispose; the pointer must not
+    /// be freed elsewhere or wrapped twice.
+    /// </summary>
+    public static unsafe Line3d Create(NativeObjectBase* nativeObject)
+    {
+      IntPtr unmanagedPointer = new IntPtr((void*) nativeObject);
+      return new Line3d(unmanagedPointer);
+    }
+  }
+}

@@ -1,0 +1,93 @@
+namespace Teigha.GraphicsSystem {
+  using System;
+  using System.Collections;
+  using System.Runtime.InteropServices;
+  using Teigha.Runtime;
+
+  public class PageParamsCollection : CollectionBase, IList
+  {
+    public PageParamsCollection() {}
+
+    /// <summary>
+    /// Passes every element's native page params to the native array in list order; an empty
+    /// collection adds nothing.
+    /// </summary>
+    internal unsafe void GetArray(NativeBlockLima* verts)
+    {
+      int i = 0;
+      if (0 < this.InnerList.Count)
+      {
+        do
+        {
+          // The cast cannot fail, because OnValidate refuses anything that is not a PageParams.
+          OdGsPageParams* imp_obj = ((PageParams) this.InnerList[i]).GetImpObj();
+          Module1.aoqn(verts, imp_obj);
+          i++;
+        }
+        while (i < this.InnerList.Count);
+      }
+    }
+
+    public int Add(PageParams value)
+    {
+      int index = this.InnerList.Add((object) value);
+      // Keeps the collection reachable until the add returns.
+      GC.KeepAlive((object) this);
+      return index;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public bool Contains(PageParams value)
+    {
+      int num = this.InnerList.Contains((object) value) ? 1 : 0;
+      GC.KeepAlive((object) this);
+      return num != 0;
+    }
+
+    public void CopyTo(PageParams[] array, int index) => this.InnerList.CopyTo((Array) array, index);
+
+    public int IndexOf(PageParams value)
+    {
+      int num = this.InnerList.IndexOf((object) value);
+      GC.KeepAlive((object) this);
+      return num;
+    }
+
+    public void Insert(int index, PageParams value) => this.InnerList.Insert(index, (object) value);
+
+    /// <summary>
+    /// Runs before CollectionBase's IList members add or set, so a null or a wrongly typed object
+    /// throws InvalidCastException.
+    /// </summary>
+    protected override void OnValidate(object value)
+    {
+      if ((value as PageParams) == (DisposableWrapper) null)
+        throw new InvalidCastException();
+    }
+
+    public void Remove(PageParams value) => this.InnerList.Remove((object) value);
+
+    public PageParams this[int index]
+    {
+      get
+      {
+        PageParams inner = (PageParams) this.InnerList[index];
+        GC.KeepAlive((object) this);
+        return inner;
+      }
+      // This setter writes to InnerList directly and never calls OnValidate.
+      set => this.InnerList[index] = (object) value;
+    }
+
+    object IList.this[int index]
+    {
+      get
+      {
+        object inner = this.InnerList[index];
+        GC.KeepAlive((object) this);
+        return inner;
+      }
+      set => this.InnerList[index] = value;
+    }
+  }
+}

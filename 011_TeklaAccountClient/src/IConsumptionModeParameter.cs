@@ -1,0 +1,10 @@
+namespace Tekla.Account.Client
+{
+    /// <summary>
+    /// Optional mode; null leaves the mode unset in the request.
+    /// </summary>
+    internal interface IConsumptionModeParameter
+    {
+        ConsumptionMode? ConsumptionMode { get; set; }
+    }
+}

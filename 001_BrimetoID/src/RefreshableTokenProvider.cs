@@ -7,7 +7,6 @@ using BrimetoCloud.Common;
 using BrimetoCloud.Common.Core;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using BrimetoCloud.Common.Logging;
 
 namespace Brimeto.ID
 {

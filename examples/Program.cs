@@ -1,20 +1,26 @@
 using System;
+using System.Reflection;
 using System.Threading.Tasks;
 
 namespace Examples
 {
-    /// <summary>One short example per library part, picked by its number: Examples.exe 001</summary>
+    /// <summary>
+    /// One short example per library part, picked by its number: "Examples.exe 001" runs
+    /// Example001.Run.
+    /// </summary>
     internal static class Program
     {
         private static async Task<int> Main(string[] args)
         {
-            switch (args.Length > 0 ? args[0] : "")
+            var example = args.Length > 0 ? Type.GetType("Examples.Example" + args[0]) : null;
+            if (example == null)
             {
-                case "001": await Example001.Run(); return 0;
-                default:
-                    Console.Error.WriteLine("usage: Examples.exe <part>   (001)");
-                    return 2;
+                Console.Error.WriteLine("usage: Examples.exe <part number>, for example: Examples.exe 001");
+                return 2;
             }
+
+            await (Task)example.GetMethod("Run", BindingFlags.Public | BindingFlags.Static).Invoke(null, null);
+            return 0;
         }
     }
 }

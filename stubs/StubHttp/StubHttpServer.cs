@@ -99,10 +99,12 @@ namespace Stubs
                 Path = request.Url.AbsolutePath.Trim('/');
                 Query = HttpUtility.ParseQueryString(request.Url.Query);
                 Headers = request.Headers;
-                using (var reader = new StreamReader(request.InputStream, Encoding.UTF8))
+                using (var memory = new MemoryStream())
                 {
-                    Body = reader.ReadToEnd();
+                    request.InputStream.CopyTo(memory);
+                    BodyBytes = memory.ToArray();
                 }
+                Body = Encoding.UTF8.GetString(BodyBytes);
             }
 
             public string Method { get; }
@@ -110,6 +112,7 @@ namespace Stubs
             public NameValueCollection Query { get; }
             public NameValueCollection Headers { get; }
             public string Body { get; }
+            public byte[] BodyBytes { get; }
 
             /// <summary>The body read as an HTML form.</summary>
             public NameValueCollection Form => HttpUtility.ParseQueryString(Body);

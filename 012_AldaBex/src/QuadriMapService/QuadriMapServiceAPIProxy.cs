@@ -119,13 +119,11 @@ namespace AldaBex.QuadriMapService
         }
 
         /// <summary>
-        /// Built from the constructor URL only, ignoring the app setting used by CurrentUrl, so it
-        /// can point to a different host than the API calls.
+        /// The map's tile service address, resolved against the same base address as the API calls.
         /// </summary>
         public string GetTmsUrl(Map map)
         {
-            // A constructor URL with a trailing slash produces a double slash before "api".
-            return QuadriMapServiceAPIProxyUrl + "/api/projects/" + map.ProjectId + "/maps/" + map.Id + "/tms";
+            return new Uri(CurrentUrl(), "api/projects/" + map.ProjectId + "/maps/" + map.Id + "/tms").ToString();
         }
 
         private string QuadriMapServiceAPIProxyUrl { get; set; }

@@ -201,7 +201,7 @@ namespace Brimeto.ID.Desktop
                 if (cancellationToken.IsCancellationRequested)
                     return;
 
-                if (silent)
+                if (silent && success)
                 {
                     if (Array.Exists(queryString.AllKeys, element => element == "error"))
                     {
@@ -209,6 +209,7 @@ namespace Brimeto.ID.Desktop
                         
                         completionSource
                             .SetException(new InvalidOperationException(errorDescription));
+                        return;
                     }
                 }
 

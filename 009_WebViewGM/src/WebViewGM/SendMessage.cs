@@ -82,15 +82,14 @@ namespace WebViewGM {
 
         /// <summary>
         /// Allocates unmanaged memory that the caller must release with Dispose. cbData is the
-        /// character count plus one for the terminator, so "abc" gives 4. In Unicode mode that
-        /// counts characters, not bytes.
+        /// byte count of the text and its terminator, so "abc" gives 4, or 8 in Unicode mode.
         /// </summary>
         internal static CopyData CreateForString(int dwData, String value, bool Unicode = false)
         {
             CopyData cds = new CopyData();
             cds.dwData = (IntPtr)dwData;
             cds.lpData = Unicode ? Marshal.StringToCoTaskMemUni(value) : Marshal.StringToCoTaskMemAnsi(value);
-            cds.cbData = value.Length + 1;
+            cds.cbData = (value.Length + 1) * (Unicode ? 2 : 1);
             return cds;
         }
 

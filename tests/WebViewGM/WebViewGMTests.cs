@@ -13,7 +13,7 @@ namespace Tests.WebViewGM
     {
         private static readonly IntPtr Window = CopyDataReceiver.Window;
 
-        private static ulong Answer(int command, int bytes) => ((ulong)command << 16) | (ulong)bytes;
+        private static ulong Answer(int command, int bytes) => (ulong)(command * 65536 + bytes);
 
         [Fact]
         public void PositionJsonAndApiKeyReachTheWindowWithTheirCommands()

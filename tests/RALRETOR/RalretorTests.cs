@@ -1,0 +1,209 @@
+using System;
+using System.Collections.Generic;
+using ODA;
+using ODA.Drawings.TD_DbCoreIntegrated;
+using ODA.Kernel.TD_RootIntegrated;
+using RALRETOR;
+using Xunit;
+
+namespace Tests.RALRETOR
+{
+    public class RalretorTests
+    {
+        private static readonly CFxSystemServices Services = RALVENORGlobals.GetFxSystemServices();
+        private static readonly CFxDocumentManager Documents = Services.GetFxDocumentManager();
+
+        private static IntPtr P(CFxDocument document) => CFxDocument.getCPtr(document).Handle;
+        private static IntPtr P(OdRxObject obj) => OdRxObject.getCPtr(obj).Handle;
+
+        private class CreationListener : CFxDocumentManagerReactor
+        {
+            public readonly List<IntPtr> Created = new List<IntPtr>();
+            public override void DocumentCreated(CFxDocument document) => Created.Add(P(document));
+        }
+
+        private class InheritingListener : CreationListener { }
+
+        private class FailingListener : CFxDocumentManagerReactor
+        {
+            public override void DocumentCreated(CFxDocument document) => throw new InvalidOperationException("refused by the plug-in");
+        }
+
+        private class CountCommand : CFxCommand
+        {
+            public int Runs;
+            public bool HadContext;
+            public override string globalName() => "RALRETORCOUNT";
+            public override int Execute(CFxCommandContext context)
+            {
+                Runs++;
+                HadContext = context != null;
+                return RALVENORGlobals.RTNORM;
+            }
+        }
+
+        private class PluginSettings : CFxProfileManagerReactor
+        {
+            public CFxSettings Settings;
+            public override void currentProfileWillBeSaved(CFxString profile, CFxSettings settings)
+            {
+                OdResBuf value = OdResBuf.newRb(RALVENORGlobals.RTSTR);
+                value.setString("42");
+                settings.Write(new CFxString("RalretorTests"), new CFxString("Answer"), value);
+                Settings = settings;
+            }
+        }
+
+        [Fact]
+        public void ApiAndSystemServicesAreReached()
+        {
+            Assert.NotNull(RALVENORGlobals.FXAPI());
+            Assert.NotNull(RALVENORGlobals.GetFxSystemServices());
+            Assert.NotNull(RALVENORGlobals.GetFxSystemServices().GetFxDocumentManager());
+        }
+
+        [Fact]
+        public void SystemVariableAndEnvironmentValueAreSetAndReadBack()
+        {
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            fdt_resbufW value = api.fdt_newrbW(RALVENORGlobals.RTSTR);
+            value.resval.rstring = "checked";
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setvarW("USERS1", value));
+            fdt_resbufW read = api.fdt_newrbW(RALVENORGlobals.RTNONE);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getvarW("USERS1", read));
+            Assert.Equal(RALVENORGlobals.RTSTR, read.restype);
+            Assert.Equal("checked", read.resval.rstring);
+            api.fdt_relrbW(value);
+            api.fdt_relrbW(read);
+
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_setenvW("RalretorTestsPath", "/opt/plugins"));
+            string buffer = new string('\0', 64);
+            Assert.Equal(RALVENORGlobals.RTNORM, api.fdt_getenvW("RalretorTestsPath", null, null, buffer.Length, buffer));
+            Assert.Equal("/opt/plugins", buffer.TrimEnd('\0'));
+        }
+
+        [Fact]
+        public void DocumentsAreCreatedOpenedActivatedAndIterated()
+        {
+            CFxDocument created = Documents.NewDocument(new CFxString("default.dwt"));
+            OdCodePageId codePage = default(OdCodePageId);
+            CFxDocument opened = Documents.OpenDocument(new CFxString("/projects/ralretor/site.dwg"), ref codePage);
+            Assert.Equal(P(opened), P(Documents.GetActiveDocument()));
+            Assert.Equal(P(opened), P(Documents.GetDocumentByFileName(new CFxString("/projects/ralretor/site.dwg"))));
+
+            Documents.SetActiveDocument(created);
+            Assert.Equal(P(created), P(RALVENORGlobals.ACTIVE_DOCUMENT()));
+
+            var seen = new List<IntPtr>();
+            using (CFxDocumentIterator iterator = Documents.CreateDocumentIterator())
+                for (iterator.Start(); !iterator.Done(); iterator.Step())
+                    seen.Add(P(iterator.Document()));
+            Assert.Equal(Documents.GetDocumentCount(), seen.Count);
+            Assert.Contains(P(created), seen);
+            Assert.Contains(P(opened), seen);
+        }
+
+        [Fact]
+        public void CommandRunsWhenItsNameIsSentForExecution()
+        {
+            var command = new CountCommand();
+            Services.SendStringToExecute(new CFxString("ralretorcount\n"));
+            Assert.Equal(1, command.Runs);
+            Assert.True(command.HadContext);
+        }
+
+        [Fact]
+        public void DocumentManagerReactorHearsADocumentBeingCreated()
+        {
+            var listener = new CreationListener();
+            Documents.AddReactor(listener);
+            CFxDocument document = Documents.NewDocument(new CFxString("default.dwt"));
+            Documents.RemoveReactor(listener);
+            Documents.NewDocument(new CFxString("default.dwt"));
+            Assert.Equal(new[] { P(document) }, listener.Created);
+        }
+
+        [Fact]
+        public void SettingsWrittenByAPlugInAreReadBack()
+        {
+            using (var plugin = new PluginSettings())
+            {
+                Services.ExitApplication();
+                using (OdResBuf read = plugin.Settings.Read(new CFxString("RalretorTests"), new CFxString("Answer"), CFxSettings.ValueType.kRegString))
+                    Assert.Equal("42", read.getString());
+            }
+        }
+
+        [Fact]
+        public void OverridesAreDetectedThroughIntermediateClassesAndTheirErrorsReachTheCaller()
+        {
+            var inheriting = new InheritingListener();
+            Documents.AddReactor(inheriting);
+            CFxDocument document = Documents.NewDocument(new CFxString("default.dwt"));
+            Documents.RemoveReactor(inheriting);
+            Assert.Equal(new[] { P(document) }, inheriting.Created);
+
+            var failing = new FailingListener();
+            Documents.AddReactor(failing);
+            try
+            {
+                Exception error = Assert.Throws<ApplicationException>(() => Documents.NewDocument(new CFxString("default.dwt")));
+                Assert.Contains("refused by the plug-in", error.Message);
+            }
+            finally { Documents.RemoveReactor(failing); }
+        }
+
+        [Fact]
+        public void ClassPtrArrayKeepsItsBoundsAndCopies()
+        {
+            using (var classes = new ClassPtrArray())
+            {
+                OdRxClass document = CFxDocument.desc(), appInfo = CFxAppInfo.desc();
+                classes.Add(document);
+                classes.Add(appInfo);
+                Assert.Throws<ArgumentOutOfRangeException>(() => classes[2]);
+                Assert.Throws<ArgumentOutOfRangeException>(() => classes.Capacity = 1);
+                Assert.Throws<ArgumentException>(() => classes.CopyTo(1, new OdRxClass[5], 0, 2));
+
+                var copy = new OdRxClass[3];
+                classes.CopyTo(copy, 1);
+                Assert.Null(copy[0]);
+                Assert.Equal(new[] { P(document), P(appInfo) }, new[] { P(copy[1]), P(copy[2]) });
+            }
+        }
+
+        [Fact]
+        public void ClassPtrArrayEnumeratesInOrderAndStopsWhenModified()
+        {
+            using (var classes = new ClassPtrArray(new[] { CFxDocument.desc(), CFxAppInfo.desc() }))
+            {
+                var seen = new List<IntPtr>();
+                foreach (OdRxClass c in classes) seen.Add(P(c));
+                Assert.Equal(new[] { P(CFxDocument.desc()), P(CFxAppInfo.desc()) }, seen);
+
+                ClassPtrArray.ClassPtrArrayEnumerator e = classes.GetEnumerator();
+                Assert.Throws<InvalidOperationException>(() => e.Current);
+                Assert.True(e.MoveNext());
+                classes.Add(CFxCommandContext.desc());
+                Assert.False(e.MoveNext());
+                Assert.Throws<InvalidOperationException>(() => e.Current);
+            }
+        }
+
+        [Fact]
+        public void DisposeDeletesOnlyWhatTheWrapperOwns()
+        {
+            var owned = new ClassPtrArray();
+            owned.Add(CFxDocument.desc());
+            ClassPtrArray range = owned.GetRange(0, 1);
+            IntPtr ownedPtr = ClassPtrArray.getCPtr(owned).Handle, rangePtr = ClassPtrArray.getCPtr(range).Handle;
+
+            range.Dispose();
+            owned.Dispose();
+            owned.Dispose();
+            Assert.True(NativeHeap.IsLive(rangePtr));
+            Assert.False(NativeHeap.IsLive(ownedPtr));
+            Assert.Equal(IntPtr.Zero, ClassPtrArray.getCPtr(owned).Handle);
+        }
+    }
+}

@@ -18,6 +18,7 @@ partial class RALVENORGlobalsPINVOKE {
     public static Exception Retrieve() { Exception e = pending; pending = null; return e; }
   }
 
+  class NativeObject { public string Type; }
   class Director { public string Class; public Delegate[] Slots; }
   class Document { public string Name; }
 
@@ -37,7 +38,7 @@ partial class RALVENORGlobalsPINVOKE {
       sysvars[name] = new ResBufValue { Type = RALVENORGlobals.RTSTR, Value = "" };
   }
 
-  static IntPtr New(string type) { return NativeHeap.Alloc(type); }
+  static IntPtr New(string type) { return NativeHeap.Alloc(new NativeObject { Type = type }); }
   static void Delete(HandleRef p) { lock (gate) directors.Remove(p.Handle); NativeHeap.Free(p.Handle); }
   static void Connect(string type, HandleRef self, params Delegate[] slots) { lock (gate) directors[self.Handle] = new Director { Class = type, Slots = slots }; }
   static T Slot<T>(IntPtr self, int index) where T : class { lock (gate) { Director d; return directors.TryGetValue(self, out d) ? d.Slots[index] as T : null; } }

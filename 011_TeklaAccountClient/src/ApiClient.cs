@@ -53,7 +53,14 @@ namespace Tekla.Account.Client
 
         private readonly HttpClient httpClient;
         private readonly RetryHttpMessageHandler retryHttpMessageHandler;
+        /// <summary>
+        /// The environment variable that, when set, replaces the service's https address whole
+        /// (for example "http://127.0.0.1:8080").
+        /// </summary>
+        public const string ServiceAddressVariable = "TEKLA_ACCOUNT_API_URL";
+
         private readonly string serviceDomainName;
+        private readonly string serviceAddress;
         private readonly string hardwareId;
         private readonly string processId;
 
@@ -80,6 +87,7 @@ namespace Tekla.Account.Client
             // Only "prod" maps to the bare domain; any other name is inserted as a subdomain, e.g.
             // "dev" gives "api.account.dev.service.example".
             serviceDomainName = environmentName == "prod" ? "api.account.service.example" : $"api.account.{environmentName}.service.example";
+            serviceAddress = Environment.GetEnvironmentVariable(ServiceAddressVariable)?.TrimEnd('/') ?? "https://" + serviceDomainName;
 
             // Pipeline order is retry, then offline check, then network, so every retry attempt is
             // checked again against the current offline flag.
@@ -184,7 +192,7 @@ namespace Tekla.Account.Client
             // Feature names are placed into the URL as given, so each must already be valid query
             // text.
             string urlString =
-                "https://" + serviceDomainName +
+                serviceAddress +
                 "/v1.0/license/check?" + BuildLicenseCheckQueryString(features) +
                 "&hw=" + hardwareId +
                 "&pid=" + processId;
@@ -235,7 +243,7 @@ namespace Tekla.Account.Client
             }
 
             string urlString =
-                "https://" + serviceDomainName +
+                serviceAddress +
                 "/v2.0/license/list?" + BuildLicenseCheckQueryString(features) +
                 "&hw=" + hardwareId +
                 "&pid=" + processId;
@@ -276,7 +284,7 @@ namespace Tekla.Account.Client
             // Feature, lease and license values are appended without encoding; only hw and pid are
             // encoded in the constructor.
             string urlString =
-                "https://" + serviceDomainName +
+                serviceAddress +
                 "/v2.0/license/consume?feature=" + feature +
                 "&hw=" + hardwareId +
                 "&pid=" + processId;
@@ -359,7 +367,7 @@ namespace Tekla.Account.Client
                 throw new ArgumentNullException(nameof(feature));
             }
             string urlString =
-                "https://" + serviceDomainName +
+                serviceAddress +
                 "/v2.0/license/extend?leaseId=" + leaseId +
                 "&feature=" + feature +
                 "&hw=" + hardwareId +
@@ -433,7 +441,7 @@ namespace Tekla.Account.Client
             }
 
             string urlString =
-                "https://" + serviceDomainName +
+                serviceAddress +
                 "/v1.0/license/release?leaseId=" + leaseId +
                 "&hw=" + hardwareId +
                 "&pid=" + processId;
@@ -475,7 +483,7 @@ namespace Tekla.Account.Client
             }
 
             string urlString =
-                "https://" + serviceDomainName +
+                serviceAddress +
                 "/v2.0/directory/profile";
 
             using (var request = GetAuthorizedRequestMessage(
@@ -503,7 +511,7 @@ namespace Tekla.Account.Client
             }
 
             string urlString =
-                "https://" + serviceDomainName +
+                serviceAddress +
                 "/v1.0/directory/profilelink";
 
             using (var request = GetAuthorizedRequestMessage(
@@ -527,7 +535,7 @@ namespace Tekla.Account.Client
             // Unauthenticated; any non-success status, including gateway errors, is reported as
             // false rather than thrown.
             string urlString =
-                "https://" + serviceDomainName +
+                serviceAddress +
                 "/v1.0/metadata/health";
 
             using (var request = GetRequestMessage(
@@ -546,7 +554,7 @@ namespace Tekla.Account.Client
             CancellationToken cancellationToken)
         {
             string urlString =
-                "https://" + serviceDomainName +
+                serviceAddress +
                 "/v1.0/metadata/key";
 
             using (var request = GetRequestMessage(
@@ -567,7 +575,7 @@ namespace Tekla.Account.Client
         /// <inheritdoc/>
         public async Task<DateTime> GetTimestampAsync(CancellationToken cancellationToken)
         {
-            string urlString = "https://" + serviceDomainName + "/v2.0/metadata/timestamp";
+            string urlString = serviceAddress + "/v2.0/metadata/timestamp";
 
             using (var request = GetRequestMessage(
                 HttpMethod.Get,

@@ -30,7 +30,7 @@ namespace Tekla.Account.Client
         /// <summary>
         /// Returns the public key and its signature as a pair, in that order.
         /// </summary>
-        Task<(string, string)> GetPublicKeyAsync(CancellationToken cancellationToken);
+        Task<(string key, string signature)> GetPublicKeyAsync(CancellationToken cancellationToken);
         Task<DateTime> GetTimestampAsync(CancellationToken cancellationToken);
     }
 }

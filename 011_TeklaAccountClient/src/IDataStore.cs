@@ -53,7 +53,8 @@ namespace Tekla.Account.Client
     }
 
     /// <summary>
-    /// Interface representing the data store in which we will store tokens.
+    /// Interface representing the data store in which we will store tokens: a key-value store of
+    /// raw bytes; matching keys are found by prefix.
     /// </summary>
     internal interface IDataStore : IDisposable
     {

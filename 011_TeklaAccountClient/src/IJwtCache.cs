@@ -11,7 +11,7 @@ namespace Tekla.Account.Client
     {
         TimeSpan CurrentClockSkew { get; }
 
-        (bool, JsonWebToken) GetCachedToken(string operation);
+        (bool IsNew, JsonWebToken Token) GetCachedToken(string operation);
 
         /// <summary>
         /// When the flag is set, the token is also checked against the allowed client clock skew.
@@ -26,6 +26,6 @@ namespace Tekla.Account.Client
 
         void UpdateCachedPublicKey(string publicKey, string signature);
 
-        (string, string) GetCachedPublicKey();
+        (string PublicKey, string Signature) GetCachedPublicKey();
     }
 }

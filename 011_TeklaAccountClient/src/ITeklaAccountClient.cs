@@ -8,10 +8,13 @@ using Tekla.Account.Client.Models;
 namespace Tekla.Account.Client
 {
     /// <summary>
-    /// Tekla Account client
+    /// Tekla Account client. The positional overloads are the older public API; they have no
+    /// licence id, source or mode options.
     /// </summary>
-    public partial interface ITeklaAccountClient
+    public interface ITeklaAccountClient : IDisposable
     {
+        string PublicKey { get; }
+
         /// <summary>
         /// Gets the device public key signature.
         /// </summary>
@@ -147,7 +150,7 @@ namespace Tekla.Account.Client
         Task<bool> ReleaseLeaseAsync(ReleaseLeaseRequest request);
 
         /// <summary>
-        /// Attempts to release a lease.
+        /// Attempts to release a lease. Takes the feature as well as the lease id.
         /// </summary>
         /// <param name="accessToken">The access token.</param>
         /// <param name="leaseId">The lease identifier.</param>

@@ -191,7 +191,8 @@ namespace Tekla.Account.Client
                 ClockSkew = clockSkew,
                 RequireAudience = true,
                 RequireExpirationTime = true,
-                RequireSignedTokens = true
+                RequireSignedTokens = true,
+                CryptoProviderFactory = RsaPssCryptoProvider.Factory
             };
             TokenValidationResult tokenValidationResult = new JsonWebTokenHandler().ValidateToken(token, tokenValidationParameters);
             // The cast assumes the handler returns a JsonWebToken. A failed parse gives null,

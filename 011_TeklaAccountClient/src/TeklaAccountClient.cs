@@ -680,7 +680,7 @@ namespace Tekla.Account.Client
 
       foreach (var operation in operations)
       {
-        var features = JsonSerializer.Deserialize<Dictionary<string, JsonElement>>(jwtCache.GetCachedToken(operation).cachedToken.Claims.First(c => c.Type == "result").Value);
+        var features = JsonSerializer.Deserialize<Dictionary<string, JsonElement>>(jwtCache.GetCachedToken(operation).Token.Claims.First(c => c.Type == "result").Value);
 
         string licenseId = features.ContainsKey("lic") ? features["lic"].GetString() : string.Empty;
         string featureName = GetFeatureNameWithNoMetadata(features.First(f => f.Value.GetRawText() == "true").Key);

@@ -122,6 +122,17 @@ namespace Tests.TeklaAccountClient
         }
 
         [Fact]
+        public void CorruptCacheFileFailsWithTheSqliteErrorCode()
+        {
+            var corrupt = Path.GetTempFileName();
+            File.WriteAllText(corrupt, new string('x', 4096));
+            var ex = Assert.Throws<TeklaAccountClientException>(() => new Tekla.Account.Client.TeklaAccountClient("prod", corrupt));
+            File.Delete(corrupt);
+            Assert.Equal(ErrorCodes.CacheInitError, ex.ErrorCode);
+            Assert.StartsWith("SQLite error (26)", Assert.IsType<IOException>(ex.InnerException).Message);
+        }
+
+        [Fact]
         public void CacheRowsExpireAndFutureRowsAreDropped()
         {
             var now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();

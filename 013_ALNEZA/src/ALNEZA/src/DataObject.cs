@@ -1,6 +1,6 @@
 using System;
 
-namespace ALNEZA.src
+namespace FENRAREN_ACTIVATOR.src
 {
     public class DataObject
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace ALNEZA.src
+namespace FENRAREN_ACTIVATOR.src
 {
     /// <summary>
     /// Product equality and hashing use ProductId only, so two products with the same id count as

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Cryptlex;
 using Newtonsoft.Json;
 
-namespace ALNEZA.src
+namespace FENRAREN_ACTIVATOR.src
 {
     public class LicenseActivationSelectionForm : Form
     {

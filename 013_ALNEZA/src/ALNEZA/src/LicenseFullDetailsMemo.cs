@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace ALNEZA.src
+namespace FENRAREN_ACTIVATOR.src
 {
     /// <summary>
     /// Read-only dialog that shows a license's full details as preformatted text; the caller builds

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace ALNEZA.src
+namespace FENRAREN_ACTIVATOR.src
 {
     public class LicenseNagScreenList : Form
     {

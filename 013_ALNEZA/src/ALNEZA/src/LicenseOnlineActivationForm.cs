@@ -3,10 +3,8 @@ using System.ComponentModel;
 using System.Linq;
 using System;
 using System.Windows.Forms;
-using Languauges;
-using ALNEZA.src.language;
 
-namespace ALNEZA.src
+namespace FENRAREN_ACTIVATOR.src
 {
     /// <summary>
     /// Lists the signed-in user's licenses for one product as panels, each checked against the
@@ -332,9 +330,6 @@ namespace ALNEZA.src
 
             private void LicenseOnlineActivationForm_Load(object sender, EventArgs e)
             {
-                // Hides the form that raised Load, which is this form.
-                Form formDet = (Form)sender;
-                formDet.Hide();
             }
 
 

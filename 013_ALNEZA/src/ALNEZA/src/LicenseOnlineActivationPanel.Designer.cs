@@ -1,4 +1,4 @@
-namespace ALNEZA.src
+namespace FENRAREN_ACTIVATOR.src
 {
     partial class LicenseOnlineActivationPanel
     {

@@ -8,7 +8,7 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace ALNEZA.src
+namespace FENRAREN_ACTIVATOR.src
 {
     public partial class LicenseOnlineActivationPanel : UserControl
     {

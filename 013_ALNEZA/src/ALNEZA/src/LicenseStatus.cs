@@ -1,4 +1,4 @@
-namespace ALNEZA.src
+namespace FENRAREN_ACTIVATOR.src
 {
     /// <summary>
     /// Integer codes for a license state; 0 means not active.

@@ -5,7 +5,7 @@ using System.Diagnostics.Contracts;
 using System.Net.Http.Headers;
 using System.Text;
 
-namespace ALNEZA.src
+namespace FENRAREN_ACTIVATOR.src.controller.WebApiService
 {
     using System;
     using System.Collections.Generic;
@@ -20,7 +20,7 @@ namespace ALNEZA.src
         /// </summary>
         private string _licensingToken = "<LICENSING_READ_TOKEN>";
         private string _userCreatorToken = "<USER_CREATOR_TOKEN>";
-        private string _licensingApiUri = @"https://licensing-api.example/v3/";
+        private string _licensingApiUri = Environment.GetEnvironmentVariable("FENRAREN_LICENSING_API_URI") ?? @"https://licensing-api.example/v3/";
 
         public ApiProductVersionFullInfo ApiGetProductVersionById(string id, string token = null)
         {

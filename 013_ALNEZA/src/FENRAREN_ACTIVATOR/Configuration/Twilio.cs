@@ -1,3 +1,5 @@
+using System;
+
 namespace FENRAREN_ACTIVATOR.Configuration
 {
     /// <summary>
@@ -9,5 +11,7 @@ namespace FENRAREN_ACTIVATOR.Configuration
         public string AuthToken { get; set; } = "YOUR_TWILIO_AUTH_TOKEN";
         public string VerificationSid { get; set; } = "YOUR_TWILIO_VERIFICATION_SERVICE_SID";
         public string FromPhoneNumber { get; set; } = "+12025550199";
+        /// <summary>Address of the Verify service when it is not the provider's own.</summary>
+        public string VerifyServiceUri { get; set; } = Environment.GetEnvironmentVariable("FENRAREN_TWILIO_VERIFY_URI");
     }
 }

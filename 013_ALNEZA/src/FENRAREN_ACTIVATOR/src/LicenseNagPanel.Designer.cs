@@ -57,7 +57,6 @@ namespace FENRAREN_ACTIVATOR.src
             this.licenseStatusLblBckp_NAGScreenPanel.ForeColor = System.Drawing.SystemColors.ControlText;
             this.licenseStatusLblBckp_NAGScreenPanel.Location = new System.Drawing.Point(1060, 44);
             this.licenseStatusLblBckp_NAGScreenPanel.Margin = new System.Windows.Forms.Padding(0);
-            this.licenseStatusLblBckp_NAGScreenPanel.MinimumSize = new System.Drawing.Size(300, 0);
             this.licenseStatusLblBckp_NAGScreenPanel.Name = "licenseStatusLblBckp_NAGScreenPanel";
             this.licenseStatusLblBckp_NAGScreenPanel.Size = new System.Drawing.Size(320, 37);
             this.licenseStatusLblBckp_NAGScreenPanel.TabIndex = 2;
@@ -77,7 +76,6 @@ namespace FENRAREN_ACTIVATOR.src
             this.hintButtonLbl_NAGScreenPanel.ForeColor = System.Drawing.SystemColors.ControlText;
             this.hintButtonLbl_NAGScreenPanel.Location = new System.Drawing.Point(1060, 10);
             this.hintButtonLbl_NAGScreenPanel.Margin = new System.Windows.Forms.Padding(6, 0, 0, 0);
-            this.hintButtonLbl_NAGScreenPanel.MinimumSize = new System.Drawing.Size(320, 0);
             this.hintButtonLbl_NAGScreenPanel.Name = "hintButtonLbl_NAGScreenPanel";
             this.hintButtonLbl_NAGScreenPanel.Size = new System.Drawing.Size(320, 23);
             this.hintButtonLbl_NAGScreenPanel.TabIndex = 3;
@@ -91,7 +89,6 @@ namespace FENRAREN_ACTIVATOR.src
             this.licenseDaysOfLbl_NAGScreenPanel.ForeColor = System.Drawing.SystemColors.ControlText;
             this.licenseDaysOfLbl_NAGScreenPanel.Location = new System.Drawing.Point(1060, 92);
             this.licenseDaysOfLbl_NAGScreenPanel.Margin = new System.Windows.Forms.Padding(0);
-            this.licenseDaysOfLbl_NAGScreenPanel.MinimumSize = new System.Drawing.Size(320, 0);
             this.licenseDaysOfLbl_NAGScreenPanel.Name = "licenseDaysOfLbl_NAGScreenPanel";
             this.licenseDaysOfLbl_NAGScreenPanel.Size = new System.Drawing.Size(320, 23);
             this.licenseDaysOfLbl_NAGScreenPanel.TabIndex = 5;
@@ -106,7 +103,6 @@ namespace FENRAREN_ACTIVATOR.src
             this.licenseExpireLbl_NAGScreenPanel.ForeColor = System.Drawing.SystemColors.ControlText;
             this.licenseExpireLbl_NAGScreenPanel.Location = new System.Drawing.Point(1060, 125);
             this.licenseExpireLbl_NAGScreenPanel.Margin = new System.Windows.Forms.Padding(0);
-            this.licenseExpireLbl_NAGScreenPanel.MinimumSize = new System.Drawing.Size(320, 0);
             this.licenseExpireLbl_NAGScreenPanel.Name = "licenseExpireLbl_NAGScreenPanel";
             this.licenseExpireLbl_NAGScreenPanel.Size = new System.Drawing.Size(320, 14);
             this.licenseExpireLbl_NAGScreenPanel.TabIndex = 6;

@@ -114,9 +114,9 @@ namespace FENRAREN_ACTIVATOR.src
 
                 maintenanceExpiryInfoLbl_LicenseStatusForm.Text = ProductLicense.MaintenanceExpiryDate;
 
-                // DateTime.Parse uses the current culture and throws FormatException on text it
-                // can't read. That exception is not caught here, so it escapes the constructor.
-                DateTime maintenanceExpiryDate = DateTime.Parse(ProductLicense.MaintenanceExpiryDate);
+                // A date that can't be read, such as "N/A" of a trial or of no licence, leaves the
+                // earliest date, so deactivation stays off.
+                DateTime.TryParse(ProductLicense.MaintenanceExpiryDate, out DateTime maintenanceExpiryDate);
                 DateTime todayDate = DateTime.Today.Date;
 
               

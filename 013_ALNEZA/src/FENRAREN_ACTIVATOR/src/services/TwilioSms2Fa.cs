@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Twilio;
+using Twilio.Clients;
+using Twilio.Http;
 using Twilio.Exceptions;
 using Twilio.Rest.Verify.V2.Service;
 using Twilio.Types;
@@ -27,6 +29,11 @@ namespace FENRAREN_ACTIVATOR.src.services
             // TwilioClient.Init sets process-wide credentials, so each new instance re-initialises
             // the client for all callers.
             TwilioClient.Init(twilioAccountSid, twilioAuthToken);
+            if (!string.IsNullOrEmpty(_twilioConfig.VerifyServiceUri))
+            {
+                TwilioClient.SetRestClient(new TwilioRestClient(twilioAccountSid, twilioAuthToken,
+                    httpClient: new SystemNetHttpClient(new System.Net.Http.HttpClient(new ServiceAddressHandler(new Uri(_twilioConfig.VerifyServiceUri))))));
+            }
         }
 
         public async Task<VerificationResult> TwilioStartVerificationAsync(string phoneNumber, string channel = "sms")

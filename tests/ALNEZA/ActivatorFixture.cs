@@ -55,7 +55,7 @@ namespace Tests.ALNEZA
                     foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
                     {
                         var message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(dialog);
-                        seen.Add(dialog.Text + ": " + (message ?? string.Join(" | ", Texts(dialog))));
+                        seen.Add(dialog.Text + ": " + (message ?? string.Join(" | ", dialog.Controls.Cast<Control>().SelectMany(Texts))));
                         dialog.DialogResult = answer;
                     }
                 };

@@ -89,8 +89,6 @@ namespace FENRAREN_ACTIVATOR.src
         public void StartTimer()
         {
             TimerTmr.Enabled = true;
-            TimerTmr.Interval = 2000;
-            TimerTmr.Tick += TimerTmr_Tick;
         }
         public void StopTimer()
         {

@@ -139,7 +139,11 @@ namespace Tekla.Account.Identity
             bool noWait;
             using (var mutex = new Mutex(false, $@"Global\{{{CacheName}}}", out noWait))
             {
-                mutex.SetAccessControl(security);
+                // access rules on a mutex exist on Windows only (Mono throws PlatformNotSupportedException)
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                {
+                    mutex.SetAccessControl(security);
+                }
 
                 var hasMutex = false;
                 try

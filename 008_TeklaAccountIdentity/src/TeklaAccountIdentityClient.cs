@@ -93,7 +93,7 @@ namespace Tekla.Account.Identity
                     sessionId = query.Get("sessionId");
 
                     var localeQueryStringParameter = !string.IsNullOrWhiteSpace(signInRequest.Locale) ? "?lang=" + HttpUtility.UrlEncode(signInRequest.Locale) : string.Empty;
-                    var redirectUrl = !string.IsNullOrWhiteSpace(sessionId) ? signInRequest.IdentityConfiguration.SignInDone + localeQueryStringParameter : (string.IsNullOrWhiteSpace(localeQueryStringParameter) ? signInRequest.IdentityConfiguration.Error + "?key=signin" : signInRequest.IdentityConfiguration.Error + localeQueryStringParameter + "&key=signin");
+                    var redirectUrl = !string.IsNullOrWhiteSpace(sessionId) ? signInRequest.IdentityConfiguration.SignInDone + localeQueryStringParameter : string.Format(CultureInfo.InvariantCulture, signInRequest.IdentityConfiguration.Error, "signin") + localeQueryStringParameter.Replace('?', '&');
                     return "<html><head><meta http-equiv=\"refresh\" content=\"0; url = " + redirectUrl + "\" /></head><body></body></html>";
                 },
                 cancellationToken: signInRequest.CancellationToken);
@@ -268,7 +268,7 @@ namespace Tekla.Account.Identity
         {
             if (string.IsNullOrWhiteSpace(request.OptInFlags) || !request.OptInFlags.Contains("tidversion:"))
             {
-                request.OptInFlags += ",tidversion:4";
+                request.OptInFlags = string.IsNullOrWhiteSpace(request.OptInFlags) ? "tidversion:4" : request.OptInFlags + ",tidversion:4";
             }
         }
 

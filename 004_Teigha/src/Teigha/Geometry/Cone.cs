@@ -4,7 +4,7 @@ namespace Teigha.Geometry {
   using Teigha.Runtime;
 
   [Wrapper("OdGeCone")]
-  public sealed class Cone : Surface {
+  public sealed partial class Cone : Surface {
     internal unsafe ConeStorage* GetImpStoragePtr() {
       ConeStorage* returnValue = (ConeStorage*) UnmanagedObject.ToPointer();
       GC.KeepAlive(this);

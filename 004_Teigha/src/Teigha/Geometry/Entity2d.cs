@@ -5,7 +5,7 @@ using Teigha.Runtime;
 namespace Teigha.Geometry
 {
   [Wrapper("OdGeEntity2d")]
-  public abstract class Entity2d : DisposableWrapper, ICloneable
+  public abstract partial class Entity2d : DisposableWrapper, ICloneable
   {
     internal unsafe Entity2dWrapper* GetImpStoragePtr()
     {

@@ -5,7 +5,7 @@ using Teigha.Runtime;
 namespace Teigha.Geometry
 {
   [Wrapper("OdGeEntity3d")]
-  public abstract class Entity3d : DisposableWrapper, ICloneable
+  public abstract partial class Entity3d : DisposableWrapper, ICloneable
   {
     internal unsafe Entity3dWrapper* GetImpStoragePtr()
     {

@@ -8,6 +8,10 @@ using Xunit;
 
 namespace Tests.RALRETOR
 {
+    // 004's native stand-in, in this same test assembly, has global structs of these names.
+    using OdRxClass = ODA.Kernel.TD_RootIntegrated.OdRxClass;
+    using OdRxObject = ODA.Kernel.TD_RootIntegrated.OdRxObject;
+
     public class RalretorTests
     {
         private static readonly CFxSystemServices Services = RALVENORGlobals.GetFxSystemServices();

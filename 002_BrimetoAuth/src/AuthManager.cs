@@ -338,8 +338,9 @@ namespace Brimeto.Auth
                     else
                     {
                         // If the last retry also hits corruption, the loop ends without throwing
-                        // and AccountClient stays null.
-                        ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+                        // and AccountClient stays null. An error without an inner one is rethrown
+                        // itself.
+                        ExceptionDispatchInfo.Capture(ex.InnerException ?? ex).Throw();
                     }
                 }
             }

@@ -19,8 +19,14 @@ namespace Brimeto.Auth
         public AuthManagerAuthentication(AuthManager authManager)
         {
             this.authManager = authManager;
-            this.idConfiguration = GetIdConfiguration();
+            this.idConfiguration = AtServiceAddress(GetIdConfiguration());
         }
+
+        /// <summary>
+        /// The environment variable that, when set, replaces the sign-in service's https address
+        /// (scheme and host) in the picked configuration, for example "http://127.0.0.1:8080".
+        /// </summary>
+        private const string ServiceAddressVariable = "TEKLA_ACCOUNT_IDENTITY_URL";
 
         public AuthenticationToken Token
         {
@@ -209,16 +215,15 @@ namespace Brimeto.Auth
 
             if (!string.IsNullOrEmpty(brimetoReturnCode))
             {
-                // Return codes are matched by substring on the result name, e.g. a name containing
-                // "Canceled" maps to TIMEOUT.
-                if (brimetoReturnCode.Contains("Canceled"))
+                // Return codes are the result names: a cancelled sign-in (TIMEOUT) stays TIMEOUT.
+                if (brimetoReturnCode == nameof(AuthenticationResult.TIMEOUT))
                 {
                     return new AuthenticationResponse(AuthenticationResult.TIMEOUT, null, "Unable to authenticate due to network issues and no token is available");
                 }
-                else if (brimetoReturnCode.Contains("invalid_grant"))
+                else if (brimetoReturnCode == nameof(AuthenticationResult.INVALID_CREDENTIAL))
                 {
-                    // invalid_grant without an earlier session falls through to INVALID_CREDENTIAL
-                    // below.
+                    // Refused credentials without an earlier session fall through to
+                    // INVALID_CREDENTIAL below.
                     if (shouldRetrySilentLogin)
                     {
                         return new AuthenticationResponse(AuthenticationResult.TIMEOUT, null, "Unable to authenticate due to network issues and no token is available");
@@ -276,6 +281,26 @@ namespace Brimeto.Auth
                 return IdentityConfiguration.Default;
             }
             return IdentityConfiguration.Staging;
+        }
+
+        private static IdentityConfiguration AtServiceAddress(IdentityConfiguration configuration)
+        {
+            var address = Environment.GetEnvironmentVariable(ServiceAddressVariable)?.TrimEnd('/');
+            if (address == null)
+            {
+                return configuration;
+            }
+
+            string Moved(string url) => address + url.Substring(url.IndexOf('/', url.IndexOf("//", StringComparison.Ordinal) + 2));
+            return new IdentityConfiguration
+            {
+                SignIn = Moved(configuration.SignIn),
+                ResumeSession = Moved(configuration.ResumeSession),
+                SignOut = Moved(configuration.SignOut),
+                SignInDone = Moved(configuration.SignInDone),
+                SignOutDone = Moved(configuration.SignOutDone),
+                Error = Moved(configuration.Error),
+            };
         }
 
         private bool UseDefaultConfiguration()

@@ -41,14 +41,20 @@ namespace Stubs
         public void AcceptAccessToken(string accessToken) => _accessTokens[accessToken] = true;
 
         /// <summary>An access token for a user that the API accepts.</summary>
-        public string IssueAccessToken(string subject, string email)
+        public string IssueAccessToken(string subject, string email, string givenName = null, string familyName = null)
         {
-            var token = SignToken(new Dictionary<string, object>
+            var claims = new Dictionary<string, object>
             {
                 ["sub"] = subject,
                 ["email"] = email,
                 ["exp"] = DateTimeOffset.UtcNow.AddHours(1).ToUnixTimeSeconds()
-            }, "RS256");
+            };
+            if (givenName != null)
+            {
+                claims["given_name"] = givenName;
+                claims["family_name"] = familyName;
+            }
+            var token = SignToken(claims, "RS256");
             AcceptAccessToken(token);
             return token;
         }

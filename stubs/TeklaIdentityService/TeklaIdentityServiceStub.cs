@@ -24,6 +24,9 @@ namespace Stubs
         /// <summary>The user that every sign-in signs in.</summary>
         public UserIdentity User { get; } = new UserIdentity { Id = "user-1", Name = "Alice", Surname = "Example", Email = "alice@example.test" };
 
+        /// <summary>Issues a session's access token for the user (by default an opaque one): the account API's issuer when the API should accept it.</summary>
+        public Func<UserIdentity, string> AccessTokens { get; set; } = user => Guid.NewGuid().ToString("N");
+
         /// <summary>The client configuration that points at this service.</summary>
         public IdentityConfiguration Configuration
         {
@@ -121,7 +124,7 @@ namespace Stubs
         }
 
         private (string, string, DateTime) NewTokens() =>
-            (Guid.NewGuid().ToString("N"), Guid.NewGuid().ToString("N"), DateTime.UtcNow.Add(SessionLifetime));
+            (AccessTokens(User), Guid.NewGuid().ToString("N"), DateTime.UtcNow.Add(SessionLifetime));
 
         // Opt-in flags are a comma separated list of name:value pairs.
         private static bool ValidOptIn(string optIn) =>

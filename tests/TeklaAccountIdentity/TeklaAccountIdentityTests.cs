@@ -8,6 +8,8 @@ using Xunit;
 
 namespace Tests.TeklaAccountIdentity
 {
+    // The saved session is one per process: tests that touch it share the account API's collection.
+    [Collection("account API")]
     public class TeklaAccountIdentityTests : IDisposable
     {
         private readonly TeklaIdentityServiceStub _service = new TeklaIdentityServiceStub();

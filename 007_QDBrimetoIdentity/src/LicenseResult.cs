@@ -1,4 +1,7 @@
-namespace QDBrimetoIdentity
+using System;
+using System.Collections.Generic;
+
+namespace QDBrimetoIdentity.Models
 {
     public class LicenseResult
     {
@@ -12,5 +15,17 @@ namespace QDBrimetoIdentity
         }
         public bool Success { get; set; }
         public long TimerInSeconds { get; set; }
+
+        /// <summary>Why the check failed.</summary>
+        public List<string> Errors { get; } = new List<string>();
+
+        /// <summary>Shows the errors to the user on the host's console.</summary>
+        public void ShowErrors()
+        {
+            foreach (var error in Errors)
+            {
+                Console.WriteLine(error);
+            }
+        }
     }
 }

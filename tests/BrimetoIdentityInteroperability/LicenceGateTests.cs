@@ -1,6 +1,7 @@
+extern alias gate;
 using System;
 using System.IO;
-using BrimetoIdentityInteroperability;
+using gate::BrimetoIdentityInteroperability;
 using Stubs;
 using Tekla.Account.Identity;
 using Tests.BrimetoAuth;
@@ -8,6 +9,8 @@ using Xunit;
 
 namespace Tests.BrimetoIdentityInteroperability
 {
+    using Module1 = gate::Module1;
+
     // The native host's calls into Module1, with the stand-in browser handed to the interoperability layer.
     [Collection("account API")]
     public class LicenceGateTests : IDisposable

@@ -12,4 +12,17 @@ public enum OdResult
 {
   eOk = 0,
   eKeyNotFound = 26,
+  eNoActiveTransactions = 192,
+  eNotTopTransaction = 194,
+}
+
+public partial struct OdDb
+{
+  public enum DwgVersion
+  {
+  }
+
+  public enum CellMargin
+  {
+  }
 }

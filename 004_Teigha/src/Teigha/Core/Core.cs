@@ -2,3 +2,11 @@
 namespace Teigha.Core
 {
 }
+
+namespace Teigha.TD_PackageWrapping.GiClassWrapper_methods
+{
+}
+
+namespace Teigha.GraphicsSystem
+{
+}

@@ -4,7 +4,7 @@ using Teigha.Runtime;
 namespace Teigha.DatabaseServices
 {
   [Wrapper("OdDbAuditInfo")]
-  public class AuditInfo : DisposableWrapper
+  public partial class AuditInfo : DisposableWrapper
   {
     internal unsafe OdDbAuditInfo* GetImpObj()
     {

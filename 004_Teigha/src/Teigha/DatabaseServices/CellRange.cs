@@ -15,7 +15,7 @@ namespace Teigha.DatabaseServices
   /// A rectangle of cells in a table, given by inclusive top/left and bottom/right indices.
   /// </summary>
   [Wrapper("AcCellRange")]
-  public class CellRange : ISubObject, IEnumerable
+  public partial class CellRange : ISubObject, IEnumerable
   {
     /// <summary>
     /// A one-cell rectangle comes back as a Cell, so callers can test the result's type to tell a

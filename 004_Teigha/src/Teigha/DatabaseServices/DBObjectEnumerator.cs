@@ -65,7 +65,7 @@ namespace Teigha.DatabaseServices
     #region DynamicDimensionData
 
     [Teigha.Runtime.Wrapper("OdDbDimData")]
-    public sealed class DynamicDimensionData : Teigha.Runtime.DisposableWrapper
+    public sealed partial class DynamicDimensionData : Teigha.Runtime.DisposableWrapper
     {
         #region Constructors
 

@@ -10,7 +10,7 @@ namespace Teigha.DatabaseServices
   /// </summary>
 
   [Wrapper("AcDbDimStyleTableRecord")]
-  public class DimStyleTableRecord : SymbolTableRecord
+  public partial class DimStyleTableRecord : SymbolTableRecord
   {
     /// <summary>
     /// Typed access to the native dimension style record; valid only while the wrapper is alive.

@@ -635,7 +635,7 @@ namespace Teigha.DatabaseServices
           }
         }
         /// <summary>
-        /// Wrapper method for read-only property Dimalttz
+        /// Wrapper method for property Dimalttz
         /// </summary>
         public virtual int Dimalttz
         {
@@ -649,6 +649,7 @@ namespace Teigha.DatabaseServices
               return retval;
             }
           }
+          set { SetValue(nameof(Dimalttz), value); }
         }
         /// <summary>
         /// Wrapper method for read-only property Dimaltu
@@ -667,7 +668,7 @@ namespace Teigha.DatabaseServices
           }
         }
         /// <summary>
-        /// Wrapper method for read-only property Dimaltz
+        /// Wrapper method for property Dimaltz
         /// </summary>
         public virtual int Dimaltz
         {
@@ -681,9 +682,10 @@ namespace Teigha.DatabaseServices
               return retval;
             }
           }
+          set { SetValue(nameof(Dimaltz), value); }
         }
         /// <summary>
-        /// Wrapper method for read-only property Dimapost
+        /// Wrapper method for property Dimapost
         /// </summary>
         public virtual string Dimapost
         {
@@ -699,6 +701,7 @@ namespace Teigha.DatabaseServices
               return retval;
             }
           }
+          set { SetValue(nameof(Dimapost), value); }
         }
         /// <summary>
         /// Wrapper method for read-only property Dimarcsym
@@ -766,7 +769,7 @@ namespace Teigha.DatabaseServices
           }
         }
         /// <summary>
-        /// Wrapper method for read-only property Dimazin
+        /// Wrapper method for property Dimazin
         /// </summary>
         public virtual int Dimazin
         {
@@ -780,6 +783,7 @@ namespace Teigha.DatabaseServices
               return retval;
             }
           }
+          set { SetValue(nameof(Dimazin), value); }
         }
         /// <summary>
         /// Wrapper method for read-only property Dimblk
@@ -1243,7 +1247,7 @@ namespace Teigha.DatabaseServices
           }
         }
         /// <summary>
-        /// Wrapper method for read-only property Dimpost
+        /// Wrapper method for property Dimpost
         /// </summary>
         public virtual string Dimpost
         {
@@ -1259,6 +1263,7 @@ namespace Teigha.DatabaseServices
               return retval;
             }
           }
+          set { SetValue(nameof(Dimpost), value); }
         }
         /// <summary>
         /// Wrapper method for read-only property Dimrnd
@@ -1676,7 +1681,7 @@ namespace Teigha.DatabaseServices
           }
         }
         /// <summary>
-        /// Wrapper method for read-only property Dimtzin
+        /// Wrapper method for property Dimtzin
         /// </summary>
         public virtual int Dimtzin
         {
@@ -1690,6 +1695,7 @@ namespace Teigha.DatabaseServices
               return retval;
             }
           }
+          set { SetValue(nameof(Dimtzin), value); }
         }
         /// <summary>
         /// Wrapper method for read-only property Dimupt
@@ -1709,7 +1715,7 @@ namespace Teigha.DatabaseServices
           }
         }
         /// <summary>
-        /// Wrapper method for read-only property Dimzin
+        /// Wrapper method for property Dimzin
         /// </summary>
         public virtual int Dimzin
         {
@@ -1723,6 +1729,7 @@ namespace Teigha.DatabaseServices
               return retval;
             }
           }
+          set { SetValue(nameof(Dimzin), value); }
         }
         /// <summary>
         /// Wrapper method for Dimension.ReadDimensionPrefix

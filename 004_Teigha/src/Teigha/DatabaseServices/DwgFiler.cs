@@ -216,7 +216,7 @@ namespace Teigha.DatabaseServices
   /// <summary>
   /// Concrete subclass used to wrap a native filer.
   /// </summary>
-  internal class ImpDwgFiler : DwgFiler
+  internal partial class ImpDwgFiler : DwgFiler
   {
     public ImpDwgFiler(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
       : base(unmanagedPointer, autoDelete)

@@ -5,7 +5,7 @@ using System;
 namespace Teigha.DatabaseServices
 {
 	[Teigha.Runtime.Wrapper("OdFdFieldEvaluator")]
-	public abstract class FieldEvaluator : RXObject
+	public abstract partial class FieldEvaluator : RXObject
 	{
 		public abstract string EvaluatorId(Field pField);
 

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace Teigha.DatabaseServices
 {
   [Teigha.Runtime.Wrapper("OdFdFieldEvaluatorLoader")]
-  public abstract class FieldEvaluatorLoader : RXObject
+  public abstract partial class FieldEvaluatorLoader : RXObject
   {
     /// <summary>
     /// Implementations return an evaluator for the id, or null if none is known.

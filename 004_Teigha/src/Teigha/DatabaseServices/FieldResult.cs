@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 namespace Teigha.DatabaseServices
 {
   [Teigha.Runtime.Wrapper("OdFdFieldResult")]
-  public abstract class FieldResult : RXObject
+  public abstract partial class FieldResult : RXObject
   {
     /// <summary>
     /// Implementations receive the computed value of the field evaluation.

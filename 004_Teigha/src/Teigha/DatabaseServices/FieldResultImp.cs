@@ -4,7 +4,7 @@ using Teigha.Runtime;
 
 namespace Teigha.DatabaseServices
 {
-    public class FieldResultImp : FieldResult
+    public partial class FieldResultImp : FieldResult
     {
         /// <summary>
         /// KeepAlive keeps the wrapper alive until the native pointer has been read.

@@ -8,7 +8,7 @@ using System;
   #endregion
 
   [Wrapper("OdDbGraph")]
-  public class Graph : Teigha.Runtime.DisposableWrapper
+  public partial class Graph : Teigha.Runtime.DisposableWrapper
   {
     /// <summary>
     /// The returned pointer does not keep this wrapper alive; callers must keep the wrapper

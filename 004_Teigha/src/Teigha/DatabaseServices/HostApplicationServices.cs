@@ -299,7 +299,7 @@ namespace Teigha.DatabaseServices
   /// <summary>
   /// Concrete subclass used to wrap a native host services object.
   /// </summary>
-  internal class ImpHostApplicationServices : HostApplicationServices
+  internal partial class ImpHostApplicationServices : HostApplicationServices
   {
     internal ImpHostApplicationServices(global::System.IntPtr unmanagedPointer, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool autoDelete)
       : base(unmanagedPointer, autoDelete)

@@ -9,7 +9,7 @@ using Teigha.LayerManager;
 namespace Teigha.DatabaseServices
 {
   [Wrapper("AcDbLayerTableRecord")]
-  public class LayerTableRecord : SymbolTableRecord
+  public partial class LayerTableRecord : SymbolTableRecord
   {
     /// <summary>
     /// GC.KeepAlive keeps this wrapper, and so the native object it may own, alive until the

@@ -7,7 +7,7 @@ namespace Teigha.DatabaseServices
   /// Sealed wrapper that always owns its buffer, because the constructor passes autoDelete as true.
   /// </summary>
   [Wrapper("OdDbMTextFragment")]
-  public sealed class MTextFragment : DisposableWrapper
+  public sealed partial class MTextFragment : DisposableWrapper
   {
     internal unsafe OdDbMTextFragment* GetImpObj() { return (OdDbMTextFragment*)UnmanagedObject.ToPointer(); }
     /// <summary>

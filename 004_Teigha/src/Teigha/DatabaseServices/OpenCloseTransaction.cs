@@ -5,7 +5,7 @@ namespace Teigha.DatabaseServices
   using Runtime;
 
   [Wrapper("OdTransaction")]
-  public class OpenCloseTransaction : Transaction
+  public partial class OpenCloseTransaction : Transaction
   {
     internal unsafe OdMgOpenCloseTransaction* GetImpObj()
     {

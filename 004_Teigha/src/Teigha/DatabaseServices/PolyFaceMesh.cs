@@ -19,7 +19,7 @@ namespace Teigha.DatabaseServices
   /// </remarks>
   [Wrapper("AcDbPolyFaceMesh")]
   [TypeDescriptionProvider(typeof(TypeDescriptionProvider<PolygonMeshVertex>))]
-  public class PolyFaceMesh : Entity, IEnumerable
+  public partial class PolyFaceMesh : Entity, IEnumerable
   {
     internal unsafe OdDbPolyFaceMesh* GetImpObj2()
     {

@@ -6,7 +6,7 @@ namespace Teigha.DatabaseServices
   /// Result flags from a revolve curve check. They are filled internally and read-only for callers,
   /// and all are false until set.
   /// </summary>
-  public class RevolveOptionsCheckRevolveCurveOut
+  public partial class RevolveOptionsCheckRevolveCurveOut
   {
     internal bool m_closed;
     internal bool m_endPointsOnAxis;

@@ -9,7 +9,7 @@ namespace Teigha.DatabaseServices
   /// List of BulgeVertex values on top of CollectionBase's untyped storage. The typed members below
   /// cast on read.
   /// </summary>
-  public class BulgeVertexCollection: System.Collections.CollectionBase
+  public partial class BulgeVertexCollection: System.Collections.CollectionBase, System.Collections.IList
   {
     public BulgeVertexCollection()
     {

@@ -4,7 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace Teigha.DatabaseServices {
     [Wrapper("AcDbUnderlayDefinition")]
-    public abstract class UnderlayDefinition : DBObject {
+    public abstract partial class UnderlayDefinition : DBObject {
         internal unsafe OdDbUnderlayDefinition* GetImpObj2() {
             System.IntPtr lpImp = UnmanagedObject;
             void* pBuf = lpImp.ToPointer();

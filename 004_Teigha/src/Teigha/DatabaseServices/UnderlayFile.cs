@@ -7,7 +7,7 @@ using Teigha.Runtime;
 
 namespace Teigha.DatabaseServices {
     [Wrapper("OdDbUnderlayFile")]
-    public sealed class UnderlayFile : DisposableWrapper {
+    public sealed partial class UnderlayFile : DisposableWrapper {
         internal unsafe OdDbUnderlayFile* GetImpObj() {
             System.IntPtr lpImp = UnmanagedObject;
             void* pBuf = lpImp.ToPointer();

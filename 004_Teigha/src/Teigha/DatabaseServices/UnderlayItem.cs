@@ -5,7 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace Teigha.DatabaseServices {
     [Wrapper("OdDbUnderlayItem")]
-    public class UnderlayItem : DisposableWrapper {
+    public partial class UnderlayItem : DisposableWrapper {
         /// <summary>
         /// Returns the native item pointer; KeepAlive keeps the wrapper from being collected while
         /// it is read.

@@ -29,6 +29,7 @@ namespace Teigha.DatabaseServices {
         [UnitType(UnitType.Distance)]
         public double Height 
         {
+            get { unsafe { return Module1.OdDbUnderlayReference_height(GetImpObj2()); } }
             set
             {
                 Scale3d factors = ScaleFactors;
@@ -41,6 +42,7 @@ namespace Teigha.DatabaseServices {
         [UnitType(UnitType.Distance)]
         public double Width
         {
+            get { unsafe { return Module1.OdDbUnderlayReference_width(GetImpObj2()); } }
             set
             {
                 Scale3d factors = ScaleFactors;

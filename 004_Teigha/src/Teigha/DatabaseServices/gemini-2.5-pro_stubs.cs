@@ -221,10 +221,10 @@ namespace Teigha.DatabaseServices
 
         public PatternDefinition(double patternAngle, Point2d basePoint, Point2d offsetVector, DoubleCollection dashOffsets) {
             angle = patternAngle;
-            baseX = basePoint.x;
-            baseY = basePoint.y;
-            offsetX = offsetVector.x;
-            offsetY = offsetVector.y;
+            baseX = basePoint.X;
+            baseY = basePoint.Y;
+            offsetX = offsetVector.X;
+            offsetY = offsetVector.Y;
             dashes = dashOffsets;
         }
 

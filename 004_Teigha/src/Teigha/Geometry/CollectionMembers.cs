@@ -127,16 +127,48 @@ namespace Teigha.Geometry
     void IList.Insert(int index, object value) => Insert(index, (double)value);
   }
 
-  [Wrapper("OdGeCurve2dPtrArray")]
-  public sealed unsafe class Curve2dCollection : DisposableWrapper
+  public sealed unsafe partial class Curve2dCollection
   {
-    internal Curve2dCollection(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete) { }
+    public Curve2dCollection() : this((IntPtr)OdArray.New(sizeof(IntPtr)), true) { }
 
-    internal void* GetImpObj() => UnmanagedObject.ToPointer();
+    // Takes over the curve pointers of a native array.
+    internal Curve2dCollection(NativeHandle37* curves) : this((IntPtr)curves, true) { }
 
     public int Count => OdArray.Size(GetImpObj());
 
-    protected override void DeleteUnmanagedObject() => OdArray.Delete(GetImpObj());
+    public Curve2d this[int index]
+    {
+      get => Curve2d.Create((NativeObjectBase*)*Module1.Curve2dArrayAt(GetImpObj(), (uint)Point2dCollection.CheckIndex(index, Count)));
+      set => *OdArray.At<IntPtr>(GetImpObj(), Point2dCollection.CheckIndex(index, Count)) = value.UnmanagedObject;
+    }
+
+    public int Add(Curve2d value) => OdArray.Append(GetImpObj(), value.UnmanagedObject);
+    public void Insert(int index, Curve2d value) => OdArray.InsertAt(GetImpObj(), Point2dCollection.CheckIndex(index, Count + 1), value.UnmanagedObject);
+    public void RemoveAt(int index) => OdArray.RemoveAt<IntPtr>(GetImpObj(), Point2dCollection.CheckIndex(index, Count));
+    public void Clear() => OdArray.SetSize(GetImpObj(), 0);
+
+    public int IndexOf(Curve2d value)
+    {
+      for (int i = 0; i < Count; i++)
+        if (*OdArray.At<IntPtr>(GetImpObj(), i) == value.UnmanagedObject)
+          return i;
+      return -1;
+    }
+
+    public bool Contains(Curve2d value) => IndexOf(value) >= 0;
+
+    public void Remove(Curve2d value)
+    {
+      int i = IndexOf(value);
+      if (i >= 0)
+        RemoveAt(i);
+    }
+
+    public void CopyTo(Array array, int index)
+    {
+      for (int i = 0; i < Count; i++)
+        array.SetValue(this[i], index + i);
+    }
   }
 
   public sealed unsafe partial class Curve3dCollection

@@ -31,6 +31,7 @@ namespace Teigha.Geometry
     public bool IsEqualTo(Point3d point) => IsEqualTo(point, Tolerance.Global);
 
     public static Vector3d operator -(Point3d a, Point3d b) => new Vector3d(a.m_x - b.m_x, a.m_y - b.m_y, a.m_z - b.m_z);
+    public static Point3d operator +(Point3d p, Vector3d v) => new Point3d(p.m_x + v.m_x, p.m_y + v.m_y, p.m_z + v.m_z);
     public static bool operator ==(Point3d a, Point3d b) => a.IsEqualTo(b);
     public static bool operator !=(Point3d a, Point3d b) => !a.IsEqualTo(b);
 

@@ -11,7 +11,7 @@ namespace Teigha.GraphicsInterface
  /// </summary>
  [Category("For Teigha only")]
  [Wrapper("OdTtfDescriptor")]
- public class TtfDescriptor : DisposableWrapper
+ public partial class TtfDescriptor : DisposableWrapper
  {
   /// <summary>
   /// KeepAlive holds the wrapper until the pointer is read, so a finalizer cannot free the native

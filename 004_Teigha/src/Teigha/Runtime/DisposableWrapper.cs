@@ -8,6 +8,7 @@ namespace Teigha.Runtime
     {
         private bool m_autoDelete;
         private System.IntPtr nativePointer;
+        internal ref System.IntPtr m_UnmanagedObject => ref nativePointer;
 
         #region Define unmanaged method
         protected abstract void DeleteUnmanagedObject();

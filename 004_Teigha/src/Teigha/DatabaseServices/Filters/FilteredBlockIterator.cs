@@ -5,7 +5,7 @@ using Teigha.Runtime;
 namespace Teigha.DatabaseServices.Filters
 {
     [Wrapper("AcDbFilteredBlockIterator")]
-    public sealed class FilteredBlockIterator : Teigha.Runtime.DisposableWrapper
+    public sealed partial class FilteredBlockIterator : Teigha.Runtime.DisposableWrapper
     {
         /// <summary>
         /// Not public: outside code receives iterators wrapping an existing native pointer rather

@@ -4,7 +4,7 @@ using Teigha.Runtime;
 namespace Teigha.DatabaseServices.Filters
 {
     [Wrapper("AcDbIndexUpdateData")]
-    public sealed class IndexUpdateData : Teigha.Runtime.DisposableWrapper
+    public sealed partial class IndexUpdateData : Teigha.Runtime.DisposableWrapper
     {
         /// <summary>
         /// Always passes false for autoDelete, unlike the other wrappers here that let the caller

@@ -8,9 +8,11 @@ using Xunit;
 
 namespace Tests.RALRETOR
 {
-    // 004's native stand-in, in this same test assembly, has global structs of these names.
+    // 004's native stand-in, in this same test assembly, has global types of these names.
     using OdRxClass = ODA.Kernel.TD_RootIntegrated.OdRxClass;
     using OdRxObject = ODA.Kernel.TD_RootIntegrated.OdRxObject;
+    using OdResBuf = ODA.Drawings.TD_DbCoreIntegrated.OdResBuf;
+    using OdCodePageId = ODA.Kernel.TD_RootIntegrated.OdCodePageId;
 
     public class RalretorTests
     {

@@ -1,3 +1,4 @@
+using OdRxObjectPtr = System.IntPtr;
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
@@ -1195,21 +1196,6 @@ internal partial class Module1
 		return new IntPtr((void*)ptr2);
 	}
 
-	internal unsafe static void* PlacementNew(ulong __unnamed000, void* _Where, PlacementScope10.__clr_placement_new_t __unnamed002)
-	{
-		return _Where;
-	}
-
-	internal unsafe static void* PlacementNew(ulong __unnamed000, void* _Where, PlacementScope11.__clr_placement_new_t __unnamed002)
-	{
-		return _Where;
-	}
-
-	internal unsafe static void* PlacementNew(ulong __unnamed000, void* _Where, PlacementScope12.__clr_placement_new_t __unnamed002)
-	{
-		return _Where;
-	}
-
 	internal unsafe static NativeBlockVelvet.Buffer* GetBdwBufferHeader(NativeBlockVelvet* a)
 	{
 		return (NativeBlockVelvet.Buffer*)(*(byte**)a - 16L);
@@ -1286,11 +1272,6 @@ internal partial class Module1
 			}
 		}
 		return new IntPtr((void*)ptr2);
-	}
-
-	internal unsafe static void* PlacementNew(ulong __unnamed000, void* _Where, PlacementScope13.__clr_placement_new_t __unnamed002)
-	{
-		return _Where;
 	}
 
 	internal unsafe static void ReleaseBxiHandle(NativeBlockSierra* a)

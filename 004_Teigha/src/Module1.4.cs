@@ -1,3 +1,4 @@
+using OdRxObjectPtr = System.IntPtr;
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;

@@ -1,51 +1,206 @@
 // Stand-in for the native drawing library: generated declarations of its opaque structs and functions.
 #pragma warning disable
+public partial struct AugPolyline3dPtr { }
+public partial struct AugPolyline3dWrapper { }
 public partial struct AugmentedPolylineCurve3dStorage { }
+public partial struct BoundBlock2dPtr { }
 public partial struct BoundBlock2dStorage { }
+public partial struct BoundBlock2dWrapper { }
+public partial struct BoundBlock3dPtr { }
 public partial struct BoundBlock3dStorage { }
+public partial struct BoundBlock3dWrapper { }
+public partial struct CircArc2dSlot { }
+public partial struct CircArc3dSlot { }
 public partial struct CircularArcStorage2d { }
 public partial struct CircularArcStorage3d { }
+public partial struct ClipBoundary2dPtr { }
 public partial struct ClipBoundary2dStorage { }
+public partial struct ClipBoundary2dWrapper { }
 public partial struct CompositeCurve2dStorage { }
 public partial struct CompositeCurve3dStorage { }
 public partial struct ConeStorage { }
+public partial struct ContextRoot { }
 public partial struct CubicSplineCurve2dWrapper { }
 public partial struct CubicSplineCurve3dWrapper { }
 public partial struct Curve3dWrapper { }
 public partial struct CurveBoundaryWrapper { }
 public partial struct CurveStorage2d { }
 public partial struct CylinderImp { }
+public partial struct DbPolylinePtr { }
+public partial struct DisposableWrapperRoot { }
+public partial struct DrawableOverruleRoot { }
+public partial struct DrawableRoot { }
 public partial struct EllipticalConeImp { }
 public partial struct EllipticalCylinderImp { }
 public partial struct Entity2dWrapper { }
 public partial struct Entity3dWrapper { }
+public partial struct ExHostAppServices { }
 public partial struct ExternalBoundedSurfaceImp { }
+public partial struct FieldEvaluatorHandle { }
+public partial struct FieldLoaderHandle { }
+public partial struct FormattedTableHandle { }
+public partial struct GeoDataHandle { }
+public partial struct GeoMarkerHandle { }
+public partial struct GeometryGcRoot { }
+public partial struct GeometryOverruleHandle { }
+public partial struct GradientHandle { }
+public partial struct GraphNodeHandle { }
+public partial struct HandleSlot { }
+public partial struct HostAppServicesObject { }
+public partial struct JoinEntityHandle { }
 public partial struct LayerStateManagerReactorImpl { }
 public partial struct LineSegmentStorage2d { }
 public partial struct LineStorage2d { }
 public partial struct LinearStorage2d { }
+public partial struct ManagedFactoryBase { }
+public partial struct MaterialHandleP { }
+public partial struct MaterialHandleQ { }
+public partial struct MaterialMapHandle { }
+public partial struct MgContextPtr { }
+public partial struct MgDrawableOverrulePtr { }
+public partial struct MgFieldEvaluatorHandle { }
+public partial struct MgFieldLoaderHandle { }
+public partial struct MgGiDrawablePtr { }
+public partial struct MgObjectOverrule { }
+public partial struct MgOsnapOverrule { }
+public partial struct MgOverruleHandle { }
+public partial struct MgPropertiesOverrule { }
+public partial struct MgStreamBufPtr { }
+public partial struct MgWorldDrawPtr { }
+public partial struct MgWorldGeometryPtr { }
+public partial struct NativeBlock0132 { }
+public partial struct NativeBlock0912 { }
+public partial struct NativeBlock1022 { }
+public partial struct NativeBlock1132 { }
+public partial struct NativeBlock1142 { }
+public partial struct NativeBlock115 { }
+public partial struct NativeBlock1392 { }
+public unsafe partial struct NativeBlockAmber {
+ public partial struct Buffer { }
+}
+public unsafe partial struct NativeBlockBronze {
+ public partial struct Buffer { }
+}
+public unsafe partial struct NativeBlockCharlie {
+ public partial struct Buffer { }
+}
+public partial struct NativeBlockDynamo { }
+public unsafe partial struct NativeBlockEmber {
+ public partial struct Buffer { }
+}
+public unsafe partial struct NativeBlockGolf {
+ public partial struct Buffer { }
+}
+public unsafe partial struct NativeBlockHarbor {
+ public partial struct Buffer { }
+}
+public unsafe partial struct NativeBlockHazel {
+ public partial struct Buffer { }
+}
+public unsafe partial struct NativeBlockIsland {
+ public partial struct Buffer { }
+}
+public partial struct NativeBlockLima { }
+public partial struct NativeBlockLotus { }
+public unsafe partial struct NativeBlockPearl {
+ public partial struct Buffer { }
+}
+public unsafe partial struct NativeBlockQuartz {
+ public partial struct Buffer { }
+}
 public unsafe partial struct NativeBlockRomeo {
  internal static void free(System.IntPtr a0) { }
 }
 public partial struct NativeBlockSage { }
+public unsafe partial struct NativeBlockSierra {
+ public partial struct Buffer { }
+}
+public partial struct NativeBlockTopaz { }
+public unsafe partial struct NativeBlockVelvet {
+ public partial struct Buffer { }
+}
+public unsafe partial struct NativeBlockWhiskey {
+ public partial struct Buffer { }
+}
+public unsafe partial struct NativeBlockXenon {
+ public partial struct Buffer { }
+}
 public partial struct NativeBlockYankee { }
+public unsafe partial struct NativeBlockZulu {
+ public partial struct Buffer { }
+}
 public partial struct NativeBoundedPlaneStorage { }
 public partial struct NativeDimensionDataCollection { }
+public partial struct NativeEntry { }
+public unsafe partial struct NativeHandle07 {
+ public partial struct Buffer { }
+}
+public unsafe partial struct NativeHandle08 {
+ public partial struct Buffer { }
+}
+public partial struct NativeHandle10 { }
+public unsafe partial struct NativeHandle12 {
+ public partial struct Buffer { }
+}
+public unsafe partial struct NativeHandle13 {
+ public partial struct Buffer { }
+}
+public unsafe partial struct NativeHandle14 {
+ public partial struct Buffer { }
+}
+public unsafe partial struct NativeHandle23 {
+ public partial struct Buffer { }
+}
 public partial struct NativeHandle37 { }
 public partial struct NativeHandle39 { }
 public partial struct NativeHandle43 { }
-public partial struct NativeHandle44 { }
+public unsafe partial struct NativeHandle44 {
+ public partial struct Buffer { }
+}
 public unsafe partial class NativeModule {
  internal static void* AbstractViewPEDesc() => default;
  internal static void* AbstractViewportDataDesc() => default;
 }
 public partial struct NativeObjectBase { }
+public partial struct NativeRecord001 { }
+public partial struct NativeRecord008 { }
+public partial struct NativeRecord012 { }
+public partial struct NativeRecord024 { }
+public partial struct NativeRecord025 { }
+public partial struct NativeRecord026 { }
+public partial struct NativeRecord028 { }
+public partial struct NativeRecord038 { }
+public partial struct NativeRecord041 { }
+public partial struct NativeRecord0422 { }
+public partial struct NativeRecord0472 { }
+public partial struct NativeRecord071 { }
+public partial struct NativeRecord079 { }
+public partial struct NativeRecord082 { }
+public partial struct NativeRecord088 { }
+public partial struct NativeRecord094 { }
+public partial struct NativeRecord097 { }
+public partial struct NativeRecord1042 { }
+public partial struct NativeRecord112 { }
+public partial struct NativeRecord113 { }
+public partial struct NativeRecord119 { }
+public partial struct NativeRecord121 { }
+public partial struct NativeRecord122 { }
+public partial struct NativeRecord128 { }
+public partial struct NativeRecord131 { }
+public partial struct NativeRecord132 { }
+public partial struct NativeRecord134 { }
+public partial struct NativeRecord135 { }
 public partial struct NativeSlot01 { }
 public partial struct NativeSlot02 { }
 public partial struct NativeSlot03 { }
 public partial struct NativeSlot05 { }
+public partial struct NativeSlot06 { }
 public partial struct NativeSlot07 { }
+public partial struct NativeSlot08 { }
 public partial struct NativeSlot09 { }
+public partial struct NativeSlot10 { }
+public partial struct NativeSlot11 { }
+public partial struct NativeSlot12 { }
 public partial struct NativeSlot13 { }
 public partial struct NativeSlot14 { }
 public partial struct NativeSlot15 { }
@@ -67,10 +222,17 @@ public partial struct NativeSlot33 { }
 public partial struct NativeSlot34 { }
 public partial struct NativeSlot35 { }
 public partial struct NativeSubentityOverrule { }
+public unsafe partial struct NativeVector3dArray {
+ public partial struct Buffer { }
+}
+public partial struct NativeViewportGeometryStub { }
+public partial struct NativeWorldGeometryStub { }
 public partial struct NurbCurve2dStorage { }
 public partial struct NurbCurve3dStorage { }
 public partial struct NurbSurfaceStorage { }
 public partial struct OdAbstractViewPE { }
+public partial struct OdBaseObjectPtr { }
+public partial struct OdBinaryData { }
 public partial struct OdCmColor { }
 public partial struct OdCmTransparency { }
 public partial struct OdDb2LineAngularDimension { }
@@ -89,6 +251,11 @@ public partial struct OdDbAttribute { }
 public partial struct OdDbAttributeDefinition { }
 public partial struct OdDbAuditInfo { }
 public partial struct OdDbBackground { }
+public partial struct OdDbBaseFullSubentPath { }
+public partial struct OdDbBlkParamPropertyDescriptor { }
+public partial struct OdDbBlock1PtParameter { }
+public partial struct OdDbBlockElement { }
+public partial struct OdDbBlockParameter { }
 public partial struct OdDbBlockTableRecord { }
 public partial struct OdDbBody { }
 public partial struct OdDbCircle { }
@@ -111,8 +278,14 @@ public partial struct OdDbDimData { }
 public partial struct OdDbDimStyleTableRecord { }
 public partial struct OdDbDimension { }
 public partial struct OdDbDwgFiler { }
+public partial struct OdDbDynBlockReferenceProperty { }
 public partial struct OdDbEllipse { }
 public partial struct OdDbEntity { }
+public partial struct OdDbEntityHyperlinkPE { }
+public partial struct OdDbEvalConnectable { }
+public partial struct OdDbEvalExpr { }
+public partial struct OdDbEvalGraph { }
+public partial struct OdDbEvalVariant { }
 public partial struct OdDbExtrudedSurface { }
 public partial struct OdDbFace { }
 public partial struct OdDbFaceRecord { }
@@ -120,6 +293,7 @@ public partial struct OdDbFcf { }
 public partial struct OdDbField { }
 public partial struct OdDbFilteredBlockIterator { }
 public partial struct OdDbFormattedTableData { }
+public partial struct OdDbFullSubentPath { }
 public partial struct OdDbGeoData { }
 public partial struct OdDbGeoPositionMarker { }
 public unsafe partial struct OdDbGeometryOverrule {
@@ -139,10 +313,13 @@ public unsafe partial struct OdDbHighlightOverrule {
  internal static void SetIdFilter(OdDbHighlightOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
 }
 public partial struct OdDbHostAppServices { }
+public partial struct OdDbHostAppServices2 { }
+public partial struct OdDbHyperlinkCollection { }
 public partial struct OdDbImage { }
 public partial struct OdDbImageBackground { }
 public partial struct OdDbIndex { }
 public partial struct OdDbIndexUpdateData { }
+public partial struct OdDbJoinEntityPE { }
 public partial struct OdDbLayerIndex { }
 public partial struct OdDbLayerStateManager { }
 public partial struct OdDbLayerTable { }
@@ -160,6 +337,7 @@ public partial struct OdDbLongTransaction { }
 public partial struct OdDbMInsertBlock { }
 public partial struct OdDbMLeader { }
 public partial struct OdDbMLeaderStyle { }
+public partial struct OdDbMPolygon { }
 public partial struct OdDbMText { }
 public partial struct OdDbMTextFragment { }
 public partial struct OdDbMaterial { }
@@ -168,6 +346,8 @@ public partial struct OdDbMlineStyle { }
 public partial struct OdDbNurbSurface { }
 public partial struct OdDbObject { }
 public partial struct OdDbObjectContext { }
+public partial struct OdDbObjectContextCollectionIterator { }
+public partial struct OdDbObjectId { }
 public partial struct OdDbObjectIterator { }
 public partial struct OdDbObjectOverrule { }
 public partial struct OdDbOle2Frame { }
@@ -179,6 +359,7 @@ public partial struct OdDbParameterValueSet { }
 public partial struct OdDbPlaneSurface { }
 public partial struct OdDbPlotSettings { }
 public partial struct OdDbPoint { }
+public partial struct OdDbPointCloudDefEx { }
 public partial struct OdDbPointCloudEx { }
 public partial struct OdDbPointRef { }
 public partial struct OdDbPolyFaceMesh { }
@@ -195,6 +376,7 @@ public partial struct OdDbRasterImage { }
 public partial struct OdDbRasterImageDef { }
 public partial struct OdDbRasterVariables { }
 public partial struct OdDbRay { }
+public partial struct OdDbRegAppTableRecord { }
 public partial struct OdDbRegion { }
 public partial struct OdDbRenderEnvironment { }
 public partial struct OdDbRenderGlobal { }
@@ -206,12 +388,14 @@ public partial struct OdDbSection { }
 public partial struct OdDbSectionManager { }
 public partial struct OdDbSectionManagerIterator { }
 public partial struct OdDbSectionSettings { }
+public partial struct OdDbSelectionSet { }
 public partial struct OdDbShape { }
 public partial struct OdDbSkyBackground { }
 public partial struct OdDbSolid { }
 public partial struct OdDbSolidBackground { }
 public partial struct OdDbSortentsTable { }
 public partial struct OdDbSpline { }
+public partial struct OdDbStub { }
 public partial struct OdDbSubentityOverrule { }
 public partial struct OdDbSun { }
 public partial struct OdDbSurface { }
@@ -225,6 +409,7 @@ public partial struct OdDbTextStyleTableRecord { }
 public partial struct OdDbTrace { }
 public partial struct OdDbTransactionManager { }
 public partial struct OdDbTransformOverrule { }
+public partial struct OdDbTypedId { }
 public partial struct OdDbUCSTableRecord { }
 public partial struct OdDbUnderlayDefinition { }
 public partial struct OdDbUnderlayFile { }
@@ -246,20 +431,123 @@ public partial struct OdFdFieldEngine { }
 public partial struct OdFdFieldEvaluator { }
 public partial struct OdFdFieldEvaluatorLoader { }
 public partial struct OdFdFieldResult { }
+public partial struct OdFieldValue { }
+public partial struct OdFileDependencyInfo { }
 public partial struct OdFileDependencyManager { }
+public partial struct OdFlatMemStream { }
+public partial struct OdGeAugPolyline3d { }
+public partial struct OdGeBoundBlock2d { }
+public partial struct OdGeBoundBlock3d { }
+public partial struct OdGeBoundedPlane { }
+public partial struct OdGeCircArc2d { }
+public partial struct OdGeCircArc3d { }
+public partial struct OdGeClipBoundary2d { }
 public partial struct OdGeCurve2d { }
 public partial struct OdGeCurve3d { }
 public partial struct OdGeCurveCurveInt2d { }
 public partial struct OdGeCurveCurveInt3d { }
+public partial struct OdGeCylinder { }
 public partial struct OdGeEllipArc2d { }
 public partial struct OdGeEllipArc3d { }
+public partial struct OdGeEllipCone { }
+public partial struct OdGeEllipCylinder { }
+public partial struct OdGeEntity2d { }
+public partial struct OdGeEntity3d { }
+public partial struct OdGeExtents3d { }
+public partial struct OdGeExternalBoundedSurface { }
+public partial struct OdGeExternalCurve2d { }
+public partial struct OdGeExternalCurve3d { }
+public partial struct OdGeExternalSurface { }
 public partial struct OdGeInterval { }
 public partial struct OdGeKnotVector { }
+public partial struct OdGeLineSeg2d { }
+public partial struct OdGeLinearEnt2d { }
+public partial struct OdGeLinearEnt3d { }
+public partial struct OdGeMatrix3d { }
+public partial struct OdGeNurbCurve2d { }
+public partial struct OdGeNurbCurve3d { }
+public partial struct OdGeNurbSurface { }
+public partial struct OdGeOffsetCurve2d { }
+public partial struct OdGeOffsetCurve3d { }
+public partial struct OdGeOffsetSurface { }
+public partial struct OdGePlane { }
+public partial struct OdGePoint2d { }
+public partial struct OdGePoint3d { }
+public partial struct OdGePolyline2d { }
+public partial struct OdGePolyline3d { }
+public partial struct OdGeRay2d { }
+public partial struct OdGeRay3d { }
+public partial struct OdGeSphere { }
+public partial struct OdGeSplineEnt3d { }
+public partial struct OdGeVector3d { }
+public partial struct OdGiCommonDraw { }
+public partial struct OdGiContext { }
+public partial struct OdGiContextForDbDatabase { }
+public partial struct OdGiDgLinetypeDash { }
+public partial struct OdGiDisplayStyle { }
+public partial struct OdGiDistantLightTraits { }
+public partial struct OdGiDrawableOverrule { }
+public partial struct OdGiDrawableTraits { }
+public partial struct OdGiEdgeStyle { }
+public partial struct OdGiFaceStyle { }
+public partial struct OdGiGenericTexture { }
+public partial struct OdGiGradientBackgroundTraits { }
+public partial struct OdGiGroundPlaneBackgroundTraits { }
+public partial struct OdGiImageBGRA32 { }
+public partial struct OdGiImageBackgroundTraits { }
+public partial struct OdGiImageFileTexture { }
+public partial struct OdGiImageTexture { }
+public partial struct OdGiLightAttenuation { }
+public partial struct OdGiLightTraits { }
+public partial struct OdGiMapper { }
+public partial struct OdGiMaterialColorNet { }
+public partial struct OdGiMaterialMapNet { }
+public partial struct OdGiMetafile { }
+public partial struct OdGiPathNode { }
+public partial struct OdGiPolylineImplForDbPolyline { }
+public partial struct OdGiProceduralTexture { }
+public partial struct OdGiSelfGdiDrawable { }
+public partial struct OdGiShadowParameters { }
+public partial struct OdGiStandardLightTraits { }
+public partial struct OdGiSubEntityTraits { }
+public partial struct OdGiTextStyle { }
+public partial struct OdGiTransientManager { }
+public partial struct OdGiVariant { }
+public partial struct OdGiViewport { }
+public partial struct OdGiViewportDraw { }
+public partial struct OdGiViewportGeometry { }
+public partial struct OdGiViewportTraits { }
+public partial struct OdGiVisualStyleTraits { }
+public partial struct OdGiWorldDraw { }
+public partial struct OdGiWorldGeometry { }
+public partial struct OdGsCullingBBox { }
+public partial struct OdGsCullingBSphere { }
+public partial struct OdGsCullingOBBox { }
+public partial struct OdGsDevice { }
+public partial struct OdGsLayoutHelper { }
+public partial struct OdGsModel { }
+public partial struct OdGsModule { }
+public partial struct OdGsPageParams { }
+public partial struct OdGsSelectionReactor { }
+public partial struct OdGsSimpleParam { }
+public partial struct OdGsView { }
+public partial struct OdLyLayerFilter { }
+public partial struct OdLyLayerGroup { }
+public partial struct OdMemoryStream { }
+public partial struct OdMgGsReactor { }
 public partial struct OdMgObjectReactor { }
 public partial struct OdMgOpenCloseTransaction { }
+public partial struct OdMgViewportGeometry { }
+public partial struct OdMgWorldDraw { }
+public partial struct OdMgWorldGeometry { }
+public partial struct OdModelerGeometryCreator { }
+public partial struct OdMutex { }
+public partial struct OdNonCopyable { }
 public partial struct OdPsPlotStyle { }
+public partial struct OdPsPlotStyleData { }
 public partial struct OdPsPlotStyleServices { }
 public partial struct OdPsPlotStyleTable { }
+public partial struct OdRefCounter { }
 public partial struct OdResBuf { }
 public partial struct OdRxClass { }
 public unsafe partial class OdRxClass_TD_Exg {
@@ -267,20 +555,110 @@ public unsafe partial class OdRxClass_TD_Exg {
  internal static int subAsly(OdRxClass* a0) => default;
  internal static int subAslz(OdRxClass* a0) => default;
 }
+public partial struct OdRxDictionary { }
+public partial struct OdRxObjMod { }
 public unsafe partial struct OdRxObject {
  internal static void odrxFree(System.IntPtr a0) { }
 }
 public partial struct OdRxOverrule { }
+public partial struct OdRxSystemServices { }
+public partial struct OdStreamBuf { }
+public partial struct OdString { }
 public partial struct OdSysVarInfo { }
 public partial struct OdTransaction { }
 public partial struct OdTtfDescriptor { }
 public partial struct OdUnderlayLayer { }
+public partial struct OdValue { }
 public unsafe partial class Odrx {
  internal static OdDbEntity* GetRevolveEntity(OdDbRevolvedSurface* a0) => default;
  internal static void GetRevolveOptions(OdDbRevolvedSurface* a0, OdDbRevolveOptions* a1) { }
  internal static void SetRevolveOptions(OdDbRevolvedSurface* a0, OdDbRevolveOptions* a1) { }
 }
+public partial struct OverruleRecord { }
+public partial struct OverruleVector { }
+public unsafe partial struct PlacementScope01 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope02 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope03 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope04 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope05 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope06 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope07 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope08 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope09 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope1 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope10 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope11 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope12 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope13 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope14 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope15 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope16 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope17 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope2 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope3 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope4 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope5 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope6 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope7 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope8 {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct PlacementScope9 {
+ public partial struct __clr_placement_new_t { }
+}
+public partial struct Polyline3dPtr { }
 public partial struct PolylineCurve3dStorage { }
+public partial struct PolylineImplObject { }
+public partial struct PolylineImplPtr { }
+public partial struct ProgressMeterRoot { }
 public unsafe partial class QUALENIX {
  public unsafe partial struct AcDbDatabase {
   internal static OdDb.DwgVersion getMEBVersion(OdDbDatabase* a0) => default;
@@ -293,12 +671,352 @@ public unsafe partial class QUALENIX {
   }
  }
 }
+public partial struct RxObjectHolder { }
+public partial struct RxSystemServicesImpl { }
 public partial struct SplineEntity2dStorage { }
 public partial struct SplineEntity3dStorage { }
+public partial struct StreamBufPtr { }
+public partial struct StreamBufRoot { }
+public partial struct SubentPathRecord { }
+public partial struct SystemServicesPtr { }
+public partial struct ValueSlot { }
+public partial struct ViewportGeometryPtr { }
+public partial struct YzSlot { }
+public unsafe partial struct ab {
+ public partial struct __clr_placement_new_t { }
+}
+public partial struct abl { }
+public unsafe partial struct an {
+ public partial struct __clr_placement_new_t { }
+}
+public partial struct anj { }
+public partial struct aoa { }
+public partial struct aog { }
+public unsafe partial struct ap {
+ public partial struct __clr_placement_new_t { }
+}
+public partial struct aqr { }
+public partial struct aqy { }
+public partial struct arf { }
+public partial struct ary { }
+public partial struct asr { }
+public partial struct asz { }
+public partial struct ata { }
+public partial struct atc { }
+public partial struct atu { }
+public unsafe partial struct au {
+ public partial struct __clr_placement_new_t { }
+}
+public partial struct aua { }
+public partial struct aus { }
+public partial struct auv { }
+public unsafe partial struct ay {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct bd {
+ public partial struct __clr_placement_new_t { }
+}
+public partial struct bds { }
+public partial struct bdu { }
+public partial struct bev { }
+public partial struct bhz { }
+public unsafe partial struct bn {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct br {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct bs {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct bt {
+ public partial struct __clr_placement_new_t { }
+}
+public partial struct bux { }
+public unsafe partial struct bw {
+ public partial struct __clr_placement_new_t { }
+}
+public partial struct byd { }
+public partial struct byu { }
+public partial struct bzl { }
+public partial struct bzm { }
+public partial struct bzp { }
+public partial struct bzq { }
+public partial struct bzs { }
+public partial struct bzy { }
+public unsafe partial struct ca {
+ public partial struct __clr_placement_new_t { }
+}
+public partial struct cab { }
+public partial struct cag { }
+public partial struct cak { }
+public partial struct caw { }
+public partial struct caz { }
+public partial struct cbg { }
+public partial struct cbq { }
+public unsafe partial struct ck {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct cv {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct cy {
+ public partial struct __clr_placement_new_t { }
+}
+public partial struct czr { }
+public partial struct czs { }
+public partial struct czt { }
 public partial struct czu { }
+public partial struct czv { }
+public partial struct czw { }
+public partial struct czx { }
 public partial struct czy { }
+public partial struct dak { }
+public partial struct dal { }
+public partial struct dam { }
+public partial struct dan { }
+public partial struct dbm { }
+public partial struct dbn { }
+public partial struct dbo { }
 public partial struct dbp { }
+public partial struct dcp { }
+public unsafe partial struct de {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct dq {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct ds {
+ public partial struct __clr_placement_new_t { }
+}
 public partial struct dtg { }
+public unsafe partial struct dz {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct ea {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct eb {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct ee {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct ej {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct ek {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct eq {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct er {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct fe {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct fw {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct gh {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct gj {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct gl {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct go {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct gu {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct hb {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct hc {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct hd {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct hv {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct ib {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct ig {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct ja {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct jg {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct ji {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct jj {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct js {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct ka {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct kd {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct kp {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct kz {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct lf {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct lj {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct lq {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct ls {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct lx {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct mf {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct mn {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct mo {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct ng {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct no {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct nr {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct nu {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct nx {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct ny {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct ob {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct od {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct oh {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct om {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct oo {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct os {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct pa {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct pe {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct qd {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct qi {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct rc {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct rl {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct rn {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct rq {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct rv {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct se {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct sj {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct std {
+ public partial struct EntryAllocator { }
+ public partial struct EntryVectorBase { }
+ public partial struct EntryVectorStorage { }
+ public partial struct FactoryAllocator { }
+ public partial struct FactoryVectorBase { }
+ public partial struct FactoryVectorHolder { }
+ public partial struct FactoryVectorStorage { }
+}
+public unsafe partial struct ta {
+ public partial struct __clr_placement_new_t { }
+}
+public unsafe partial struct tc {
+ public partial struct __clr_placement_new_t { }
+}
+public partial struct wrTriangulationParams { }
+public partial struct zh { }
+namespace TD_DWF_EXPORT {
+public partial struct DwExportParams { }
+public partial struct Dwf3dExportParams { }
+public partial struct DwfPageData { }
+}
+namespace Teigha {
+public unsafe partial struct Globals {
+ internal static void aghn(NativeBlockTopaz* a0) { }
+ internal static void aghs(NativeBlockTopaz* a0) { }
+ internal static void asop(OdGiTextStyle* a0, double a1) { }
+ internal static void delete(NativeBlockTopaz* a0, int a1) { }
+ internal static void delete(OdGiImageBGRA32* a0, int a1) { }
+}
+}
+namespace Teigha.DatabaseServices {
+public partial struct MgGeometryOverrule { }
+public partial struct OdMgFieldEvaluator { }
+public partial struct OdMgFieldEvaluatorLoader { }
+}
+namespace Teigha.GraphicsInterface {
+public partial struct MgDrawableOverrule { }
+public partial struct OdMgContext { }
+public partial struct OdMgGiDrawable { }
+}
+namespace Teigha.Runtime {
+public partial struct OdMgStreamBuf { }
+}
 internal unsafe partial class Module1 {
 internal static System.Collections.IEnumerator AcDb2dPolyline_getEnumerator(OdDbEntity* a0) => default;
 internal static System.Collections.IEnumerator AcDb3dPolyline_getEnumerator(OdDbEntity* a0) => default;
@@ -306,6 +1024,8 @@ internal static void AcDb3dSolid_slice(OdDbEntity* a0, Teigha.Geometry.Plane a1,
 internal static void AcDb3dSolid_slice(OdDbEntity* a0, Teigha.DatabaseServices.Surface a1, bool a2) { }
 internal static double AcDbArc_radius(OdDbEntity* a0) => default;
 internal static double AcDbArc_totalAngle(OdDbEntity* a0) => default;
+internal static int AcDbBlkParamPropDescArray_count(NativeHandle10* a0) => default;
+internal static void AcDbBlkParamPropDescArray_delete(NativeHandle10* a0) { Module1.delete(a0); }
 internal static void AcDbBlockTableRecord_decrementInsPtHandlerCount() { }
 internal static System.Collections.IEnumerator AcDbBlockTableRecord_getEnumerator(OdDbObject* a0) => default;
 internal static void AcDbBlockTableRecord_incrementInsPtHandlerCount() { }
@@ -363,11 +1083,93 @@ internal static void AcDbXline_setUnitDir(OdDbEntity* a0, Teigha.Geometry.Vector
 internal static Teigha.Geometry.Vector3d AcDbXline_unitDir(OdDbEntity* a0) => default;
 internal static void AcDbXrefFullSubentityPath_delete(OdDbXrefFullSubentPath* a0) { Module1.delete(a0); }
 internal static void AcDbXrefFullSubentityPath_dxfOut(OdDbXrefFullSubentPath* a0, Teigha.DatabaseServices.DxfFiler a1, int a2) { }
+internal static void AcGiTransientManager_delete(OdGiTransientManager* a0) { Module1.delete(a0); }
+internal static void* AllocateAligned(ulong a0) => default;
+internal static void AssertBlaIndex(NativeBlockIsland* a0, uint a1) { }
+internal static void AssertDimDataIndex(NativeHandle12* a0, uint a1) { }
+internal static void AssertGraphNodeIndex(NativeHandle14* a0, uint a1) { }
+internal static void AssertIndexHandle07(NativeHandle07* a0, uint a1) { }
+internal static void AssertIndexHandle08(NativeHandle08* a0, uint a1) { }
+internal static void AssertIndexVector3dArray(NativeVector3dArray* a0, uint a1) { }
+internal static void AssertIndexXenon(NativeBlockXenon* a0, uint a1) { }
+internal static void AssertObjectIndex(NativeBlockZulu* a0, uint a1) { }
+internal static void AssertSlotIndex(NativeBlockPearl* a0, uint a1) { }
+internal static void AssertSubentPathIndex(NativeHandle13* a0, uint a1) { }
+internal static void AssignDbPolylinePointer(DbPolylinePtr* a0, OdDbPolyline* a1) { }
+internal static void AssignDimension(NativeRecord113* a0, OdDbDimension* a1) { }
+internal static void AssignViewportTraitsPointer(NativeRecord041* a0, OdRxObject* a1) { }
+internal static void AssignVisualStylePointer(NativeRecord0422* a0, OdRxObject* a1) { }
+internal static void AttachBaseObject(NativeRecord038* a0, long a1) { }
+internal static void AttachBaseObject(NativeBlock0132* a0, OdRxObject* a1) { }
+internal static void AttachBlock115Object(NativeBlock115* a0, OdRxObject* a1) { }
+internal static void AttachDistantLightTraits(NativeBlock1142* a0, OdRxObject* a1) { }
+internal static void AttachFieldBase(NativeRecord112* a0, long a1) { }
+internal static void AttachGeoMarker(GeoMarkerHandle* a0, long a1) { }
+internal static void AttachGiContextForDatabase(NativeBlock1022* a0, OdRxObject* a1) { }
+internal static void AttachGiDisplayStyle(NativeBlock1132* a0, OdRxObject* a1) { }
+internal static void AttachGraphNode(GraphNodeHandle* a0, long a1) { }
+internal static void AttachRxClass(NativeRecord097* a0, OdRxObject* a1) { }
+internal static void AttachRxDictionary(NativeRecord1042* a0, OdRxObject* a1) { }
+internal static void AttachSystemServicesImpl(SystemServicesPtr* a0, RxSystemServicesImpl* a1) { }
+internal static OdResult BaseGetGeomExtents(OdDbGeometryOverrule* a0, OdDbEntity* a1, OdGeExtents3d* a2) => default;
+internal static OdResult BaseIntersectWith(OdDbGeometryOverrule* a0, OdDbEntity* a1, OdDbEntity* a2, OdDb.Intersect a3, NativeHandle44* a4, long a5, long a6) => default;
+internal static OdResult BaseIntersectWith(OdDbGeometryOverrule* a0, OdDbEntity* a1, OdDbEntity* a2, OdDb.Intersect a3, OdGePlane* a4, NativeHandle44* a5, long a6, long a7) => default;
+internal static uint BaseSetAttributes(OdGiDrawableOverrule* a0, OdGiDrawable* a1, OdGiDrawableTraits* a2) => default;
+internal static int BaseSupportFlags(OdGiDrawableOverrule* a0, OdGiDrawable* a1) => default;
+internal static void BaseViewportDraw(OdGiDrawableOverrule* a0, OdGiDrawable* a1, OdGiViewportDraw* a2) { }
+internal static uint BaseViewportDrawLogicalFlags(OdGiDrawableOverrule* a0, OdGiDrawable* a1, OdGiViewportDraw* a2) => default;
+internal static bool BaseWorldDraw(OdGiDrawableOverrule* a0, OdGiDrawable* a1, OdGiWorldDraw* a2) => default;
+internal static int CompareOdStrings(OdString* a0, sbyte* a1) => default;
+internal static AugPolyline3dWrapper* ConstructAugPolyline3dWrapper(AugPolyline3dWrapper* a0, OdGeAugPolyline3d* a1, bool a2) => a0;
+internal static BoundBlock2dWrapper* ConstructBoundBlock2dWrapper(BoundBlock2dWrapper* a0, OdGeBoundBlock2d* a1, bool a2) => a0;
+internal static BoundBlock3dWrapper* ConstructBoundBlock3dWrapper(BoundBlock3dWrapper* a0, OdGeBoundBlock3d* a1, bool a2) => a0;
+internal static NativeBoundedPlaneStorage* ConstructBoundedPlaneWrapper(NativeBoundedPlaneStorage* a0, OdGeBoundedPlane* a1, bool a2) => a0;
+internal static CircArc2dSlot* ConstructCircArc2dHandle(CircArc2dSlot* a0, OdGeCircArc2d* a1, bool a2) => a0;
+internal static CircArc3dSlot* ConstructCircArc3dHandle(CircArc3dSlot* a0, OdGeCircArc3d* a1, bool a2) => a0;
+internal static ClipBoundary2dWrapper* ConstructClipBoundary2dWrapper(ClipBoundary2dWrapper* a0, OdGeClipBoundary2d* a1, bool a2) => a0;
+internal static NativeSlot06* ConstructLineSeg2dHandle(NativeSlot06* a0, OdGeLineSeg2d* a1, bool a2) => a0;
+internal static void CopyBeforeWriteHandle07(NativeHandle07* a0) { }
+internal static void CopyBeforeWriteHandle08(NativeHandle08* a0) { }
+internal static void CopyBeforeWriteVector3dArray(NativeVector3dArray* a0) { }
+internal static void CopyBeforeWriteXenon(NativeBlockXenon* a0) { }
+internal static void CopyBlaIfShared(NativeBlockIsland* a0) { }
+internal static void CopyDimDataIfShared(NativeHandle12* a0) { }
+internal static void CopyFieldElements(NativeRecord135* a0, NativeRecord135* a1, uint a2) { }
+internal static void CopyGraphNodesIfShared(NativeHandle14* a0) { }
+internal static void CopyObjectElements(NativeRecord119* a0, NativeRecord119* a1, uint a2) { }
+internal static void CopyObjectsIfShared(NativeBlockZulu* a0) { }
+internal static void CopySlotsIfShared(NativeBlockPearl* a0) { }
+internal static void CopySubentPathsIfShared(NativeHandle13* a0) { }
+internal static void CopyValueElements(ValueSlot* a0, ValueSlot* a1, uint a2) { }
+internal static void CopyYzElements(YzSlot* a0, YzSlot* a1, uint a2) { }
 internal static Curve3dWrapper* Curve3dWrapperConstruct(Curve3dWrapper* a0, OdGeCurve3d* a1, bool a2) => a0;
 internal static void CurveBoundaryWrapperDestruct(CurveBoundaryWrapper* a0) { }
 internal static CurveStorage2d* CurveStorage2dConstruct(CurveStorage2d* a0, OdGeCurve2d* a1, bool a2) => a0;
+internal static void DWFImageResource_delete(TD_DWF_EXPORT.ImageResource* a0) { Module1.delete(a0); }
+internal static void DestroyBinaryData(NativeBlockDynamo* a0) { }
+internal static void DestroyDbHostAppServices(OdDbHostAppServices* a0) { }
+internal static void DestroyDimDataArray(NativeHandle12* a0) { }
+internal static void DestroyGeEntity3d(OdGeEntity3d* a0) { }
+internal static void DestroyGraphNodeArray(NativeHandle14* a0) { }
+internal static void DestroyHostAppServices(ExHostAppServices* a0) { }
+internal static void DestroyPropertyDescriptor(OdDbBlkParamPropertyDescriptor* a0) { }
+internal static void DestructEntity2d(OdGeEntity2d* a0) { }
+internal static void DestructEntity3d(OdGeEntity3d* a0) { }
+internal static void DestructPolylineImpl(OdGiPolylineImplForDbPolyline* a0) { }
+internal static void DestructRxObject(OdRxObject* a0) { }
+internal static void DwExportParams_delete(TD_DWF_EXPORT.DwExportParams* a0) { Module1.delete(a0); }
+internal static void Dwf3dExportParams_delete(TD_DWF_EXPORT.Dwf3dExportParams* a0) { Module1.delete(a0); }
+internal static void DwfPageData_delete(TD_DWF_EXPORT.DwfPageData* a0) { Module1.delete(a0); }
 internal static void Entity2dWrapperDestruct(Entity2dWrapper* a0) { }
 internal static void Entity3dWrapperDestruct(Entity3dWrapper* a0) { }
+internal static OdString* GetOdStringChars(OdString* a0) => a0;
+internal static int GetRefCount(OdRefCounter* a0) => default;
+internal static OdDbGraphNode** GraphNodesBegin(NativeHandle14* a0) => default;
+internal static OdDbGraphNode** GraphNodesBeginConst(NativeHandle14* a0) => default;
+internal static void IncrementRefCount(OdRefCounter* a0) { }
+internal static void IncrementRefCounter(OdRefCounter* a0) { }
+internal static void InitBaseSubentPath(OdDbBaseFullSubentPath* a0) { }
+internal static void InitBaseSubentPath(OdDbBaseFullSubentPath* a0, OdDbBaseFullSubentPath* a1) { }
 internal static bool OdAbstractViewPE_zoomExtents(OdAbstractViewPE* a0, Teigha.Geometry.BoundBlock3d a1, double a2) => default;
 internal static string OdCmColor_bookName(OdCmColor* a0) => default;
 internal static uint OdCmColor_color(OdCmColor* a0) => default;
@@ -470,6 +1272,9 @@ internal static int OdDbSection_numVertices(OdDbEntity* a0) => default;
 internal static void OdDbSection_removeVertex(OdDbEntity* a0, int a1) { }
 internal static void OdDbSection_setVertex(OdDbEntity* a0, int a1, Teigha.Geometry.Point3d a2) { }
 internal static Teigha.Geometry.Point3d OdDbSection_vertex(OdDbEntity* a0, int a1) => default;
+internal static Teigha.UserIO.SelectionMethod OdDbSelectionSet_method(OdDbSelectionSet* a0, int a1) => default;
+internal static int OdDbSelectionSet_numEntities(OdDbSelectionSet* a0) => default;
+internal static System.IntPtr OdDbSelectionSet_objectIdAt(OdDbSelectionSet* a0, int a1) => default;
 internal static Teigha.DatabaseServices.SweepOptionsAlignOption OdDbSweepOptions_align(OdDbSweepOptions* a0) => default;
 internal static double OdDbSweepOptions_alignAngle(OdDbSweepOptions* a0) => default;
 internal static bool OdDbSweepOptions_alignStart(OdDbSweepOptions* a0) => default;
@@ -609,6 +1414,86 @@ internal static bool OdGeSurface_isClosedInV(NativeSlot33* a0, Teigha.Geometry.T
 internal static bool OdGeSurface_isOn(NativeSlot33* a0, Teigha.Geometry.Point3d a1, out Teigha.Geometry.Point2d a2, Teigha.Geometry.Tolerance a3) { a2 = default; return default; }
 internal static Teigha.Geometry.Point2d OdGeSurface_parameterOf(NativeSlot33* a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Tolerance a2) => default;
 internal static Teigha.Geometry.Point3d[] OdGeTorus_intersectWith(NativeSlot35* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.DatabaseServices.Database OdGiContext_database(OdGiContextForDbDatabase* a0) => default;
+internal static bool OdGiContext_isPlotGeneration(OdGiContextForDbDatabase* a0) => default;
+internal static Teigha.GraphicsInterface.Context OdGiViewportDraw_context(OdGiViewportDraw* a0) => default;
+internal static double OdGiViewportDraw_deviation(OdGiViewportDraw* a0, Teigha.GraphicsInterface.DeviationType a1, Teigha.Geometry.Point3d a2) => default;
+internal static Teigha.GraphicsInterface.ViewportGeometry OdGiViewportDraw_geometry(OdGiViewportDraw* a0) => default;
+internal static bool OdGiViewportDraw_isDragging(OdGiViewportDraw* a0) => default;
+internal static int OdGiViewportDraw_numberOfIsolines(OdGiViewportDraw* a0) => default;
+internal static Teigha.GraphicsInterface.Geometry OdGiViewportDraw_rawGeometry(OdGiViewportDraw* a0) => default;
+internal static bool OdGiViewportDraw_regenAbort(OdGiViewportDraw* a0) => default;
+internal static Teigha.GraphicsInterface.RegenType OdGiViewportDraw_regenType(OdGiViewportDraw* a0) => default;
+internal static int OdGiViewportDraw_sequenceNumber(OdGiViewportDraw* a0) => default;
+internal static Teigha.GraphicsInterface.SubEntityTraits OdGiViewportDraw_subEntityTraits(OdGiViewportDraw* a0) => default;
+internal static Teigha.GraphicsInterface.Viewport OdGiViewportDraw_viewport(OdGiViewportDraw* a0) => default;
+internal static Teigha.DatabaseServices.ObjectId OdGiViewportDraw_viewportObjectId(OdGiViewportDraw* a0) => default;
+internal static bool OdGiViewportGeometry_deviceContextPolygon(OdGiViewportGeometry* a0, Teigha.Geometry.Point3dCollection a1) => default;
+internal static bool OdGiViewportGeometry_deviceContextPolyline(OdGiViewportGeometry* a0, Teigha.Geometry.Point3dCollection a1) => default;
+internal static bool OdGiViewportGeometry_polygonEye(OdGiViewportGeometry* a0, Teigha.Geometry.Point3dCollection a1) => default;
+internal static void OdGiViewportGeometry_polyline(OdGiViewportGeometry* a0, Teigha.Geometry.Point3dCollection a1) { }
+internal static bool OdGiViewportGeometry_polylineEye(OdGiViewportGeometry* a0, Teigha.Geometry.Point3dCollection a1) => default;
+internal static int OdGiViewport_acadWindowId(OdGiViewport* a0) => default;
+internal static Teigha.Geometry.Point3d OdGiViewport_cameraLocation(OdGiViewport* a0) => default;
+internal static Teigha.Geometry.Point3d OdGiViewport_cameraTarget(OdGiViewport* a0) => default;
+internal static Teigha.Geometry.Vector3d OdGiViewport_cameraUpVector(OdGiViewport* a0) => default;
+internal static Teigha.DatabaseServices.Extents2d OdGiViewport_deviceContextViewportCorners(OdGiViewport* a0) => default;
+internal static Teigha.Geometry.Point3d OdGiViewport_doInversePerspective(OdGiViewport* a0, Teigha.Geometry.Point3d a1) => default;
+internal static Teigha.Geometry.Point3d OdGiViewport_doPerspective(OdGiViewport* a0, Teigha.Geometry.Point3d a1) => default;
+internal static Teigha.Geometry.Matrix3d OdGiViewport_eyeToModelTransform(OdGiViewport* a0) => default;
+internal static Teigha.Geometry.Matrix3d OdGiViewport_eyeToWorldTransform(OdGiViewport* a0) => default;
+internal static Teigha.GraphicsInterface.FrontAndBackClipping OdGiViewport_frontAndBackClipping(OdGiViewport* a0) => default;
+internal static Teigha.Geometry.Point2d OdGiViewport_getNumPixelsInUnitSquare(OdGiViewport* a0, Teigha.Geometry.Point3d a1) => default;
+internal static bool OdGiViewport_isPerspective(OdGiViewport* a0) => default;
+internal static double OdGiViewport_linetypeGenerationCriteria(OdGiViewport* a0) => default;
+internal static double OdGiViewport_linetypeScaleMultiplier(OdGiViewport* a0) => default;
+internal static Teigha.Geometry.Matrix3d OdGiViewport_modelToEyeTransform(OdGiViewport* a0) => default;
+internal static System.IntPtr OdGiViewport_viewportId(OdGiViewport* a0) => default;
+internal static Teigha.Geometry.Matrix3d OdGiViewport_worldToEyeTransform(OdGiViewport* a0) => default;
+internal static Teigha.GraphicsInterface.Context OdGiWorldDraw_context(OdGiWorldDraw* a0) => default;
+internal static double OdGiWorldDraw_deviation(OdGiWorldDraw* a0, Teigha.GraphicsInterface.DeviationType a1, Teigha.Geometry.Point3d a2) => default;
+internal static Teigha.GraphicsInterface.WorldGeometry OdGiWorldDraw_geometry(OdGiWorldDraw* a0) => default;
+internal static bool OdGiWorldDraw_isDragging(OdGiWorldDraw* a0) => default;
+internal static int OdGiWorldDraw_numberOfIsolines(OdGiWorldDraw* a0) => default;
+internal static Teigha.GraphicsInterface.Geometry OdGiWorldDraw_rawGeometry(OdGiWorldDraw* a0) => default;
+internal static bool OdGiWorldDraw_regenAbort(OdGiWorldDraw* a0) => default;
+internal static Teigha.GraphicsInterface.RegenType OdGiWorldDraw_regenType(OdGiWorldDraw* a0) => default;
+internal static Teigha.GraphicsInterface.SubEntityTraits OdGiWorldDraw_subEntityTraits(OdGiWorldDraw* a0) => default;
+internal static void OdGsDevice_add(OdGsDevice* a0, Teigha.GraphicsSystem.View a1) { }
+internal static System.Drawing.Color OdGsDevice_backgroundColor(OdGsDevice* a0) => default;
+internal static Teigha.GraphicsSystem.Model OdGsDevice_createModel(OdGsDevice* a0) => default;
+internal static Teigha.GraphicsSystem.View OdGsDevice_createView(OdGsDevice* a0) => default;
+internal static Teigha.GraphicsSystem.View OdGsDevice_createView(OdGsDevice* a0, Teigha.GraphicsSystem.ClientViewInfo a1, bool a2) => default;
+internal static Teigha.GraphicsSystem.View OdGsDevice_createView(OdGsDevice* a0, Teigha.GraphicsSystem.ClientViewInfo a1) => default;
+internal static bool OdGsDevice_erase(OdGsDevice* a0, int a1) => default;
+internal static bool OdGsDevice_erase(OdGsDevice* a0, Teigha.GraphicsSystem.View a1) => default;
+internal static void OdGsDevice_eraseAll(OdGsDevice* a0) { }
+internal static System.Drawing.Size OdGsDevice_getSize(OdGsDevice* a0) => default;
+internal static Teigha.DatabaseServices.Extents2d OdGsDevice_getSizeExt(OdGsDevice* a0) => default;
+internal static System.Drawing.Rectangle OdGsDevice_getSizeRect(OdGsDevice* a0) => default;
+internal static System.Drawing.Bitmap OdGsDevice_getSnapshot(OdGsDevice* a0, System.Drawing.Rectangle a1) => default;
+internal static void OdGsDevice_insertView(OdGsDevice* a0, int a1, Teigha.GraphicsSystem.View a2) { }
+internal static void OdGsDevice_invalidate(OdGsDevice* a0) { }
+internal static void OdGsDevice_invalidate(OdGsDevice* a0, System.Drawing.Rectangle a1) { }
+internal static bool OdGsDevice_isValid(OdGsDevice* a0) => default;
+internal static System.Drawing.Color[] OdGsDevice_logicalPalette(OdGsDevice* a0) => default;
+internal static int OdGsDevice_numViews(OdGsDevice* a0) => default;
+internal static void OdGsDevice_onDisplayChange(OdGsDevice* a0, int a1, int a2, int a3) { }
+internal static void OdGsDevice_onRealizeBackgroundPalette(OdGsDevice* a0) { }
+internal static void OdGsDevice_onRealizeForegroundPalette(OdGsDevice* a0) { }
+internal static void OdGsDevice_onSize(OdGsDevice* a0, System.Drawing.Rectangle a1) { }
+internal static void OdGsDevice_onSize(OdGsDevice* a0, System.Drawing.Size a1) { }
+internal static void OdGsDevice_onSize(OdGsDevice* a0, Teigha.DatabaseServices.Extents2d a1) { }
+internal static void OdGsDevice_setBackgroundColor(OdGsDevice* a0, System.Drawing.Color a1) { }
+internal static void OdGsDevice_setLogicalPalette(OdGsDevice* a0, System.Drawing.Color[] a1) { }
+internal static void OdGsDevice_setUserGiContext(OdGsDevice* a0, Teigha.GraphicsInterface.Context a1) { }
+internal static void OdGsDevice_update(OdGsDevice* a0) { }
+internal static void OdGsDevice_update(OdGsDevice* a0, System.Drawing.Rectangle a1) { }
+internal static Teigha.GraphicsInterface.Context OdGsDevice_userGiContext(OdGsDevice* a0) => default;
+internal static Teigha.GraphicsSystem.View OdGsDevice_viewAt(OdGsDevice* a0, int a1) => default;
+internal static void OdGsPageParams_delete(OdGsPageParams* a0) { Module1.delete(a0); }
+internal static void OdGsPageParams_setParams(OdGsPageParams* a0, double a1, double a2, double a3, double a4, double a5, double a6) { }
+internal static void OdGsView_setView(OdGsView* a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Point3d a2, Teigha.Geometry.Vector3d a3, double a4, double a5, Teigha.GraphicsSystem.Projection a6) { }
 internal static void OdResBuf_delete(OdResBuf* a0) { Module1.delete(a0); }
 internal static OdResBuf* OdResBuf_next(OdResBuf* a0) => a0;
 internal static Teigha.DatabaseServices.TypedValue OdResBuf_resbufToTypedValue(OdResBuf* a0) => default;
@@ -617,6 +1502,8 @@ internal static System.IntPtr OdRxClass_create(OdRxClass* a0) => default;
 internal static System.IntPtr OdRxDictionary_getAt(OdRxObject* a0, string a1) => default;
 internal static string OdRxDictionary_keyAt(OdRxObject* a0, int a1) => default;
 internal static int OdRxDictionary_numEntries(OdRxObject* a0) => default;
+internal static void OdRxModule_addEvent(OdGsModule* a0, int a1) { }
+internal static void OdRxModule_removeEvent(OdGsModule* a0, int a1) { }
 internal static System.IntPtr OdRxObject_clone(OdRxObject* a0) => default;
 internal static void OdTtfDescriptor_delete(OdTtfDescriptor* a0) { Module1.delete(a0); }
 internal static System.IntPtr OdTtfDescriptor_new() => (System.IntPtr)Module1.@new(64);
@@ -624,21 +1511,113 @@ internal static OdGeCurve3d* OffsetCurve3dCurve(void* a0) => default;
 internal static double PointOnCurve2dParameter(void* a0) => default;
 internal static OdGeCurve3d* PointOnCurve3dCurve(void* a0) => default;
 internal static double PointOnCurve3dParameter(void* a0) => default;
+internal static OdRxObject* QueryFactoryObject(ManagedFactoryBase* a0, OdRxClass* a1) => default;
+internal static void ReallocBla(NativeBlockIsland* a0, uint a1, bool a2) { }
+internal static void ReallocDimData(NativeHandle12* a0, uint a1, bool a2) { }
+internal static int RefCountOf(long a0) => default;
+internal static void ReleaseCenArrayBuffer(long a0) { }
+internal static void ReleaseCharlieBuffer(NativeBlockCharlie.Buffer* a0) { }
+internal static void ReleaseEmberBuffer(NativeBlockEmber.Buffer* a0) { }
+internal static void ReleaseFieldArrayBuffer(long a0) { }
+internal static void ReleaseGolfBuffer(NativeBlockGolf.Buffer* a0) { }
+internal static void ReleaseHarborBuffer(NativeBlockHarbor.Buffer* a0) { }
+internal static void ReleaseHazelBuffer(NativeBlockHazel.Buffer* a0) { }
+internal static void ReleaseMaterialMapNet(OdGiMaterialMapNet* a0) { }
+internal static void ReleaseOverruleBase(OverruleRecord* a0) { }
+internal static void ReleaseQuartzBuffer(NativeBlockQuartz.Buffer* a0) { }
+internal static void ReleaseRefCounter(OdRefCounter* a0) { }
+internal static void ReleaseRxObject(OdRxObject* a0) { }
+internal static void ReleaseRxOverrule(OdRxOverrule* a0) { }
+internal static void ReleaseSierraBuffer(NativeBlockSierra.Buffer* a0) { }
+internal static void ReleaseSubentPathArrayBuffer(long a0) { }
+internal static void ReleaseValue(OdValue* a0) { }
+internal static void ResizeHandle07(NativeHandle07* a0, uint a1, bool a2) { }
+internal static void ResizeHandle08(NativeHandle08* a0, uint a1, bool a2) { }
+internal static void ResizeXenon(NativeBlockXenon* a0, uint a1, bool a2) { }
+internal static void SelectionReactor_delete(OdGsSelectionReactor* a0) { Module1.delete(a0); }
+internal static void ThrowBadArrayNewLength() { }
+internal static void TriangulationParams_delete(wrTriangulationParams* a0) { Module1.delete(a0); }
+internal static bool acis(OdGiMapper* a0, OdGiMapper* a1) => default;
+internal static void acsl(abl* a0, OdRxObject* a1) { }
 internal static void adam(uint* a0, OdCmEntityColor.ColorMethod a1) { }
 internal static void adan(uint* a0, byte a1, byte a2, byte a3) { }
+internal static void afez(asz* a0, OdRxObject* a1) { }
+internal static bzm* aima(bzm* a0, OdGeCurveCurveInt2d* a1, bool a2) => a0;
+internal static bzq* aimm(bzq* a0, OdGeCurveCurveInt3d* a1, bool a2) => a0;
+internal static CylinderImp* aimy(CylinderImp* a0, OdGeCylinder* a1, bool a2) => a0;
+internal static byd* ainh(byd* a0, OdGeEllipArc2d* a1, bool a2) => a0;
+internal static byu* ainp(byu* a0, OdGeEllipArc3d* a1, bool a2) => a0;
+internal static EllipticalConeImp* aiob(EllipticalConeImp* a0, OdGeEllipCone* a1, bool a2) => a0;
+internal static EllipticalCylinderImp* aion(EllipticalCylinderImp* a0, OdGeEllipCylinder* a1, bool a2) => a0;
+internal static NativeSlot03* aipe(NativeSlot03* a0, OdGeExternalSurface* a1, bool a2) => a0;
+internal static ExternalBoundedSurfaceImp* aipf(ExternalBoundedSurfaceImp* a0, OdGeExternalBoundedSurface* a1, bool a2) => a0;
+internal static NativeSlot01* aiqa(NativeSlot01* a0, OdGeExternalCurve2d* a1, bool a2) => a0;
+internal static NativeSlot10* aiqb(NativeSlot10* a0, OdGeNurbCurve2d* a1, bool a2) => a0;
+internal static NativeSlot02* aiql(NativeSlot02* a0, OdGeExternalCurve3d* a1, bool a2) => a0;
+internal static NativeSlot08* aire(NativeSlot08* a0, OdGeLinearEnt2d* a1, bool a2) => a0;
+internal static NativeSlot28* airw(NativeSlot28* a0, OdGeRay3d* a1, bool a2) => a0;
+internal static NativeSlot09* airx(NativeSlot09* a0, OdGeLinearEnt3d* a1, bool a2) => a0;
+internal static NativeSlot11* aitb(NativeSlot11* a0, OdGeNurbCurve3d* a1, bool a2) => a0;
+internal static NativeSlot12* aitk(NativeSlot12* a0, OdGeNurbSurface* a1, bool a2) => a0;
+internal static NativeSlot13* aitt(NativeSlot13* a0, OdGeOffsetCurve2d* a1, bool a2) => a0;
+internal static NativeSlot14* aiuc(NativeSlot14* a0, OdGeOffsetCurve3d* a1, bool a2) => a0;
+internal static void amld(NativeBlockWhiskey.Buffer* a0) { }
+internal static void amly(NativeRecord094* a0, NativeRecord094* a1, uint a2) { }
+internal static void ammh(bdu* a0, OdRxObject* a1) { }
 internal static void amng(czu* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
 internal static void amnt(czy* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
+internal static void amov(czy* a0) { }
+internal static void amox(czu* a0) { }
 internal static void amsq(dbp* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
+internal static void amth(dbp* a0) { }
+internal static void amvj(NativeBlockHeader.Buffer* a0) { }
+internal static void amvj(long a0) { }
+internal static void amvp(NativeBlockHeader* a0, uint a1) { }
+internal static void amvq(NativeBlockHeader* a0) { }
+internal static void amwt(MovableToken* a0, MovableToken* a1, uint a2) { }
+internal static void amxv(NativeRecord025* a0, OdDb2dVertex* a1) { }
+internal static void amyo(dcp* a0, OdRxObject* a1) { }
+internal static void amzg(bhz* a0, OdRxObject* a1) { }
 internal static void anfg(NativeSubentityOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
 internal static void aobi(dtg* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
+internal static void aoqn(NativeBlockLima* a0, OdGsPageParams* a1) { }
+internal static void aoyy(NativeBlockLotus* a0, TD_DWF_EXPORT.DwfPageData* a1) { }
+internal static void aqas(OdRefCounter* a0) { }
+internal static void aqaw(OdString* a0) { }
+internal static int aqbz(OdRefCounter* a0) => default;
+internal static void aqcb(OdRxObject* a0) { }
+internal static void aqkm(OdGeEntity3d* a0) { }
+internal static void aquk(OdGiEdgeStyle* a0, OdGiEdgeStyle* a1) { }
+internal static void arag(OdGeEntity2d* a0) { }
+internal static void asmw(OdGiDisplayStyle* a0, OdGiDisplayStyle* a1) { }
+internal static void asnh(OdRxOverrule* a0) { }
+internal static void asnq(OdGiFaceStyle* a0, OdGiFaceStyle* a1) { }
+internal static void asqi(OdGiVisualStyle* a0, OdGiVisualStyle.Type a1) { }
+internal static void atff(OdGeKnotVector* a0) { }
 internal static void atmk(void* a0, double a1, double a2, double a3, double a4) { }
+internal static OdResult avbq(OdDbPropertiesOverrule* a0, OdDbObject* a1, void* a2) => default;
+internal static void avbr(OdDbPropertiesOverrule* a0, OdDbEntity* a1) { }
+internal static OdResult avbt(OdDbObjectOverrule* a0, OdDbObject* a1, OdDb.OpenMode a2) => default;
+internal static OdResult avbu(OdDbObjectOverrule* a0, OdDbObject* a1) => default;
+internal static OdResult avbv(OdDbObjectOverrule* a0, OdDbObject* a1, bool a2) => default;
+internal static OdResult avcg(OdDbOsnapOverrule* a0, OdDbEntity* a1, OdDb.OsnapMode a2, long a3, OdGePoint3d* a4, OdGePoint3d* a5, OdGeMatrix3d* a6, NativeHandle44* a7) => default;
+internal static OdResult avcg(OdDbOsnapOverrule* a0, OdDbEntity* a1, OdDb.OsnapMode a2, long a3, OdGePoint3d* a4, OdGePoint3d* a5, OdGeMatrix3d* a6, NativeHandle44* a7, OdGeMatrix3d* a8) => default;
+internal static bool avch(OdDbOsnapOverrule* a0, OdDbEntity* a1) => default;
 internal static void avhv(OdDbSectionManagerIterator* a0) { }
 internal static void avhw(OdDbSectionManagerIterator* a0) { }
 internal static bool avhx(OdDbSectionManagerIterator* a0) => default;
 internal static System.IntPtr avos(OdDbDatabase* a0) => default;
 internal static OdUnderlayLayer* avrc(OdUnderlayLayer* a0, OdUnderlayLayer* a1) => a0;
 internal static void avrd(OdUnderlayLayer* a0) { }
+internal static void memmove(OdDbDimData** a0, OdDbDimData** a1, ulong a2) { }
+internal static void memmove(int* a0, int* a1, ulong a2) { }
+internal static void memmove(OdDbGraphNode** a0, OdDbGraphNode** a1, ulong a2) { }
+internal static void memmove(OdCmTransparency* a0, OdCmTransparency* a1, ulong a2) { }
+internal static void memmove(OdGeVector3d* a0, OdGeVector3d* a1, ulong a2) { }
+internal static void memmove(OdCmEntityColor* a0, OdCmEntityColor* a1, ulong a2) { }
+internal static void memmove(void* a0, void* a1, ulong a2) { }
 }
 internal unsafe partial class NativeMethods {
+internal static bool TriangulationParamsEquals(wrTriangulationParams* a0, wrTriangulationParams* a1) => default;
 internal static int odrxDynamicLinker() => default;
 }

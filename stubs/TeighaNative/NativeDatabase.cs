@@ -59,7 +59,10 @@ internal unsafe partial class Module1
 
   internal static void OdDbDatabase_release(OdDbDatabase* db)
   {
-    OdRxObject_release((OdRxObject*)Info(db).Manager);
+    var o = Info(db);
+    if (o == null)
+      return;
+    OdRxObject_release((OdRxObject*)o.Manager);
     OdRxObject_release((OdRxObject*)db);
   }
 
@@ -212,5 +215,44 @@ internal unsafe partial class Module1
         return System.IO.Path.GetFullPath(path);
     }
     return null;
+  }
+
+  // The layer ids of a layer group, in the order they were added; a layer is in a group once.
+  static List<IntPtr> LayerIds(OdLyLayerGroup* group)
+  {
+    lock (s_objects)
+    {
+      var o = Info(group);
+      if (!o.Values.TryGetValue("LayerIds", out var ids))
+        o.Values["LayerIds"] = ids = new List<IntPtr>();
+      return (List<IntPtr>)ids;
+    }
+  }
+
+  internal static int OdLyLayerGroup_layerCount(OdLyLayerGroup* group) => LayerIds(group).Count;
+  internal static IntPtr OdLyLayerGroup_layerAt(OdLyLayerGroup* group, int index) => LayerIds(group)[index];
+
+  internal static void OdLyLayerGroup_addLayerId(OdLyLayerGroup* group, IntPtr id)
+  {
+    if (!LayerIds(group).Contains(id))
+      LayerIds(group).Add(id);
+  }
+
+  internal static void OdLyLayerGroup_removeLayerId(OdLyLayerGroup* group, IntPtr id) => LayerIds(group).Remove(id);
+
+  static readonly Dictionary<string, IntPtr> s_classes = new Dictionary<string, IntPtr>();
+
+  // The one class descriptor of each native class name.
+  internal static OdRxClass* odrxClassByName(string name)
+  {
+    lock (s_classes)
+    {
+      if (!s_classes.TryGetValue(name, out var cls))
+      {
+        s_classes[name] = cls = (IntPtr)odrxCreateObject("OdRxClass");
+        Info((void*)cls).Values["Name"] = name;
+      }
+      return (OdRxClass*)cls;
+    }
   }
 }

@@ -25,4 +25,49 @@ public partial struct OdDb
   public enum CellMargin
   {
   }
+
+  public enum Intersect
+  {
+  }
+
+  public enum OpenMode
+  {
+  }
+
+  public enum OsnapMode
+  {
+  }
+}
+
+public struct ModelerModule
+{
+}
+
+public struct IUnknown
+{
+}
+
+public partial struct OdGsCullingPrimitive
+{
+  public enum PrimitiveType
+  {
+    kPrimitiveBBox,
+    kPrimitiveBSphere,
+    kPrimitiveOBBox,
+  }
+}
+
+public partial struct OdGiDrawable
+{
+  public enum DrawableType
+  {
+    kGeometry,
+  }
+}
+
+public partial struct OdGiVisualStyle
+{
+  public enum Type
+  {
+  }
 }

@@ -6,7 +6,3 @@ namespace Teigha.Core
 namespace Teigha.TD_PackageWrapping.GiClassWrapper_methods
 {
 }
-
-namespace Teigha.GraphicsSystem
-{
-}

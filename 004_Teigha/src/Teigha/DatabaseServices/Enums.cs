@@ -138,7 +138,21 @@ namespace Teigha.DatabaseServices
     FieldCode = 1,
   }
 
+  // Group codes of the drawing exchange format, by the kind of value they carry.
   public enum DxfCode
+  {
+    Invalid = -9999,
+    Text = 1,
+    DimensionBlock = 2,
+    Real = 40,
+    Int16 = 70,
+    Int32 = 90,
+    Int64 = 160,
+    Int8 = 280,
+    XReal = 1040,
+  }
+
+  public enum DwgDataType
   {
   }
 

@@ -150,6 +150,10 @@ namespace Teigha.DatabaseServices
   {
   }
 
+  public struct PlotStyleDescriptor
+  {
+  }
+
   [Wrapper("OdDbBlockPropertiesTable")]
   public class BlockPropertiesTable : DBObject
   {

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Teigha.Export_Import
 {
-    public sealed class DWFImageResource : Teigha.Runtime.DisposableWrapper
+    public sealed partial class DWFImageResource : Teigha.Runtime.DisposableWrapper
     {
         
         internal DWFImageResource(System.IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedPointer, autoDelete) { }

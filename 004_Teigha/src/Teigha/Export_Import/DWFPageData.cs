@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace Teigha.Export_Import
 {
     [Wrapper("DwfPageData")]
-    public sealed class DWFPageData : Teigha.Runtime.DisposableWrapper
+    public sealed partial class DWFPageData : Teigha.Runtime.DisposableWrapper
     {
         
         internal DWFPageData(System.IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedPointer, autoDelete) { }

@@ -4,7 +4,7 @@ using Teigha.Runtime;
 namespace Teigha.Export_Import
 {
     [Wrapper("Dwf3dExportParams")]
-    public sealed class mDwf3dExportParams : Teigha.Runtime.DisposableWrapper
+    public sealed partial class mDwf3dExportParams : Teigha.Runtime.DisposableWrapper
     {
         internal unsafe uint* palette;
 
@@ -25,8 +25,8 @@ namespace Teigha.Export_Import
             {
                 TD_DWF_EXPORT.Dwf3dExportParams* impObj = GetImpObj();
                 // Reads the first pointer-sized field of the native params as the database and
-                // wraps it with autoDelete true; each read creates a new wrapper.
-                Teigha.DatabaseServices.Database database = new Teigha.DatabaseServices.Database(*(System.IntPtr*)impObj, true);
+                // wraps it without taking ownership; each read creates a new wrapper.
+                Teigha.DatabaseServices.Database database = new Teigha.DatabaseServices.Database(*(System.IntPtr*)impObj, false);
                 System.GC.KeepAlive(this);
                 return database;
             }

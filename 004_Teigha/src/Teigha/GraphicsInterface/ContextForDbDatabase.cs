@@ -9,7 +9,7 @@ namespace Teigha.GraphicsInterface
   /// <summary>
   /// Rendering context bound to a database; both overrides below report a fixed false.
   /// </summary>
-  public class ContextForDbDatabase : Context
+  public partial class ContextForDbDatabase : Context
   {
     internal unsafe OdGiContextForDbDatabase* GetImpObj()
     {

@@ -6,7 +6,7 @@ namespace Teigha.GraphicsInterface
     /// Concrete viewport with no overrides of its own; it only passes its pointer and ownership
     /// flag to Viewport.
     /// </summary>
-    internal class ImpViewport : Viewport
+    internal partial class ImpViewport : Viewport
     {
         public ImpViewport(IntPtr unmanagedPointer, bool autoDelete)
             : base(unmanagedPointer, autoDelete)

@@ -7,7 +7,7 @@ namespace Teigha.GraphicsInterface
   /// <summary>
   /// Class ImpViewportGeometry
   /// </summary>
-  internal class ImpViewportGeometry: ViewportGeometry
+  internal partial class ImpViewportGeometry: ViewportGeometry
   {
     /// <summary>
     /// Default viewport geometry that draws nothing to the device itself. Its overrides report a

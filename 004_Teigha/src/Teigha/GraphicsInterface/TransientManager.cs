@@ -11,7 +11,7 @@ namespace Teigha.GraphicsInterface
   /// Unmanaged type OdGiTransientManager, <offile_link>class_OdGiTransientManager.htm</offile_link>.
   /// </summary>
   [Teigha.Runtime.Wrapper("AcGiTransientManager")]
-  public class TransientManager : Teigha.Runtime.DisposableWrapper
+  public partial class TransientManager : Teigha.Runtime.DisposableWrapper
   {
     /// <summary>
     /// autoDelete is fixed at false; this constructor offers no way to request deletion of the

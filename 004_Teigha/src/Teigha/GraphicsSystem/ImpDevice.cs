@@ -11,11 +11,11 @@ namespace Teigha.GraphicsSystem
         }
 
         /// <summary>
-        /// Only the setter is overridden; the getter stays with Device, and assignment forwards to
-        /// SetLogicalPalette.
+        /// The palette is read from the native device; assignment forwards to SetLogicalPalette.
         /// </summary>
         public override Color[] LogicalPalette
         {
+            get { unsafe { return Module1.OdGsDevice_logicalPalette(GetImpObj()); } }
             set
             {
                 SetLogicalPalette(value);

@@ -9,7 +9,7 @@ namespace Teigha.GraphicsSystem
   /// Managed wrapper over a native selection reactor; the native object is reached only through the
   /// pointer held by the base wrapper.
   /// </summary>
-  public class SelectionReactor : DisposableWrapper
+  public partial class SelectionReactor : DisposableWrapper
   {
     /// <summary>
     /// Reads the native pointer and then keeps this wrapper reachable, so a finalizer cannot

@@ -8,7 +8,7 @@ namespace Teigha.ModelerGeometry
   /// <summary>
   /// Wrapper over native triangulation settings; equality is decided on the native side.
   /// </summary>
-  public class TriangulationParams : Teigha.Runtime.DisposableWrapper
+  public partial class TriangulationParams : Teigha.Runtime.DisposableWrapper
   {
     internal unsafe wrTriangulationParams* GetImpObj()
     {

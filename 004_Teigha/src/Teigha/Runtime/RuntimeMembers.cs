@@ -33,6 +33,17 @@ namespace Teigha.Runtime
     }
   }
 
+  public unsafe abstract partial class RXObject
+  {
+    // The native class that a managed wrapper type stands for, found by its Wrapper attribute;
+    // null for a type that wraps none.
+    public static RXClass GetClass(Type type)
+    {
+      var wrapper = (Wrapper)Attribute.GetCustomAttribute(type, typeof(Wrapper), false);
+      return wrapper == null ? null : new RXClass((IntPtr)Module1.odrxClassByName(wrapper.WrappedClass), false);
+    }
+  }
+
   public unsafe sealed partial class RXClass
   {
     public RXObject Create() => RXObject.Create((IntPtr)Module1.OdRxClass_create(GetImpObj()), true);

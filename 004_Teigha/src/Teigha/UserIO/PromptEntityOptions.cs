@@ -92,7 +92,7 @@ namespace Teigha.UserIO
         for (int i = 0; i < m_allowedClasses.Count; i++)
         {
           IntPtr _imp = imp.UnmanagedObject;
-          if (((RXObject)m_allowedClasses[i]).UnmanagedObject == _imp)
+          if (((AllowedClass)m_allowedClasses[i]).ClassToMatch.UnmanagedObject == _imp)
             m_allowedClasses.RemoveAt(i);
         }
         GC.KeepAlive(this);

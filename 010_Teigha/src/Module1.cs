@@ -520,12 +520,12 @@ internal partial class Module1
     }
 
     [System.Security.SecuritySafeCritical]
-    internal static unsafe global::Teigha.EditorInput.SelectionSet GetSelectionSet(SelectionSetHandleSlot* a)
+    internal static unsafe global::Teigha.UserIO.SelectionSet GetSelectionSet(SelectionSetHandleSlot* a)
     {
         IntPtr intPtr = new IntPtr(*(long*)a);
         // As with the other typed getters, a null target comes back as null and a mismatched type
         // throws InvalidCastException.
-        return (global::Teigha.EditorInput.SelectionSet)((GCHandle)intPtr).Target;
+        return (global::Teigha.UserIO.SelectionSet)((GCHandle)intPtr).Target;
     }
 
     [System.Security.SecurityCritical]

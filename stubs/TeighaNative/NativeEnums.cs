@@ -37,6 +37,14 @@ public partial struct OdDb
   public enum OsnapMode
   {
   }
+
+  public enum LineWeight
+  {
+  }
+
+  public enum ProxyImage
+  {
+  }
 }
 
 public struct ModelerModule

@@ -7,7 +7,7 @@ namespace Teigha.UserIO
 
     private void awtg()
     {
-      if (m_pImpl != null)
+      if (m_pImpl != null && m_autoDelete)
         Module1.OdRxObject_release((OdRxObject*)m_pImpl);
       m_pImpl = null;
     }

@@ -1,5 +1,5 @@
 using System;
-using MgdLogging = Teigha.Logging.APILogger;
+using MgdLogging = Logging.APILogger;
 
 namespace Teigha.Customization
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 
-using MgdLogging = Teigha.Logging.APILogger;
+using MgdLogging = Logging.APILogger;
 
 namespace Teigha.Customization
 {

@@ -1,6 +1,6 @@
 using System;
 
-using MgdLogging = Teigha.Logging.APILogger;
+using MgdLogging = Logging.APILogger;
 
 namespace Teigha.Customization
 {

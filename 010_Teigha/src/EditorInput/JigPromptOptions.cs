@@ -108,7 +108,7 @@ public abstract class JigPromptOptions : PromptOptions
 	/// Passes two zero arguments to the base constructor, unlike the message overloads.
 	/// </summary>
 	protected unsafe JigPromptOptions()
-		: base(0L, 0L)
+		: base((char*)null, (char*)null)
 	{
 		if (Global.pLog)
 		{

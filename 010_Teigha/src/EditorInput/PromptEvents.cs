@@ -648,6 +648,9 @@ namespace Teigha.EditorInput
     {
     }
 
+    // The kind of jig, EntityJig or DrawJig, whatever class derives from it.
+    internal Type JigType() => this is EntityJig ? typeof(EntityJig) : typeof(DrawJig);
+
     /// <summary>
     /// Derived jigs must implement this; it is called with the prompts used to sample input and
     /// reports the outcome as a SamplerStatus.

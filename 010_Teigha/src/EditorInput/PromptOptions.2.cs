@@ -489,6 +489,14 @@ namespace Teigha.EditorInput
     public class PromptPointOptions : PromptCornerOptions
     {
         private bool m_useBasePoint;
+        public PromptPointOptions(string messageAndKeywords, string globalKeywords)
+            : base(messageAndKeywords, globalKeywords, new Point3d())
+        {
+        }
+        public PromptPointOptions(string message)
+            : base(message, new Point3d())
+        {
+        }
         public bool UseBasePoint
         {
             [param: MarshalAs(UnmanagedType.U1)]

@@ -229,7 +229,7 @@ namespace Teigha.EditorInput
         /// whole call.
         /// </summary>
         internal unsafe PromptDragOptions(char* promptString, int initGetFlags)
-            : base(promptString, initGetFlags, 0L)
+            : base(promptString, initGetFlags, null)
         {
             // The string is copied into a managed string only for logging, and only when logging
             // is on.

@@ -161,6 +161,7 @@ namespace Teigha.EditorInput
 
         private protected bool UseDefaultValue
         {
+            get => m_defaultValue != null;
             set
             {
                 if (Module1.spn(false, false))

@@ -16,6 +16,10 @@ namespace Teigha.Windows
     internal string m_Text;
     internal bool m_bShowText;
 
+    public RibbonCheckBox() : base(0)
+    {
+    }
+
     internal override ImageSource GetImage()
     {
       return (ImageSource) null;

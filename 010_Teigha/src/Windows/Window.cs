@@ -174,6 +174,7 @@ namespace Teigha.Windows
     /// </summary>
     public System.Drawing.Point Location
     {
+      get => default;
       set
       {
       }
@@ -184,6 +185,7 @@ namespace Teigha.Windows
     /// </summary>
     public System.Drawing.Size Size
     {
+      get => default;
       set
       {
       }

@@ -11,5 +11,7 @@ namespace Teigha.GraphicsInterface
   public abstract class Drawable : RXObject
   {
     protected internal Drawable(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete) { }
+
+    protected internal Drawable() { }
   }
 }

@@ -71,6 +71,8 @@ namespace Teigha.GraphicsInterface
   public abstract class MaterialTexture : RXObject
   {
     protected internal MaterialTexture(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete) { }
+
+    protected internal MaterialTexture() { }
   }
 
   [Wrapper("OdGiDrawableOverrule")]

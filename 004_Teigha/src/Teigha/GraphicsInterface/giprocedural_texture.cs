@@ -37,6 +37,10 @@ namespace Teigha.GraphicsInterface
     : base(unmanagedPointer, autoDelete)
     {
     }
+
+    internal ProceduralTexture()
+    {
+    }
   } // class ProceduralTexture
 
   /// <summary>

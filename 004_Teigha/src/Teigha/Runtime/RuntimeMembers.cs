@@ -14,6 +14,8 @@ namespace Teigha.Runtime
 
     protected internal RXObject(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete) { }
 
+    protected internal RXObject() { }
+
     protected override void DeleteUnmanagedObject() => Module1.OdRxObject_release(GetImpObj());
 
     public virtual object Clone() => Create((IntPtr)Module1.OdRxObject_clone(GetImpObj()), true);

@@ -78,6 +78,8 @@ namespace Teigha.UserIO
       }
     }
 
+    public string ToString(IFormatProvider provider) => string.Format(provider, "({0},{1},{2},{3})", id, (int)m_method, m_gsMarker, m_details);
+
     private ObjectId id;
     private SelectionDetails m_details;
     private int m_gsMarker;

@@ -15,6 +15,11 @@ namespace Teigha.UserIO
   {
   }
 
+  public enum SelectionFlags
+  {
+    Normal = 0,
+  }
+
   public delegate void CommandEventHandler(object sender, CommandEventArgs e);
 
   public delegate void UnknownCommandEventHandler(object sender, UnknownCommandEventArgs e);
@@ -142,6 +147,15 @@ namespace Teigha.UserIO
 
   internal unsafe partial class SelectionSetDelayMarshalled
   {
+    internal bool m_autoDelete;
+
+    // A selection set of the application, which releases it when autoDelete is false.
+    internal SelectionSetDelayMarshalled(void* set, bool autoDelete, SelectionFlags flags = SelectionFlags.Normal)
+    {
+      m_pImpl = (OdDbSelectionSet*)set;
+      m_autoDelete = autoDelete;
+    }
+
     public sealed override int Count => m_pImpl == null ? 0 : Module1.OdDbSelectionSet_numEntities(m_pImpl);
   }
 

@@ -59,6 +59,7 @@ namespace Teigha.Windows.Data
         /// </summary>
         public virtual ICustomTypeDescriptor this[int index]
         {
+            get => this.items[index];
             set
             {
                 if (Logging.APILogger.GetLogging(false, false))

@@ -2,6 +2,7 @@ namespace Teigha.Windows.Data
 {
     using System;
     using System.ComponentModel;
+    using AttributeCollection = System.ComponentModel.AttributeCollection;
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using Teigha.DatabaseServices;

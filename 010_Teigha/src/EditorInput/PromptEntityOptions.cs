@@ -105,7 +105,7 @@ namespace Teigha.EditorInput
           for (int i = 0; i < m_allowedClasses.Count; i++)
           {
             IntPtr ptr = type2.UnmanagedObject;
-            if (((RXObject)m_allowedClasses[i]).UnmanagedObject == ptr)
+            if (((AllowedClass)m_allowedClasses[i]).ClassToMatch.UnmanagedObject == ptr)
               m_allowedClasses.RemoveAt(i--);
           }
 

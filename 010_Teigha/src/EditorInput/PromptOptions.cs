@@ -143,8 +143,11 @@ namespace Teigha.EditorInput
             }
         }
 
+        public KeywordCollection Keywords => m_keywords;
+
         public string Message
         {
+            get => m_message;
             set
             {
                 if (Module1.spn(false, false))

@@ -16,6 +16,12 @@ namespace Teigha.Windows
         /// </summary>
         internal static uint m_menuID = 34000;
 
+        // Each item takes the next command id, by which the host's click reaches it.
+        public MenuItem()
+        {
+            this.m_id = m_menuID++;
+        }
+
         /// <summary>
         /// Only leaf items handle a command: an item with children forwards the id down the tree
         /// and never fires its own Click. A matching leaf with no handlers does nothing.

@@ -45,6 +45,13 @@ namespace Teigha.Windows
   public partial class PaletteSet
   {
     private static unsafe QWidget* CreateInternalPalette(string name) => FxCore.CFxPaletteSet_create(name);
+
+    // The sides of the main frame that the host docks the palette set on.
+    public unsafe DockSides Dock
+    {
+      get => ToDockSide(FxCore.CFxPaletteSet_dockArea(GetWnd()));
+      set => FxCore.CFxPaletteSet_setDockArea(GetWnd(), ToDockArea(value));
+    }
   }
 
   public partial class RibbonItem

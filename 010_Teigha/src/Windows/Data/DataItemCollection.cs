@@ -64,8 +64,9 @@ namespace Teigha.Windows.Data
             {
                 if (Logging.APILogger.GetLogging(false, false))
                     new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, @"E:\j\Build_desktop-argon\Argon\FxManaged\FxCoreMgd\Windows\Data\DataItemCollection.h", 110, @"Teigha::Windows::Data::DataItemCollection::default::set", new Logging.LogData(new object[] { index, value }));
+                ICustomTypeDescriptor old = this.items[index];
                 this.items[index] = value;
-                NotifyCollectionChangedEventArgs e = new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Replace, value, index);
+                NotifyCollectionChangedEventArgs e = new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Replace, value, old, index);
                 this.OnCollectionChanged(e);
             }
         }

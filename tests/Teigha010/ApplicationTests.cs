@@ -9,6 +9,7 @@ using Application = app::Teigha.ApplicationServices.Core.Application;
 namespace Tests.Teigha010
 {
     // The native host's part: it raises the application's events and hands in its documents.
+    [Collection("FXCORE_API_LOG")]
     public class ApplicationTests
     {
         [Fact]

@@ -8,6 +8,7 @@ using Xunit;
 
 namespace Tests.Teigha010
 {
+    [Collection("FXCORE_API_LOG")]
     public class EditorInputTests
     {
         [Fact]

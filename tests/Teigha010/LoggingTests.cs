@@ -6,6 +6,8 @@ using Xunit;
 
 namespace Tests.Teigha010
 {
+    // The API log setting is process-wide: 010's other test classes, which log through it, share this collection so they never run beside it.
+    [Collection("FXCORE_API_LOG")]
     public class LoggingTests
     {
         [Fact]

@@ -15,6 +15,7 @@ using Xunit;
 
 namespace Tests.Teigha010
 {
+    [Collection("FXCORE_API_LOG")]
     public class WindowsTests
     {
         [Fact]

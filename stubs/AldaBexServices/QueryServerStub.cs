@@ -1,11 +1,15 @@
-// Stand-in for the XML query server (the remote user and application server): sign-in and sign-out
-// over "RunQuery/Xml/Access.*", statistics over "RunQuery/Xml/System.Stat.Reg", and the XML queries
-// posted to "Run/Xml/Query" for users, projects and customers, answered from the users and projects
-// it holds, each row written with the attribute names of the query's Mapping. A query of an unknown
-// client session answers with a UasServerException element. Access to a product item is a licence:
-// it is always refused, and so is a sign-in that requires it.
+// Stand-in for the XML query server (the remote user and application server): sign-in (with a
+// password, or a token that its token service issued) and sign-out over "RunQuery/Xml/Access.*",
+// statistics over "RunQuery/Xml/System.Stat.Reg", and the XML queries posted to "Run/Xml/Query"
+// for token refresh, users, projects and customers, answered from the users and projects it holds,
+// each row written with the attribute names of the query's Mapping; a project query without a
+// Mapping is answered with the EasyAccess projects, their QMS model and project. A query of an
+// unknown client session answers with a UasServerException element. Access to a product item is a
+// licence: it is always refused, and so is a sign-in that requires it.
+using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Net;
 using System.Security.Cryptography;
@@ -26,6 +30,21 @@ namespace Stubs
             {
                 ["PID"] = id, ["PNAME"] = name, ["CID"] = customerId, ["CNAME"] = customerName
             }, memberIds));
+
+        /// <summary>Makes a project an EasyAccess project: the QMS server, model and project that it shows,
+        /// and its area as longitude, latitude pairs.</summary>
+        public void AddQmsModel(string projectId, string serverGuid, string modelGuid, string modelName, string crs,
+            string qmsProjectId, string qmsProjectName, params double[] area)
+        {
+            var row = _projects.First(p => p.Row["PID"] == projectId).Row;
+            row["QMS_SERVER_GUID"] = serverGuid;
+            row["QMS_MODEL_GUID"] = modelGuid;
+            row["QMS_MODEL_NAME"] = modelName;
+            row["QMS_MODEL_CRS"] = crs;
+            row["QMS_PROJECT_ID"] = qmsProjectId;
+            row["QMS_PROJECT_NAME"] = qmsProjectName;
+            row["QMS_AREA"] = string.Join(";", area.Select(v => v.ToString(CultureInfo.InvariantCulture)));
+        }
 
         protected override void Handle(Request request, HttpListenerResponse response)
         {
@@ -66,7 +85,8 @@ namespace Stubs
 
         private XElement Login(System.Collections.Specialized.NameValueCollection query)
         {
-            var user = SignInWithSecret(query["UserName"], query["Secret"]);
+            var token = query["Token"];
+            var user = token == null ? SignInWithSecret(query["UserName"], query["Secret"]) : UserOf(token) ?? UserOfIdToken(token);
             var productItem = query["RequireAccessToProductItemID"];
             var access = new XElement("Access", new XAttribute("Function", "Login"));
             if (user == null || (productItem ?? "0") != "0")
@@ -124,6 +144,27 @@ namespace Stubs
                         }
                     };
                     break;
+                case "Access.RefreshAccessToken":
+                    var tokens = Issue(user);
+                    rows = new[]
+                    {
+                        new Dictionary<string, string>
+                        {
+                            ["StatusSuccess"] = "1", ["StatusMessage"] = "Token refreshed",
+                            ["TID_ACCESSTOKEN"] = (string)tokens["access_token"], ["TID_IDTOKEN"] = (string)tokens["id_token"],
+                            ["TID_TOKENTYPE"] = (string)tokens["token_type"], ["TID_EXPIRESIN"] = (string)tokens["expires_in"]
+                        }
+                    };
+                    break;
+                case "ZALNOVIO_Project.GetUserProjects" when mapping == null:
+                    answer.Add(projects.Where(p => p.Members.Contains(Attribute("UserID") ?? user.Id) && p.Row.ContainsKey("QMS_MODEL_GUID"))
+                        .Select(p => EasyAccessProject(p.Row)));
+                    return answer;
+                case "ZALNOVIO_Project.GetEasyAccessProject":
+                    rows = _projects.Select(p => p.Row).Where(r => r.ContainsKey("QMS_MODEL_GUID") && r["QMS_MODEL_GUID"] == Attribute("QmsModelGuid")
+                        && r["QMS_PROJECT_ID"] == Attribute("QmsProjectId") && (Attribute("CustomerID") ?? r["CID"]) == r["CID"]);
+                    single = false;
+                    break;
                 case "ZALNOVIO_Project.GetProject":
                     rows = projects.Where(p => p.Row["PID"] == Attribute("ProjectID")).Select(p => p.Row);
                     break;
@@ -150,6 +191,19 @@ namespace Stubs
                     .Select(a => new XAttribute(a.Name, row[a.Value]))));
             }
             return answer;
+        }
+
+        private static XElement EasyAccessProject(Dictionary<string, string> row)
+        {
+            var area = row["QMS_AREA"].Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+            return new XElement("Project", new XAttribute("ID", row["PID"]), new XAttribute("Name", row["PNAME"]),
+                new XElement("QMSServer", new XAttribute("Guid", row["QMS_SERVER_GUID"])),
+                new XElement("QMSModel", new XAttribute("Guid", row["QMS_MODEL_GUID"]), new XAttribute("Name", row["QMS_MODEL_NAME"]),
+                    new XAttribute("ProjectedCrs", row["QMS_MODEL_CRS"])),
+                new XElement("QMSProject", new XAttribute("Id", row["QMS_PROJECT_ID"]), new XAttribute("Name", row["QMS_PROJECT_NAME"]),
+                    new XAttribute("EasyAccessEnabled", "true"),
+                    new XElement("Area", Enumerable.Range(0, area.Length / 2)
+                        .Select(i => new XElement("Point", new XAttribute("Lon", area[2 * i]), new XAttribute("Lat", area[2 * i + 1]))))));
         }
 
         private static void Xml(HttpListenerResponse response, XElement answer) =>

@@ -1,6 +1,7 @@
 // Stand-in for the identity token service (a remote web service): the user accounts, the client
 // sessions of signed-in users, and "/token", which answers the password grant (user name and
-// password) and the session grant (?clientSessionId=) with bearer tokens it makes and remembers.
+// password), the session grant (?clientSessionId=) and the id-token grant (?idToken=, an id token
+// it issued) with bearer and id tokens it makes and remembers.
 // The other AldaBex stand-ins build on it for their users and tokens.
 using System;
 using System.Collections.Concurrent;
@@ -15,6 +16,7 @@ namespace Stubs
         private readonly ConcurrentDictionary<string, Account> _accounts = new ConcurrentDictionary<string, Account>();
         private readonly ConcurrentDictionary<string, Account> _sessions = new ConcurrentDictionary<string, Account>();
         private readonly ConcurrentDictionary<string, Account> _tokens = new ConcurrentDictionary<string, Account>();
+        private readonly ConcurrentDictionary<string, Account> _idTokens = new ConcurrentDictionary<string, Account>();
         private int _lastId;
 
         public class Account
@@ -69,6 +71,19 @@ namespace Stubs
         /// <summary>The user a bearer token was issued to, else null.</summary>
         public Account UserOf(string token) => _tokens.TryGetValue(token ?? "", out var account) ? account : null;
 
+        /// <summary>The user an id token was issued to, else null.</summary>
+        public Account UserOfIdToken(string idToken) => _idTokens.TryGetValue(idToken ?? "", out var account) ? account : null;
+
+        /// <summary>A new bearer token and id token of a user, as "/token" answers them.</summary>
+        public JObject Issue(Account account)
+        {
+            var token = Guid.NewGuid().ToString("N");
+            var idToken = Guid.NewGuid().ToString("N");
+            _tokens[token] = account;
+            _idTokens[idToken] = account;
+            return new JObject { ["access_token"] = token, ["id_token"] = idToken, ["token_type"] = "bearer", ["expires_in"] = 3600 };
+        }
+
         protected override void Handle(Request request, HttpListenerResponse response)
         {
             if (request.Path != "token" || request.Method != "POST")
@@ -78,16 +93,16 @@ namespace Stubs
             }
             var form = request.Form;
             var session = request.Query["clientSessionId"];
+            var idToken = request.Query["idToken"];
             var account = form["grant_type"] != "password" ? null
-                : string.IsNullOrEmpty(session) ? SignIn(form["username"], form["password"]) : SessionUser(session);
+                : !string.IsNullOrEmpty(session) ? SessionUser(session)
+                : !string.IsNullOrEmpty(idToken) ? UserOfIdToken(idToken) : SignIn(form["username"], form["password"]);
             if (account == null)
             {
                 Json(response, 400, "{\"error\":\"invalid_grant\"}");
                 return;
             }
-            var token = Guid.NewGuid().ToString("N");
-            _tokens[token] = account;
-            Json(response, 200, new JObject { ["access_token"] = token, ["token_type"] = "bearer", ["expires_in"] = 3600 }.ToString());
+            Json(response, 200, Issue(account).ToString());
         }
     }
 }

@@ -48,6 +48,13 @@ namespace Tests.WebViewGM
         }
 
         [Fact]
+        public void NonAsciiFileNameArrivesWhole()
+        {
+            SendMessage.SendJson(Window, "Bjørvika-Sørenga.json", 3);
+            Assert.Equal("Bjørvika-Sørenga.json;3\0", CopyDataReceiver.Received.AsAnsiString);
+        }
+
+        [Fact]
         public void UnicodeTextIsSentWithItsByteCount()
         {
             Assert.Equal(Answer(7, 12), CopyData.Send(Window, 7, "Grüße", Unicode: true).ToUInt64());

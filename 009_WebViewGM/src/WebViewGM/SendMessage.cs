@@ -82,14 +82,17 @@ namespace WebViewGM {
 
         /// <summary>
         /// Allocates unmanaged memory that the caller must release with Dispose. cbData is the
-        /// byte count of the text and its terminator, so "abc" gives 4, or 8 in Unicode mode.
+        /// byte count of the text as marshalled and its terminator, so "abc" gives 4, or 8 in
+        /// Unicode mode.
         /// </summary>
         internal static CopyData CreateForString(int dwData, String value, bool Unicode = false)
         {
             CopyData cds = new CopyData();
             cds.dwData = (IntPtr)dwData;
             cds.lpData = Unicode ? Marshal.StringToCoTaskMemUni(value) : Marshal.StringToCoTaskMemAnsi(value);
-            cds.cbData = (value.Length + 1) * (Unicode ? 2 : 1);
+            int bytes = 0;
+            while (!Unicode && Marshal.ReadByte(cds.lpData, bytes) != 0) bytes++;
+            cds.cbData = Unicode ? (value.Length + 1) * 2 : bytes + 1;
             return cds;
         }
 

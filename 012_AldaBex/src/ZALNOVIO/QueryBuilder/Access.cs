@@ -11,7 +11,7 @@ namespace AldaBex.ZALNOVIO.QueryBuilder
     {
         public static string Login(string username, string secret, int appID, int productID, string deviceID, string verificationCode, string hardwareId, string requireAccessToProductID, string encryptSessionData, string loginMethod, string password)
         {
-            var sb = new StringBuilder($@"RunQuery/Xml/Access.Login?UserName={username}&AppID={appID}&DeviceID={deviceID}&GetExpandedRoles={"1"}");
+            var sb = new StringBuilder($@"RunQuery/Xml/Access.Login?UserName={HttpUtility.UrlEncode(username)}&AppID={appID}&DeviceID={deviceID}&GetExpandedRoles={"1"}");
             sb.AppendFormat("&RequireAccessToProductItemID={0}", productID);
             if (!string.IsNullOrWhiteSpace(verificationCode))
             {

@@ -69,7 +69,18 @@ namespace Teigha.Geometry
         k[i] = span == 0 ? lower : lower + (k[i] - first) * (upper - lower) / span;
     }
 
-    internal static int OdGeKnotVector_getInterval_Int_Double(OdGeKnotVector* v, int order, double parameter, OdGeInterval* interval) => 0;
+    // The span i of a curve of that order with knots[i] <= parameter < knots[i + 1] (the last span
+    // also holds its end); its bounds go into the interval's storage, lower then upper.
+    internal static int OdGeKnotVector_getInterval_Int_Double(OdGeKnotVector* v, int order, double parameter, OdGeInterval* interval)
+    {
+      double* k = OdArray.At<double>(v, 0);
+      int span = order - 1;
+      while (span < OdArray.Size(v) - order - 1 && parameter >= k[span + 1])
+        span++;
+      ((double*)interval)[0] = k[span];
+      ((double*)interval)[1] = k[span + 1];
+      return span;
+    }
 
     static void OdRxObjImpl_KnotVector__delete_members(OdGeKnotVector* v) => OdArray.SetSize(v, 0);
     static void OdRxObjImpl_KnotVector__delete(void* v, ulong size) => OdArray.Delete(v);

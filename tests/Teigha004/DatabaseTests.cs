@@ -45,10 +45,10 @@ namespace Tests.Teigha004
                 Assert.Equal(" mm", dim.Suffix);
 
                 dim.AlternatePrefix = "[";
-                Assert.Equal("[", dim.Dimapost);
-                Assert.Equal("", dim.AlternatePrefix); // no "<>" yet
+                Assert.Equal("[<>", dim.Dimapost);
+                Assert.Equal("[", dim.AlternatePrefix);
                 dim.AlternateSuffix = "]";
-                Assert.Equal("<>]", dim.Dimapost);
+                Assert.Equal("[<>]", dim.Dimapost);
 
                 // code 0: zero feet and inches both suppressed
                 Assert.True(dim.SuppressZeroFeet && dim.SuppressZeroInches);
@@ -126,6 +126,23 @@ namespace Tests.Teigha004
 
                 using (var dropped = tm.StartTransaction()) { }
                 Assert.Equal(0, tm.NumberOfActiveTransactions);
+            }
+        }
+
+        [Fact]
+        public void OpenCloseTransactionOpensObjectsDirectly()
+        {
+            using (var db = NewDatabase())
+            using (var dict = Native<DBDictionary>("AcDbDictionary"))
+            using (var dim = Native<AlignedDimension>("AcDbAlignedDimension"))
+            {
+                dim.Suffix = " mm";
+                var id = dict.SetAt("dim", dim);
+                using (var tr = db.TransactionManager.StartOpenCloseTransaction())
+                {
+                    Assert.Equal("<> mm", ((Dimension)tr.GetObject(id, OpenMode.ForRead)).Dimpost);
+                    tr.Commit();
+                }
             }
         }
 

@@ -26,6 +26,15 @@ namespace Tests.Teigha004
         }
 
         [Fact]
+        public void VectorProjectsOntoPlaneAlongDirection()
+        {
+            var v = new Vector3d(1, 2, 3);
+
+            Assert.Equal(new Vector3d(1, 2, 0), v.ProjectTo(Vector3d.ZAxis, Vector3d.ZAxis));
+            Assert.Equal(new Vector3d(-2, 2, 0), v.ProjectTo(Vector3d.ZAxis, new Vector3d(1, 0, 1)));
+        }
+
+        [Fact]
         public void MatrixTransformsVectorWithoutTranslation()
         {
             // rotation by 90 degrees about z, with a translation that a vector ignores
@@ -72,6 +81,20 @@ namespace Tests.Teigha004
                 Assert.Equal(4, knots.Count);
                 Assert.Throws<ArgumentOutOfRangeException>(() => knots.RemoveAt(4));
                 Assert.Throws<ArgumentOutOfRangeException>(() => ((System.Collections.IList)knots)[-1]);
+            }
+        }
+
+        [Fact]
+        public void KnotIntervalIsTheSpanHoldingTheParameter()
+        {
+            using (var knots = new KnotCollection())
+            {
+                foreach (var k in new[] { 0.0, 0.0, 0.0, 1.0, 2.0, 2.0, 2.0 })
+                    knots.Add(k);
+
+                Assert.Equal(2, knots.GetInterval(3, 0.5, out _));
+                Assert.Equal(3, knots.GetInterval(3, 1.0, out _));
+                Assert.Equal(3, knots.GetInterval(3, 2.0, out _)); // the end belongs to the last span
             }
         }
 

@@ -32,6 +32,17 @@ namespace Tests.Teigha004
         }
 
         [Fact]
+        public void KeywordAndAngleOptionsKeepTheirMessage()
+        {
+            var side = new PromptKeywordOptions("Pick side [Left/Right/Both] <Both>", "Left Right Both");
+
+            Assert.Equal("Pick side", side.Message);
+            Assert.Equal(3, side.Keywords.Count);
+            Assert.Equal("Both", side.Keywords.Default.GlobalName);
+            Assert.Equal("Angle", new PromptAngleOptions("Angle").Message);
+        }
+
+        [Fact]
         public unsafe void NativeKeywordListsAreReadOnly()
         {
             fixed (char* list = "Yes No _ Y N")

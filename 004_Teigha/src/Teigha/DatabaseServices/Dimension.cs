@@ -1856,15 +1856,9 @@ namespace Teigha.DatabaseServices
         /// </summary>
         private static string WriteDimensionPrefix(string sysvar, string prefix)
         {
-            // The old suffix is read before the empty check, so sysvar must not be null here
-            // either.
+            // The old suffix is read first, so sysvar must not be null here either. An empty
+            // sysvar gets the placeholder too: "" with "Ø" gives "Ø<>".
             string suffix = ReadDimensionSuffix(sysvar);
-            // An empty sysvar has no placeholder yet, so the prefix is returned alone without
-            // "<>". For example, "" with "Ø" gives "Ø".
-            if (String.IsNullOrEmpty(sysvar))
-            {
-                return prefix;
-            }
             // Text in sysvar without "<>" yields no suffix, so that text is replaced. For example,
             // "abc" with "Ø" gives "Ø<>".
             return prefix + "<>" + suffix;

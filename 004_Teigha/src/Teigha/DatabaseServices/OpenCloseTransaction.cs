@@ -23,8 +23,13 @@ namespace Teigha.DatabaseServices
     }
 
     /// <summary>
-    /// Routes to the base four-argument overload, which reads TransactionManager.
+    /// Opens the object directly; an open-close transaction is not on the manager's stack.
     /// </summary>
+    public override DBObject GetObject(ObjectId id, OpenMode mode, bool openErased, bool forceOpenOnLockedLayer)
+    {
+      return id.openObjectAndCheckLayer(mode, openErased, forceOpenOnLockedLayer, null);
+    }
+
     public override DBObject GetObject(ObjectId id, OpenMode mode, bool openErased)
     {
       return GetObject(id, mode, openErased, false);
@@ -36,8 +41,7 @@ namespace Teigha.DatabaseServices
     }
 
     /// <summary>
-    /// Always throws NotApplicable, so the base GetObject cannot run its top-transaction check
-    /// here.
+    /// Always throws NotApplicable: an open-close transaction has no transaction manager.
     /// </summary>
     public override TransactionManager TransactionManager
     {
@@ -46,5 +50,9 @@ namespace Teigha.DatabaseServices
         throw new Runtime.Exception(ErrorStatus.NotApplicable);
       }
     }
+
+    // Nothing to end: objects were opened directly.
+    public override void Commit() { }
+    public override void Abort() { }
   }
 }

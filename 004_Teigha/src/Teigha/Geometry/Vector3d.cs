@@ -95,11 +95,12 @@ namespace Teigha.Geometry
     public Vector3d ProjectTo(Teigha.Geometry.Vector3d planeNormal, Teigha.Geometry.Vector3d projectDirection)
     {
       Teigha.Geometry.Vector3d v;
-
-      v.m_x = 0.0;
-      v.m_y = 0.0;
-      v.m_z = 0.0;
-
+      // Along the direction onto the plane through the origin: this - d * (this.n) / (d.n).
+      double t = (m_x * planeNormal.m_x + m_y * planeNormal.m_y + m_z * planeNormal.m_z) /
+        (projectDirection.m_x * planeNormal.m_x + projectDirection.m_y * planeNormal.m_y + projectDirection.m_z * planeNormal.m_z);
+      v.m_x = m_x - projectDirection.m_x * t;
+      v.m_y = m_y - projectDirection.m_y * t;
+      v.m_z = m_z - projectDirection.m_z * t;
       return v;
     }
     public Vector3d Subtract(Teigha.Geometry.Vector3d v)

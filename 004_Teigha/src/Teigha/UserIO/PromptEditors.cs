@@ -258,24 +258,21 @@ namespace Teigha.UserIO
   public class PromptKeywordOptions : PromptEditorOptions
 #pragma warning restore 419
   {
-    private string m_message;
-    private string m_globalKeywords;
     private bool m_AllowArbitraryInput;
     private bool m_AllowNone;
 
     /// <summary>
-    /// Chains to the parameterless base, so Message starts as "" and Keywords as an empty
-    /// collection. The arguments go only into the private fields above.
+    /// Chains to the PromptEditorOptions constructor of the same form, which sets Message and
+    /// parses the keywords.
     /// </summary>
     public PromptKeywordOptions(string messageAndKeywords, string globalKeywords)
+      : base(messageAndKeywords, globalKeywords)
     {
-      m_message = messageAndKeywords;
-      m_globalKeywords = globalKeywords;
     }
 
     public PromptKeywordOptions(string message)
+      : base(message)
     {
-      m_message = message;
     }
 
     /// <summary>
@@ -321,8 +318,6 @@ namespace Teigha.UserIO
   public class PromptAngleOptions : PromptEditorOptions
 #pragma warning restore 419
   {
-    private string m_message;
-    private string m_globalKeywords;
     private bool m_AllowArbitraryInput;
     private bool m_AllowNone;
     private bool m_AllowZero;
@@ -342,14 +337,13 @@ namespace Teigha.UserIO
     private bool m_UseDefaultValue;
 
     public PromptAngleOptions(string messageAndKeywords, string globalKeywords)
+      : base(messageAndKeywords, globalKeywords)
     {
-      m_message = messageAndKeywords;
-      m_globalKeywords = globalKeywords;
     }
 
     public PromptAngleOptions(string message)
+      : base(message)
     {
-      m_message = message;
     }
 
     public bool AllowArbitraryInput

@@ -103,6 +103,12 @@ public class CFxInputContextReactor : ODA.Kernel.TD_RootIntegrated.OdRxObject {
     }
   }
 
+  public CFxInputContextReactor() : this(RALVENORGlobalsPINVOKE.new_CFxInputContextReactor(), true) {
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    SwigDirectorConnect();
+    ODA.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
+  }
+
   /// <summary>
   /// The returned smart-pointer wrapper is created with ownership set, so disposing it releases the
   /// reference taken by the cast.

@@ -37,6 +37,12 @@ public class CFxSelectionSetReactor : ODA.Kernel.TD_RootIntegrated.OdRxObject {
     }
   }
 
+  public CFxSelectionSetReactor() : this(RALVENORGlobalsPINVOKE.new_CFxSelectionSetReactor(), true) {
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    SwigDirectorConnect();
+    ODA.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
+  }
+
   public static SWIGTYPE_p_OdSmartPtrT_CFxSelectionSetReactor_t cast(ODA.Kernel.TD_RootIntegrated.OdRxObject pObj) {
     // The returned smart pointer wrapper is created owning, so it releases its reference when
     // disposed.

@@ -1,9 +1,11 @@
 // Stand-in for the native application core behind 014_RALRETOR's SWIG entry class (a CAD host:
 // not rebuilt). This part holds the small state that the plug-in jobs run through: the objects the
 // core owns (in ODA.NativeHeap), system variables, environment values, documents and their
-// manager, commands and reactors connected through *_director_connect, profile settings and the
-// ClassPtrArray vector. RALVENORGlobalsPINVOKE.cs holds every other entry point with a plain
-// default. Errors reach the caller through SWIGPendingException, as from the native module.
+// manager with each document's view, display device, input point manager, user I/O and main
+// selection set, selection sets and their reactors, commands and reactors connected through
+// *_director_connect, profile settings and the ClassPtrArray vector. RALVENORGlobalsPINVOKE.cs
+// holds every other entry point with a plain default. Errors reach the caller through
+// SWIGPendingException, as from the native module.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -20,12 +22,18 @@ partial class RALVENORGlobalsPINVOKE {
 
   class NativeObject { public string Type; }
   class Director { public string Class; public Delegate[] Slots; }
-  class Document { public string Name; }
+  class Document {
+    public string Name;
+    public readonly IntPtr View = New("CFxView"), Device = New("CFxDisplayDevice"), InputPoints = New("CFxInputPointManager"), UserIO = New("CFxUserIO"), Selection = NativeHeap.Alloc(new SelectionSet());
+  }
+  class SelectionSet { public readonly List<IntPtr> Ids = new List<IntPtr>(), Reactors = new List<IntPtr>(); }
+  class CommandContext { public IntPtr Document; }
 
   static readonly object gate = new object();
   static readonly Dictionary<IntPtr, Director> directors = new Dictionary<IntPtr, Director>();
   static readonly Dictionary<string, IntPtr> classes = new Dictionary<string, IntPtr>();
   static readonly IntPtr api = New("CFxAPI"), services = New("CFxSystemServices"), documentManager = New("CFxDocumentManager");
+  static readonly IntPtr applications = New("CFxApplications"), profileManager = New("CFxProfileManager");
   static readonly IntPtr profileSettings = NativeHeap.Alloc(new Dictionary<string, ResBufValue>(StringComparer.OrdinalIgnoreCase));
   static readonly Dictionary<string, ResBufValue> sysvars = new Dictionary<string, ResBufValue>(StringComparer.OrdinalIgnoreCase);
   static readonly Dictionary<string, string> environment = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
@@ -57,6 +65,8 @@ partial class RALVENORGlobalsPINVOKE {
   public static IntPtr FXAPI() { return api; }
   public static IntPtr GetFxSystemServices() { return services; }
   public static IntPtr CFxSystemServices_GetFxDocumentManager(HandleRef self) { return documentManager; }
+  public static IntPtr CFxSystemServices_GetFxApplications(HandleRef self) { return applications; }
+  public static IntPtr CFxSystemServices_GetFxProfileManager(HandleRef self) { return profileManager; }
 
   public static IntPtr new_CFxString(string s) { return NativeHeap.Alloc(s ?? ""); }
   public static string CFxString_c_str(HandleRef self) { return Text(self); }
@@ -98,7 +108,7 @@ partial class RALVENORGlobalsPINVOKE {
     return RALVENORGlobals.RTNORM;
   }
 
-  // Documents: the manager's list, the active document, its reactors.
+  // Documents: the manager's list, the active document, its reactors, each document's parts.
   static IntPtr AddDocument(string name) {
     IntPtr doc = NativeHeap.Alloc(new Document { Name = name });
     lock (gate) documents.Add(doc);
@@ -144,14 +154,43 @@ partial class RALVENORGlobalsPINVOKE {
   public static void CFxDocumentIterator_Step(HandleRef self) { NativeHeap.Get<DocumentIterator>(self).At++; }
   public static IntPtr CFxDocumentIterator_Document(HandleRef self) { var it = NativeHeap.Get<DocumentIterator>(self); return it.At < it.All.Length ? it.All[it.At] : IntPtr.Zero; }
   public static void CFxDocumentIterator_Seek(HandleRef self, HandleRef doc) { var it = NativeHeap.Get<DocumentIterator>(self); it.At = Math.Max(0, Array.IndexOf(it.All, doc.Handle)); }
+  /// Closing frees the document and its parts; the last other document becomes active.
+  public static void CFxDocumentManager_CloseDocument(HandleRef self, HandleRef doc) {
+    Document closing = NativeHeap.Get<Document>(doc);
+    if (closing == null) return;
+    foreach (IntPtr r in Reactors()) Slot<CFxDocumentManagerReactor.SwigDelegateCFxDocumentManagerReactor_5>(r, 5)?.Invoke(doc.Handle);
+    IntPtr[] rest;
+    lock (gate) { documents.Remove(doc.Handle); rest = documents.ToArray(); }
+    IntPtr name = NativeHeap.Alloc(closing.Name);
+    try { foreach (IntPtr r in Reactors()) Slot<CFxDocumentManagerReactor.SwigDelegateCFxDocumentManagerReactor_6>(r, 6)?.Invoke(doc.Handle, name); }
+    finally { NativeHeap.Free(name); }
+    foreach (IntPtr p in new[] { doc.Handle, closing.View, closing.Device, closing.InputPoints, closing.UserIO, closing.Selection }) NativeHeap.Free(p);
+    if (activeDocument != doc.Handle) return;
+    if (rest.Length > 0) Activate(rest[rest.Length - 1]);
+    else lock (gate) activeDocument = IntPtr.Zero;
+  }
+  public static bool CFxDocument_IsValid(HandleRef self) { lock (gate) return documents.Contains(self.Handle); }
+  /// A part of a document, or a null pointer when the document is gone.
+  static IntPtr Part(IntPtr doc, Func<Document, IntPtr> part) { Document d = NativeHeap.Get<Document>(doc); return d == null ? IntPtr.Zero : part(d); }
+  public static IntPtr CFxDocument_GetActiveFxView(HandleRef self) { return Part(self.Handle, d => d.View); }
+  public static IntPtr CFxDocument_GetFxDisplayDevice(HandleRef self) { return Part(self.Handle, d => d.Device); }
+  public static IntPtr CFxDocument_GetFxInputPointManager(HandleRef self) { return Part(self.Handle, d => d.InputPoints); }
+  public static IntPtr CFxDocument_GetFxUserIO(HandleRef self) { return Part(self.Handle, d => d.UserIO); }
+  public static IntPtr CFxDocument_GetFxMainSelectionSet(HandleRef self) { return Part(self.Handle, d => d.Selection); }
+  public static IntPtr CFxDocument_CreateSelectionSet__SWIG_0(HandleRef self, bool regenAbortAllowed, bool subEntitySelect) { return NativeHeap.Alloc(new SelectionSet()); }
+  public static IntPtr CFxDocument_CreateSelectionSet__SWIG_1(HandleRef self, bool regenAbortAllowed) { return NativeHeap.Alloc(new SelectionSet()); }
+  public static IntPtr CFxAPI_GetActiveFxView(HandleRef self) { return Part(activeDocument, d => d.View); }
+  public static IntPtr CFxAPI_GetUserIO__SWIG_0(HandleRef self) { return Part(activeDocument, d => d.UserIO); }
 
-  // Commands: a connected CFxCommand runs when its global name is sent for execution.
+  // Commands: a connected CFxCommand runs when the first word sent for execution is its global name;
+  // its context gives the active document.
   static IntPtr Execute(string text) {
-    string name = (text ?? "").Trim();
+    string[] words = (text ?? "").Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+    string name = words.Length > 0 ? words[0] : "";
     foreach (IntPtr cmd in Directors("CFxCommand")) {
       var globalName = Slot<CFxCommand.SwigDelegateCFxCommand_3>(cmd, 3);
       if (globalName == null || !string.Equals(globalName(), name, StringComparison.OrdinalIgnoreCase)) continue;
-      IntPtr context = New("CFxCommandContext");
+      IntPtr context = NativeHeap.Alloc(new CommandContext { Document = activeDocument });
       try { Slot<CFxCommand.SwigDelegateCFxCommand_8>(cmd, 8)?.Invoke(context); }
       finally { NativeHeap.Free(context); }
       break;
@@ -160,6 +199,40 @@ partial class RALVENORGlobalsPINVOKE {
   }
   public static IntPtr CFxSystemServices_SendStringToExecute__SWIG_0(HandleRef self, HandleRef command, HandleRef data) { return Execute(Text(command)); }
   public static IntPtr CFxSystemServices_SendStringToExecute__SWIG_1(HandleRef self, HandleRef command) { return Execute(Text(command)); }
+  public static IntPtr CFxCommandContext_GetFxDocument__SWIG_0(HandleRef self) { CommandContext c = NativeHeap.Get<CommandContext>(self); return c == null ? IntPtr.Zero : c.Document; }
+  public static IntPtr CFxCommandContext_GetFxMainSelectionSet(HandleRef self) { return Part(CFxCommandContext_GetFxDocument__SWIG_0(self), d => d.Selection); }
+
+  // Selection sets: the ids added through the API; the set's reactors hear each change.
+  static SelectionSet Ss(HandleRef self) { return NativeHeap.Get<SelectionSet>(self); }
+  static void Notify<T>(HandleRef self, int slot, Action<T> call) where T : class { foreach (IntPtr r in Ss(self).Reactors.ToArray()) { T d = Slot<T>(r, slot); if (d != null) call(d); } }
+  public static void CFxSelectionSet_AddReactor(HandleRef self, HandleRef reactor) { var s = Ss(self); if (!s.Reactors.Contains(reactor.Handle)) s.Reactors.Add(reactor.Handle); }
+  public static void CFxSelectionSet_RemoveReactor(HandleRef self, HandleRef reactor) { Ss(self).Reactors.Remove(reactor.Handle); }
+  public static uint CFxSelectionSet_GetLength(HandleRef self) { return (uint)Ss(self).Ids.Count; }
+  public static bool CFxSelectionSet_IsMember__SWIG_0(HandleRef self, HandleRef id) { return Ss(self).Ids.Contains(id.Handle); }
+  public static bool CFxSelectionSet_Add(HandleRef self, HandleRef id) {
+    var s = Ss(self);
+    if (s.Ids.Contains(id.Handle)) return false;
+    s.Ids.Add(id.Handle);
+    Notify<CFxSelectionSetReactor.SwigDelegateCFxSelectionSetReactor_6>(self, 6, d => d(id.Handle));
+    return true;
+  }
+  public static bool CFxSelectionSet_Remove(HandleRef self, HandleRef id) {
+    if (!Ss(self).Ids.Remove(id.Handle)) return false;
+    Notify<CFxSelectionSetReactor.SwigDelegateCFxSelectionSetReactor_7>(self, 7, d => d(id.Handle));
+    return true;
+  }
+  public static void CFxSelectionSet_Clear(HandleRef self) {
+    Notify<CFxSelectionSetReactor.SwigDelegateCFxSelectionSetReactor_9>(self, 9, d => d());
+    Ss(self).Ids.Clear();
+    Notify<CFxSelectionSetReactor.SwigDelegateCFxSelectionSetReactor_10>(self, 10, d => d());
+  }
+
+  // System files: a file that exists is found where it is named.
+  static IntPtr FindFile(HandleRef file) { string name = Text(file) ?? ""; return NativeHeap.Alloc(System.IO.File.Exists(name) ? System.IO.Path.GetFullPath(name) : ""); }
+  public static IntPtr CFxSystemServices_FindFile__SWIG_0(HandleRef self, HandleRef file, bool displayMessage, HandleRef db, int hint) { return FindFile(file); }
+  public static IntPtr CFxSystemServices_FindFile__SWIG_1(HandleRef self, HandleRef file, bool displayMessage, HandleRef db) { return FindFile(file); }
+  public static IntPtr CFxSystemServices_FindFile__SWIG_2(HandleRef self, HandleRef file, bool displayMessage) { return FindFile(file); }
+  public static IntPtr CFxSystemServices_FindFile__SWIG_3(HandleRef self, HandleRef file) { return FindFile(file); }
 
   // Settings: on exit the core saves the current profile; its reactors write into its settings.
   static void SaveProfile() {
@@ -180,6 +253,13 @@ partial class RALVENORGlobalsPINVOKE {
     return NativeHeap.Alloc(new ResBufValue { Type = v.Type, Value = v.Value });
   }
   public static bool CFxSettings_HasKey(HandleRef self, HandleRef group, HandleRef key) { lock (gate) return Settings(self).ContainsKey(Text(group) + "\\" + Text(key)); }
+  public static void CFxSettings_RemoveKey(HandleRef self, HandleRef group, HandleRef key) { lock (gate) Settings(self).Remove(Text(group) + "\\" + Text(key)); }
+  /// A group is there while it holds a key.
+  public static bool CFxSettings_HasGroup(HandleRef self, HandleRef group) {
+    string prefix = Text(group) + "\\";
+    lock (gate) foreach (string key in Settings(self).Keys) if (key.StartsWith(prefix, StringComparison.OrdinalIgnoreCase)) return true;
+    return false;
+  }
 
   // ClassPtrArray: the vector of class descriptor pointers.
   static List<IntPtr> V(HandleRef self) { return NativeHeap.Get<List<IntPtr>>(self); }

@@ -26,7 +26,6 @@ partial class RALVENORGlobalsPINVOKE {
   public static IntPtr CFxAPI_ConvertToW__SWIG_1(HandleRef a0, HandleRef a1) { return default; }
   public static void CFxAPI_ConvertToW__SWIG_2(HandleRef a0, HandleRef a1, HandleRef a2) { }
   public static int CFxAPI_GetADSName(HandleRef a0, IntPtr a1) { return default; }
-  public static IntPtr CFxAPI_GetActiveFxView(HandleRef a0) { return default; }
   public static IntPtr CFxAPI_GetFXImages(HandleRef a0) { return default; }
   public static IntPtr CFxAPI_GetFxDatabase__SWIG_0(HandleRef a0) { return default; }
   public static IntPtr CFxAPI_GetFxDocument(HandleRef a0) { return default; }
@@ -44,7 +43,6 @@ partial class RALVENORGlobalsPINVOKE {
   public static int CFxAPI_GetResBufFDTW(HandleRef a0, HandleRef a1, HandleRef a2, bool a3, bool a4) { return default; }
   public static int CFxAPI_GetSSName(HandleRef a0, IntPtr a1) { return default; }
   public static IntPtr CFxAPI_GetSSPtr(IntPtr a0) { return default; }
-  public static IntPtr CFxAPI_GetUserIO__SWIG_0(HandleRef a0) { return default; }
   public static int CFxAPI_dcl_action_tileA(HandleRef a0, HandleRef a1, string a2, IntPtr a3) { return default; }
   public static int CFxAPI_dcl_action_tileW(HandleRef a0, HandleRef a1, string a2, IntPtr a3) { return default; }
   public static int CFxAPI_dcl_add_listA(HandleRef a0, string a1) { return default; }
@@ -686,8 +684,6 @@ partial class RALVENORGlobalsPINVOKE {
   public static IntPtr CFxBagFiler_queryX(HandleRef a0, HandleRef a1) { return default; }
   public static IntPtr CFxCommandContext_GetActiveCommandName(HandleRef a0) { return default; }
   public static uint CFxCommandContext_GetCommandStackDepth(HandleRef a0) { return default; }
-  public static IntPtr CFxCommandContext_GetFxDocument__SWIG_0(HandleRef a0) { return default; }
-  public static IntPtr CFxCommandContext_GetFxMainSelectionSet(HandleRef a0) { return default; }
   public static int CFxCommandContext_GetInitdia(HandleRef a0) { return default; }
   public static IntPtr CFxCommandContext_GetTopGroupName(HandleRef a0) { return default; }
   public static bool CFxCommandContext_IsCommandActive(HandleRef a0) { return default; }
@@ -838,7 +834,6 @@ partial class RALVENORGlobalsPINVOKE {
   public static IntPtr CFxDocumentManagerReactor_isASwigExplicitCFxDocumentManagerReactor(HandleRef a0) { return default; }
   public static IntPtr CFxDocumentManagerReactor_queryX(HandleRef a0, HandleRef a1) { return default; }
   public static IntPtr CFxDocumentManagerReactor_queryXSwigExplicitCFxDocumentManagerReactor(HandleRef a0, HandleRef a1) { return default; }
-  public static void CFxDocumentManager_CloseDocument(HandleRef a0, HandleRef a1) { }
   public static void CFxDocumentManager_DeactivateActiveDocument(HandleRef a0) { }
   public static IntPtr CFxDocumentManager_GetDocumentByFxNumber(HandleRef a0, ushort a1) { return default; }
   public static void CFxDocumentManager_GetDwlFileData(HandleRef a0, HandleRef a1, HandleRef a2) { }
@@ -849,20 +844,13 @@ partial class RALVENORGlobalsPINVOKE {
   public static void CFxDocumentManager_SetActivateDocumentByNumber(HandleRef a0, int a1) { }
   public static void CFxDocumentManager_SetActiveDocument__SWIG_1(HandleRef a0, HandleRef a1) { }
   public static void CFxDocument_AttachDatabase(HandleRef a0, HandleRef a1) { }
-  public static IntPtr CFxDocument_CreateSelectionSet__SWIG_0(HandleRef a0, bool a1, bool a2) { return default; }
-  public static IntPtr CFxDocument_CreateSelectionSet__SWIG_1(HandleRef a0, bool a1) { return default; }
-  public static IntPtr CFxDocument_GetActiveFxView(HandleRef a0) { return default; }
   public static IntPtr CFxDocument_GetCommandWindowHistory(HandleRef a0) { return default; }
   public static IntPtr CFxDocument_GetDocumentWindowHandle(HandleRef a0) { return default; }
   public static IntPtr CFxDocument_GetFxAPI(HandleRef a0) { return default; }
   public static IntPtr CFxDocument_GetFxCommandContext(HandleRef a0) { return default; }
   public static IntPtr CFxDocument_GetFxDatabase__SWIG_0(HandleRef a0) { return default; }
-  public static IntPtr CFxDocument_GetFxDisplayDevice(HandleRef a0) { return default; }
-  public static IntPtr CFxDocument_GetFxInputPointManager(HandleRef a0) { return default; }
-  public static IntPtr CFxDocument_GetFxMainSelectionSet(HandleRef a0) { return default; }
   public static ushort CFxDocument_GetFxNumber(HandleRef a0) { return default; }
   public static IntPtr CFxDocument_GetFxScriptEngine(HandleRef a0) { return default; }
-  public static IntPtr CFxDocument_GetFxUserIO(HandleRef a0) { return default; }
   public static IntPtr CFxDocument_GetFxWorkingSelectionSet(HandleRef a0) { return default; }
   public static IntPtr CFxDocument_GetHistory(HandleRef a0) { return default; }
   public static IntPtr CFxDocument_GetOverallWindowHandle(HandleRef a0) { return default; }
@@ -873,7 +861,6 @@ partial class RALVENORGlobalsPINVOKE {
   public static bool CFxDocument_IsInsideNEntsel(HandleRef a0) { return default; }
   public static bool CFxDocument_IsInsideSelect(HandleRef a0) { return default; }
   public static bool CFxDocument_IsRefeditActive(HandleRef a0) { return default; }
-  public static bool CFxDocument_IsValid(HandleRef a0) { return default; }
   public static void CFxDocument_Redraw(HandleRef a0) { }
   public static IntPtr CFxDocument_SWIGUpcast(IntPtr a0) { return a0; }
   public static void CFxDocument_ShrinkMemory(HandleRef a0) { }
@@ -1309,10 +1296,7 @@ partial class RALVENORGlobalsPINVOKE {
   public static IntPtr CFxSelectionSetReactor_isASwigExplicitCFxSelectionSetReactor(HandleRef a0) { return default; }
   public static IntPtr CFxSelectionSetReactor_queryX(HandleRef a0, HandleRef a1) { return default; }
   public static IntPtr CFxSelectionSetReactor_queryXSwigExplicitCFxSelectionSetReactor(HandleRef a0, HandleRef a1) { return default; }
-  public static bool CFxSelectionSet_Add(HandleRef a0, HandleRef a1) { return default; }
   public static void CFxSelectionSet_AddObjectFilter(HandleRef a0, HandleRef a1) { }
-  public static void CFxSelectionSet_AddReactor(HandleRef a0, HandleRef a1) { }
-  public static void CFxSelectionSet_Clear(HandleRef a0) { }
   public static void CFxSelectionSet_ClearObjectFilters(HandleRef a0) { }
   public static IntPtr CFxSelectionSet_CreateIterator(HandleRef a0) { return default; }
   public static void CFxSelectionSet_GetClassesFound(HandleRef a0, HandleRef a1, HandleRef a2) { }
@@ -1321,14 +1305,12 @@ partial class RALVENORGlobalsPINVOKE {
   public static IntPtr CFxSelectionSet_GetCustomFilter(HandleRef a0) { return default; }
   public static IntPtr CFxSelectionSet_GetFxDatabase(HandleRef a0) { return default; }
   public static IntPtr CFxSelectionSet_GetId(HandleRef a0, uint a1) { return default; }
-  public static uint CFxSelectionSet_GetLength(HandleRef a0) { return default; }
   public static int CFxSelectionSet_GetNTHX(HandleRef a0, int a1, HandleRef a2) { return default; }
   public static uint CFxSelectionSet_GetNumber(HandleRef a0) { return default; }
   public static void CFxSelectionSet_GetObjectsByClass(HandleRef a0, HandleRef a1, IntPtr a2) { }
   public static uint CFxSelectionSet_GetTotalSubents(HandleRef a0) { return default; }
   public static bool CFxSelectionSet_IsEmpty(HandleRef a0) { return default; }
   public static bool CFxSelectionSet_IsHighlightEnabled(HandleRef a0) { return default; }
-  public static bool CFxSelectionSet_IsMember__SWIG_0(HandleRef a0, HandleRef a1) { return default; }
   public static bool CFxSelectionSet_IsMember__SWIG_1(HandleRef a0, HandleRef a1) { return default; }
   public static IntPtr CFxSelectionSet_MergeOptions_m_Classes_get(HandleRef a0) { return default; }
   public static void CFxSelectionSet_MergeOptions_m_Classes_set(HandleRef a0, HandleRef a1) { }
@@ -1360,8 +1342,6 @@ partial class RALVENORGlobalsPINVOKE {
   public static void CFxSelectionSet_MergeResult_m_Removed_set(HandleRef a0, uint a1) { }
   public static IntPtr CFxSelectionSet_Merge__SWIG_0(HandleRef a0, HandleRef a1, HandleRef a2) { return default; }
   public static IntPtr CFxSelectionSet_Merge__SWIG_1(HandleRef a0, IntPtr a1, HandleRef a2) { return default; }
-  public static bool CFxSelectionSet_Remove(HandleRef a0, HandleRef a1) { return default; }
-  public static void CFxSelectionSet_RemoveReactor(HandleRef a0, HandleRef a1) { }
   public static IntPtr CFxSelectionSet_SelectAll(HandleRef a0) { return default; }
   public static IntPtr CFxSelectionSet_SelectByBox(HandleRef a0, HandleRef a1, HandleRef a2) { return default; }
   public static IntPtr CFxSelectionSet_SelectByCrossingPolygon(IntPtr a0, HandleRef a1) { return default; }
@@ -1384,9 +1364,7 @@ partial class RALVENORGlobalsPINVOKE {
   public static IntPtr CFxSettings_GetGroups(HandleRef a0, HandleRef a1) { return default; }
   public static IntPtr CFxSettings_GetKeys(HandleRef a0, HandleRef a1) { return default; }
   public static int CFxSettings_GetType(HandleRef a0, HandleRef a1, HandleRef a2) { return default; }
-  public static bool CFxSettings_HasGroup(HandleRef a0, HandleRef a1) { return default; }
   public static void CFxSettings_RemoveGroup(HandleRef a0, HandleRef a1) { }
-  public static void CFxSettings_RemoveKey(HandleRef a0, HandleRef a1, HandleRef a2) { }
   public static IntPtr CFxStatusBar_GetFxWidget(HandleRef a0) { return default; }
   public static IntPtr CFxStatusBar_GetSubControl(HandleRef a0, int a1) { return default; }
   public static IntPtr CFxStatusBar_GetText(HandleRef a0, bool a1) { return default; }
@@ -1563,20 +1541,14 @@ partial class RALVENORGlobalsPINVOKE {
   public static int CFxSystemServices_FileDialog__SWIG_7(HandleRef a0, int a1, HandleRef a2, IntPtr a3, int a4, HandleRef a5, HandleRef a6, HandleRef a7, HandleRef a8, out int a9, HandleRef a10) { a9 = default; return default; }
   public static int CFxSystemServices_FileDialog__SWIG_8(HandleRef a0, int a1, HandleRef a2, IntPtr a3, int a4, HandleRef a5, HandleRef a6, HandleRef a7, HandleRef a8, out int a9) { a9 = default; return default; }
   public static int CFxSystemServices_FileDialog__SWIG_9(HandleRef a0, int a1, HandleRef a2, IntPtr a3, int a4, HandleRef a5, HandleRef a6, HandleRef a7, HandleRef a8) { return default; }
-  public static IntPtr CFxSystemServices_FindFile__SWIG_0(HandleRef a0, HandleRef a1, bool a2, HandleRef a3, int a4) { return default; }
-  public static IntPtr CFxSystemServices_FindFile__SWIG_1(HandleRef a0, HandleRef a1, bool a2, HandleRef a3) { return default; }
-  public static IntPtr CFxSystemServices_FindFile__SWIG_2(HandleRef a0, HandleRef a1, bool a2) { return default; }
-  public static IntPtr CFxSystemServices_FindFile__SWIG_3(HandleRef a0, HandleRef a1) { return default; }
   public static int CFxSystemServices_FolderDialog(HandleRef a0, HandleRef a1, HandleRef a2, HandleRef a3, IntPtr a4) { return default; }
   public static IntPtr CFxSystemServices_GetAppDataVersion(HandleRef a0) { return default; }
   public static IntPtr CFxSystemServices_GetAvailableFonts(HandleRef a0, int a1) { return default; }
   public static IntPtr CFxSystemServices_GetFxAPI(HandleRef a0, HandleRef a1) { return default; }
-  public static IntPtr CFxSystemServices_GetFxApplications(HandleRef a0) { return default; }
   public static IntPtr CFxSystemServices_GetFxEvalModeHandler(HandleRef a0) { return default; }
   public static IntPtr CFxSystemServices_GetFxGDIDevice(HandleRef a0) { return default; }
   public static IntPtr CFxSystemServices_GetFxIO(HandleRef a0) { return default; }
   public static IntPtr CFxSystemServices_GetFxNetworkAccessManager(HandleRef a0) { return default; }
-  public static IntPtr CFxSystemServices_GetFxProfileManager(HandleRef a0) { return default; }
   public static IntPtr CFxSystemServices_GetFxUI(HandleRef a0) { return default; }
   public static IntPtr CFxSystemServices_GetGeomUtils(HandleRef a0) { return default; }
   public static IntPtr CFxSystemServices_GetHostAppServices(HandleRef a0) { return default; }
@@ -2236,8 +2208,10 @@ partial class RALVENORGlobalsPINVOKE {
   public static IntPtr new_CFxDeviceReactor() { return New("CFxDeviceReactor"); }
   public static IntPtr new_CFxDocumentManagerReactor() { return New("CFxDocumentManagerReactor"); }
   public static IntPtr new_CFxEdInputTracker() { return New("CFxEdInputTracker"); }
+  public static IntPtr new_CFxInputContextReactor() { return New("CFxInputContextReactor"); }
   public static IntPtr new_CFxLayoutManagerReactor() { return New("CFxLayoutManagerReactor"); }
   public static IntPtr new_CFxProfileManagerReactor() { return New("CFxProfileManagerReactor"); }
+  public static IntPtr new_CFxSelectionSetReactor() { return New("CFxSelectionSetReactor"); }
   public static IntPtr new_CFxSelectionSet_MergeOptions() { return New("CFxSelectionSet_MergeOptions"); }
   public static IntPtr new_CFxSelectionSet_MergeResult() { return New("CFxSelectionSet_MergeResult"); }
   public static IntPtr new_CFxSystemServices_CFxExpressionParserData() { return New("CFxSystemServices_CFxExpressionParserData"); }

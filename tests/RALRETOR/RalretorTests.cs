@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using ODA;
 using ODA.Drawings.TD_DbCoreIntegrated;
 using ODA.Kernel.TD_RootIntegrated;
@@ -13,6 +14,7 @@ namespace Tests.RALRETOR
     using OdRxObject = ODA.Kernel.TD_RootIntegrated.OdRxObject;
     using OdResBuf = ODA.Drawings.TD_DbCoreIntegrated.OdResBuf;
     using OdCodePageId = ODA.Kernel.TD_RootIntegrated.OdCodePageId;
+    using OdDbObjectId = ODA.Drawings.TD_DbCoreIntegrated.OdDbObjectId;
 
     public class RalretorTests
     {
@@ -58,6 +60,31 @@ namespace Tests.RALRETOR
                 settings.Write(new CFxString("RalretorTests"), new CFxString("Answer"), value);
                 Settings = settings;
             }
+        }
+
+        private class ClosingListener : CFxDocumentManagerReactor
+        {
+            public readonly List<string> Destroyed = new List<string>();
+            public override void DocumentDestroyed(CFxDocument document, CFxString fileName) => Destroyed.Add(fileName.c_str());
+        }
+
+        private class DeckAreaCommand : CFxCommand
+        {
+            public IntPtr Document;
+            public override string globalName() => "DECKAREA";
+            public override int Execute(CFxCommandContext context)
+            {
+                Document = P(context.GetFxDocument());
+                return RALVENORGlobals.RTNORM;
+            }
+        }
+
+        private class SelectionListener : CFxSelectionSetReactor
+        {
+            public readonly List<string> Heard = new List<string>();
+            public override void OnObjectAppended(OdDbObjectId id) => Heard.Add("appended " + NativeHeap.Get<string>(OdDbObjectId.getCPtr(id)));
+            public override void OnObjectRemoved(OdDbObjectId id) => Heard.Add("removed " + NativeHeap.Get<string>(OdDbObjectId.getCPtr(id)));
+            public override void OnClearEnded() => Heard.Add("cleared");
         }
 
         [Fact]
@@ -119,6 +146,73 @@ namespace Tests.RALRETOR
         }
 
         [Fact]
+        public void ClosingADocumentRemovesItAndActivatesAnother()
+        {
+            OdCodePageId codePage = default(OdCodePageId);
+            CFxDocument pierA = Documents.OpenDocument(new CFxString("/projects/ralretor/pier-A.dwg"), ref codePage);
+            CFxDocument pierB = Documents.OpenDocument(new CFxString("/projects/ralretor/pier-B.dwg"), ref codePage);
+            int count = Documents.GetDocumentCount();
+            Assert.True(pierB.IsValid());
+
+            var listener = new ClosingListener();
+            Documents.AddReactor(listener);
+            try { Documents.CloseDocument(pierB); }
+            finally { Documents.RemoveReactor(listener); }
+            Assert.Equal(new[] { "/projects/ralretor/pier-B.dwg" }, listener.Destroyed);
+            Assert.False(pierB.IsValid());
+            Assert.Equal(count - 1, Documents.GetDocumentCount());
+            Assert.Null(Documents.GetDocumentByFileName(new CFxString("/projects/ralretor/pier-B.dwg")));
+            Assert.Equal(P(pierA), P(Documents.GetActiveDocument()));
+
+            CFxAPI api = RALVENORGlobals.FXAPI();
+            fdt_resbufW name = api.fdt_newrbW(RALVENORGlobals.RTSTR);
+            api.fdt_getvarW("DWGNAME", name);
+            Assert.Equal("pier-A.dwg", name.resval.rstring);
+            api.fdt_relrbW(name);
+        }
+
+        [Fact]
+        public void CommandPickedByItsFirstWordRunsInTheActiveDocument()
+        {
+            CFxDocument deck = Documents.NewDocument(new CFxString("default.dwt"));
+            var command = new DeckAreaCommand();
+            Services.SendStringToExecute(new CFxString("DECKAREA 12.5\n"));
+            Assert.Equal(P(deck), command.Document);
+        }
+
+        [Fact]
+        public void ObjectsHandedToAPlugInAreTheHostsAndFilesAreFound()
+        {
+            CFxDocument document = Documents.NewDocument(new CFxString("default.dwt"));
+            Assert.All(new object[] { document.GetFxDisplayDevice(), document.GetFxInputPointManager(), document.GetFxUserIO(),
+                document.GetFxMainSelectionSet(), document.CreateSelectionSet(false), Services.GetFxApplications(), Services.GetFxProfileManager() }, Assert.NotNull);
+            Assert.Equal(CFxView.getCPtr(document.GetActiveFxView()).Handle, CFxView.getCPtr(RALVENORGlobals.FXAPI().GetActiveFxView()).Handle);
+            Assert.NotEqual(IntPtr.Zero, CFxView.getCPtr(document.GetActiveFxView()).Handle);
+
+            string path = Path.GetTempFileName();
+            try { Assert.Equal(path, Services.FindFile(new CFxString(path)).c_str()); }
+            finally { File.Delete(path); }
+            Assert.Equal("", Services.FindFile(new CFxString(path)).c_str());
+        }
+
+        [Fact]
+        public void SelectionSetReactorHearsTheChangesMadeToItsSet()
+        {
+            CFxSelectionSet selection = Documents.NewDocument(new CFxString("default.dwt")).CreateSelectionSet(false);
+            OdDbObjectId pier = new OdDbObjectId(NativeHeap.Alloc("pier"), true), deck = new OdDbObjectId(NativeHeap.Alloc("deck"), true);
+            var listener = new SelectionListener();
+            selection.AddReactor(listener);
+            Assert.True(selection.Add(pier));
+            Assert.False(selection.Add(pier));
+            selection.Add(deck);
+            selection.Remove(pier);
+            selection.Clear();
+            selection.RemoveReactor(listener);
+            selection.Add(pier);
+            Assert.Equal(new[] { "appended pier", "appended deck", "removed pier", "cleared" }, listener.Heard);
+        }
+
+        [Fact]
         public void DocumentManagerReactorHearsADocumentBeingCreated()
         {
             var listener = new CreationListener();
@@ -137,6 +231,21 @@ namespace Tests.RALRETOR
                 Services.ExitApplication();
                 using (OdResBuf read = plugin.Settings.Read(new CFxString("RalretorTests"), new CFxString("Answer"), CFxSettings.ValueType.kRegString))
                     Assert.Equal("42", read.getString());
+            }
+        }
+
+        [Fact]
+        public void SettingsKeyIsRemovedAndGroupsAreKnownByTheirKeys()
+        {
+            using (var plugin = new PluginSettings())
+            {
+                Services.ExitApplication();
+                CFxString group = new CFxString("RalretorTests"), key = new CFxString("Answer");
+                Assert.True(plugin.Settings.HasGroup(group));
+                Assert.False(plugin.Settings.HasGroup(new CFxString("RalretorUnknown")));
+                plugin.Settings.RemoveKey(group, key);
+                Assert.False(plugin.Settings.HasKey(group, key));
+                Assert.Null(plugin.Settings.Read(group, key, CFxSettings.ValueType.kRegString));
             }
         }
 

@@ -20,12 +20,22 @@ namespace Tests.ALNEZA
 
         private static void Click(Form form, string button) => Find<Button>(form, button).PerformClick();
 
+        /// <summary>The activation choice on screen, the opener of the key and registration forms.</summary>
+        private LicenseActivationSelectionForm ShownSelection()
+        {
+            var selection = new LicenseActivationSelectionForm(_ventpack, null, null, "2024", "FDSK_BIM", "2024", "true");
+            selection.Show();
+            return selection;
+        }
+
         [Fact]
         public void KeyActivationIsRefusedAndTheFormSaysSo()
         {
-            using (var form = new LicenseKeyActivationForm(_ventpack))
+            using (var selection = ShownSelection())
+            using (var form = new LicenseKeyActivationForm(_ventpack, selection))
             {
                 form.Show();
+                Assert.False(selection.Visible);
                 Find<TextBox>(form, "licenseKeyTextBox").Text = "A1B2C-3D4E5-F6G7H";
 
                 var dialogs = AnswerDialogs(() => Click(form, "licenseActivateBtn_LicenseActivationKeyForm"));
@@ -39,7 +49,8 @@ namespace Tests.ALNEZA
         [Fact]
         public void EmptyKeyIsRefusedBeforeActivation()
         {
-            using (var form = new LicenseKeyActivationForm(_ventpack))
+            using (var selection = ShownSelection())
+            using (var form = new LicenseKeyActivationForm(_ventpack, selection))
             {
                 form.Show();
 
@@ -65,22 +76,28 @@ namespace Tests.ALNEZA
         }
 
         [Fact]
-        public void SignedInUserHasNoOnlineLicencesToActivate()
+        public void SignInFromTheProductListShowsNoOnlineLicencesAndTheListIsUsableAgain()
         {
             Api.AddUser("buyer@example.com", "s3cret");
-            using (var selection = new LicenseActivationSelectionForm(_ventpack))
-            using (var login = new LicenseUserLoginForm(selection, _ventpack, null, "2024", "FDSK_BIM", "2024"))
+            using (var nagList = new LicenseNagScreenList(new[] { VentpackModule }, "2024", "FDSK_BIM", "2024", "en", IntPtr.Zero))
             {
-                login.Show();
-                Find<TextBox>(login, "emailTbx_LicenseUserLoginForm").Text = "buyer@example.com";
-                Find<TextBox>(login, "passwordTbx_LicenseUserLoginForm").Text = "s3cret";
+                nagList.Show();
+                var notActivated = Find<Label>(nagList, "licenseStatusLblBckp_NAGScreenPanel");
 
-                var dialogs = AnswerDialogs(() => Click(login, "loginBtn_LicenseUserLoginForm"));
+                var dialogs = Drive(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(notActivated, new object[] { EventArgs.Empty }),
+                    selection => Click(selection, "LoginActivationBtn_ActivationSelForm"),
+                    login =>
+                    {
+                        Find<TextBox>(login, "emailTbx_LicenseUserLoginForm").Text = "buyer@example.com";
+                        Find<TextBox>(login, "passwordTbx_LicenseUserLoginForm").Text = "s3cret";
+                        Click(login, "loginBtn_LicenseUserLoginForm");
+                    },
+                    later => later.Close());
 
-                var online = Assert.Single(dialogs);
-                Assert.StartsWith("FENRAREN LICENSE MANAGER :: Online licenses: ", online);
-                Assert.Contains("Warning : You don't have any license fit for this module!", online);
-                Assert.True(selection.IsDisposed);
+                Assert.Equal(3, dialogs.Count);
+                Assert.StartsWith("FENRAREN LICENSE MANAGER :: Online licenses: ", dialogs[2]);
+                Assert.Contains("Warning : You don't have any license fit for this module!", dialogs[2]);
+                Assert.True(nagList.Enabled);
             }
         }
 
@@ -88,7 +105,7 @@ namespace Tests.ALNEZA
         public void WrongPasswordIsRefused()
         {
             Api.AddUser("buyer@example.com", "s3cret");
-            using (var selection = new Form())
+            using (var selection = ShownSelection())
             using (var login = new LicenseUserLoginForm(selection, _ventpack, null, "2024", "FDSK_BIM", "2024"))
             {
                 login.Show();
@@ -122,7 +139,8 @@ namespace Tests.ALNEZA
         [Fact]
         public void RegistrationWithTheSmsCodeRegistersTheUserAndAsksForTheTrial()
         {
-            using (var form = new LicenseRegistrationForm(null, _ventpack, null, "2024", "2024", "true"))
+            using (var selection = ShownSelection())
+            using (var form = new LicenseRegistrationForm(selection, _ventpack, null, "2024", "2024", "true"))
             {
                 FillRegistration(form, "ada@example.com");
                 Find<MaskedTextBox>(form, "ConfirmationCodeTB").Text = Verify.CodeSentTo("+48601234567");
@@ -144,7 +162,8 @@ namespace Tests.ALNEZA
         [Fact]
         public void WrongSmsCodeStopsTheRegistration()
         {
-            using (var form = new LicenseRegistrationForm(null, _ventpack, null, "2024", "2024", "true"))
+            using (var selection = ShownSelection())
+            using (var form = new LicenseRegistrationForm(selection, _ventpack, null, "2024", "2024", "true"))
             {
                 FillRegistration(form, "eve@example.com");
                 string code = Verify.CodeSentTo("+48601234567");

@@ -45,19 +45,29 @@ namespace Tests.ALNEZA
         /// Runs the action and answers every modal dialog it opens with the given result; returns
         /// each dialog as its title and the texts it shows.
         /// </summary>
-        protected static List<string> AnswerDialogs(Action action, DialogResult answer = DialogResult.OK)
+        protected static List<string> AnswerDialogs(Action action, DialogResult answer = DialogResult.OK) =>
+            Drive(action, dialog => dialog.DialogResult = answer);
+
+        /// <summary>
+        /// Runs the action and hands each modal dialog that comes to the top to the next step, the
+        /// last step taking all later ones; returns each as its title and the texts it shows.
+        /// </summary>
+        protected static List<string> Drive(Action action, params Action<Form>[] steps)
         {
             var seen = new List<string>();
+            Form top = null;
             using (var timer = new Timer { Interval = 20 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
-                    {
-                        var message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(dialog);
-                        seen.Add(dialog.Text + ": " + (message ?? string.Join(" | ", dialog.Controls.Cast<Control>().SelectMany(Texts))));
-                        dialog.DialogResult = answer;
-                    }
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    if (dialog == null || dialog == top)
+                        return;
+                    top = dialog;
+                    var message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(dialog);
+                    seen.Add(dialog.Text + ": " + (message ?? string.Join(" | ", dialog.Controls.Cast<Control>().SelectMany(Texts))));
+                    // A step may open a nested dialog, so it runs from the dialog's own loop, not this tick.
+                    dialog.BeginInvoke(steps[Math.Min(seen.Count, steps.Length) - 1], dialog);
                 };
                 timer.Start();
                 action();

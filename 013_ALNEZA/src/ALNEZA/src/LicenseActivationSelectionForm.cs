@@ -37,11 +37,10 @@ namespace FENRAREN_ACTIVATOR.src
         {
             InitializeComponent();
 
-            // The parent form is disposed and then closed before this form takes over, so a caller
-            // must not touch it after passing it in.
+            // The parent form is closed before this form takes over, so a caller must not touch it
+            // after passing it in.
             if (parentForm != null)
             {
-                parentForm.Dispose();
                 parentForm.Close();
             }
 

@@ -21,10 +21,9 @@ namespace FENRAREN_ACTIVATOR.src
             InitializeComponent();
             Text = Languages.LicenseNagScreenList_APP_WINDOW_NAME + Languages.DblColonSeparator_Caption + Languages.LicenseOnlineActivationForm_WINDOW_SUBNAME;
 
-            // The calling form is disposed and closed as soon as this form is constructed.
+            // The calling form is closed as soon as this form is constructed.
             if (parentForm != null)
             {
-                parentForm.Dispose();
                 parentForm.Close();
             }
 
@@ -56,7 +55,6 @@ namespace FENRAREN_ACTIVATOR.src
 
             if (parentForm != null)
             {
-                parentForm.Dispose();
                 parentForm.Close();
             }
 

@@ -52,7 +52,6 @@ namespace FENRAREN_ACTIVATOR.src
             
             if (parentForm != null)
             {
-                parentForm.Dispose();
                 parentForm.Close();
             }
 

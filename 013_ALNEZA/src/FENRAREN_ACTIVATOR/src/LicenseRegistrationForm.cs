@@ -85,7 +85,7 @@ namespace FENRAREN_ACTIVATOR.src
         }
 
         /// <summary>
-        /// Opening this form disposes and closes parentForm, so the caller must not use that form
+        /// Opening this form closes parentForm, so the caller must not use that form
         /// afterwards. ProductData is read during trial activation and must not be null when Send
         /// is used. Without isPhoneConfirmation == "true", the wizard has three panels.
         /// </summary>
@@ -94,9 +94,8 @@ namespace FENRAREN_ACTIVATOR.src
             InitializeComponent();
             if (parentForm != null)
             {
-                // Dispose comes before Close, so the parent is torn down without raising its own
-                // closing events first.
-                parentForm.Dispose();
+                // Closed, not disposed: the parent is still in its ShowDialog, which a disposed form
+                // never leaves.
                 parentForm.Close();
             }
             ProductData = productData;

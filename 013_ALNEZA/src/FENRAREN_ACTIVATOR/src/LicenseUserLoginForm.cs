@@ -60,8 +60,9 @@ namespace FENRAREN_ACTIVATOR.src
                 return;
             }
 
-            var onlineActivationForm = new LicenseOnlineActivationForm(SelectionForm, ProductData, NagListForm, AllowedModuleVersion, AllowedEnvironment, AllowedEnvironmentVersion, userToken);
+            // Closing this dialog first enables the selection form again, so the online form can close it.
             Close();
+            var onlineActivationForm = new LicenseOnlineActivationForm(SelectionForm, ProductData, NagListForm, AllowedModuleVersion, AllowedEnvironment, AllowedEnvironmentVersion, userToken);
             onlineActivationForm.ShowDialog(NagListForm);
         }
     }

@@ -34,6 +34,9 @@ namespace Stubs
 
         public OpenIdProviderStub()
         {
+            // Mono makes the key pair at its first use, which takes seconds: make it here, not inside
+            // a caller's timed sign-in.
+            _rsa.ExportParameters(false);
             _signingKey = new RsaSecurityKey(_rsa) { KeyId = KeyId };
         }
 

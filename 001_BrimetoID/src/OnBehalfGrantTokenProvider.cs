@@ -14,8 +14,8 @@ namespace Brimeto.ID
 {
     /// <summary>
     /// Exchanges a caller's access token for a new one through the token-exchange grant,
-    /// authenticating with the consumer key and secret. The result is cached in memory, so only the
-    /// first call contacts the service.
+    /// authenticating with the consumer key and secret. The result is cached in memory until its assumed
+    /// expiry, so only calls made after that expiry contact the service again.
     /// </summary>
     public class OnBehalfGrantTokenProvider : ITokenProvider
     {
@@ -28,6 +28,7 @@ namespace Brimeto.ID
         /// call tries again.
         /// </summary>
         private string _accessToken;
+        private DateTime _accessTokenExpiry;
         private readonly List<string> _scopes;
         private string _clientName;
         private string _clientVersion;
@@ -65,9 +66,9 @@ namespace Brimeto.ID
         {
             await new SynchronizationContextRemover();
 
-            // The cached token is returned without any expiry check, so one instance never
-            // re-exchanges after the first success.
-            if (_accessToken == null)
+            // The cached token is reused until its assumed expiry, after which it is exchanged
+            // again.
+            if (_accessToken == null || _timeProvider() >= _accessTokenExpiry)
             {
                 await _RetrieveTokenInternal().ConfigureAwait(false);
             }
@@ -128,6 +129,7 @@ namespace Brimeto.ID
                         var responseToken = responseObject.ToObject<TokenResponse>();
 
                         _accessToken = responseToken.AccessToken;
+                        _accessTokenExpiry = _timeProvider().AddSeconds(3600);
                     }
                 }
             }
@@ -142,10 +144,9 @@ namespace Brimeto.ID
         public async ValueTask<AccessToken> RetrieveTokenAsync(CancellationToken cancellationToken = default)
         {
             var token = await RetrieveToken();
-            // The expiry is assumed to be one hour from the current time, not taken from the
-            // response, and it is computed again on every call even when the cached token is
-            // reused.
-            var expiry = _timeProvider().AddSeconds(3600);
+            // The expiry is assumed to be one hour from the time of the exchange, not taken from
+            // the response.
+            var expiry = _accessTokenExpiry;
             return new AccessToken(token, expiry);
         }
 

@@ -227,8 +227,8 @@ namespace Brimeto.Auth
         /// </summary>
         private static ProfileResult GetProfileResultFromResponseText(string profileResponseText, string? errorcode = null)
         {
-            // Checked before the error code, so a message containing "success" overrides any code.
-            if (profileResponseText.Contains(ProfileSuccess))
+            // Checked before the error code, so a message equal to "success" overrides any code.
+            if (string.Equals(profileResponseText, ProfileSuccess, StringComparison.Ordinal))
             {
                 return ProfileResult.SUCCESS;
             }

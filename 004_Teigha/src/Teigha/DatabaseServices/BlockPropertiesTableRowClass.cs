@@ -50,9 +50,9 @@ namespace Teigha.DatabaseServices
         {
             get
             {
-                // This reports the table's row count rather than the number of cells in this row,
-                // while enumeration walks columns; CopyTo writes one value per column.
-                Int32 ret = this.m_table.Rows.Count;
+                // This reports the number of cells in this row, which is the table's column count;
+                // enumeration walks columns and CopyTo writes one value per column.
+                Int32 ret = this.m_table.Columns.Count;
                 GC.KeepAlive(this);
                 return ret;
             }

@@ -164,9 +164,9 @@ namespace Teigha.DatabaseServices
     /// Specifies whether the CellRange is valid.
     /// </summary>
     public bool IsNull {
-      // True when all four bounds are zero or greater.
+      // True when any of the four bounds is negative.
       get {
-        return (mnTopRow >= 0 && mnLeftColumn >= 0 && mnBottomRow >= 0 && mnRightColumn >= 0);
+        return !(mnTopRow >= 0 && mnLeftColumn >= 0 && mnBottomRow >= 0 && mnRightColumn >= 0);
       }
     }
 

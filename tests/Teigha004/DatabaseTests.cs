@@ -79,7 +79,7 @@ namespace Tests.Teigha004
             Assert.Equal("Ann", copy.Author);
             Assert.Equal("Acme", copy.CustomPropertyTable["Client"]);
             Assert.Equal("2", copy.CustomPropertyTable["phase"]);
-            Assert.Throws<ArgumentException>(() => builder.ToDatabaseSummaryInfo());
+            Assert.Equal("2", new DatabaseSummaryInfoBuilder(builder.ToDatabaseSummaryInfo()).CustomPropertyTable["phase"]);
         }
 
         [Fact]

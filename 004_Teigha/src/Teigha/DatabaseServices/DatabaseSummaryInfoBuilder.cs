@@ -23,7 +23,7 @@ public class DatabaseSummaryInfoBuilder
   public DatabaseSummaryInfo ToDatabaseSummaryInfo()
   {
     // Legacy entries are merged in only here. The legacy table is never cleared, so a second call
-    // adds the same keys again and throws.
+    // writes the same keys again.
     if (m_legacy != null)
     {
       if (m_value.m_custom == null)
@@ -32,10 +32,10 @@ public class DatabaseSummaryInfoBuilder
       }
       foreach (System.Collections.DictionaryEntry item in m_legacy)
       {
-        // Dictionary.Add throws ArgumentException on a key already present, for example one also
-        // set through CustomPropertyTable. StringDictionary hands back keys in lower case, so
+        // A key already present, for example one also set through CustomPropertyTable, takes the
+        // legacy value. StringDictionary hands back keys in lower case, so
         // "Title" arrives as "title".
-        m_value.m_custom.Add((string)item.Key, (string)item.Value);
+        m_value.m_custom[(string)item.Key] = (string)item.Value;
       }
     }
     GC.KeepAlive(this);

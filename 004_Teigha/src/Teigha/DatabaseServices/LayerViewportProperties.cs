@@ -126,7 +126,7 @@ namespace Teigha.DatabaseServices
       }
       set 
       {
-        m_ltr.Transparency = value;
+        m_ltr.SetTransparencyOverride(value, m_vpId);
         GC.KeepAlive(this);
       }
     }

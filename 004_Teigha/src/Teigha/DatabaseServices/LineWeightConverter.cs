@@ -69,7 +69,7 @@ namespace Teigha.DatabaseServices
         case LineWeight.ByLayer:
           return "ByLayer";
       }
-      return "";
+      return ((int)weight / 100d).ToString("N2", culture);
     }
   }
 }

@@ -3,7 +3,7 @@ namespace Teigha.DatabaseServices
     using System;
     using Teigha.Runtime;
 
-    [Wrapper("AcDbImage")]
+    [Wrapper("AcDbRasterImageDef")]
     public class RasterImageDef : DBObject
     {
         /// <summary>

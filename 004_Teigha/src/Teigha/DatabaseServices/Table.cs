@@ -17,6 +17,8 @@ namespace Teigha.DatabaseServices
       return (OdDbTable*)(_ret);
     }
     CellRange m_cells = null;
+    int m_cellRows = -1;
+    int m_cellColumns = -1;
     ColumnsCollection m_columns = null;
     RowsCollection m_rows = null;
 
@@ -29,11 +31,15 @@ namespace Teigha.DatabaseServices
     {
       get
       {
-        // Built once from the row and column counts at first access, then cached; 3 rows by 4
-        // columns gives cells (0,0) to (2,3).
-        if (null == m_cells)
+        // Built from the row and column counts, cached, and rebuilt when either count changes;
+        // 3 rows by 4 columns gives cells (0,0) to (2,3).
+        int rowCount = Rows.Count;
+        int columnCount = Columns.Count;
+        if (null == m_cells || m_cellRows != rowCount || m_cellColumns != columnCount)
         {
-          m_cells = CellRange.Create(this, 0, 0, Rows.Count - 1, Columns.Count - 1);
+          m_cells = CellRange.Create(this, 0, 0, rowCount - 1, columnCount - 1);
+          m_cellRows = rowCount;
+          m_cellColumns = columnCount;
         }
         GC.KeepAlive(this);
         return m_cells;

@@ -253,11 +253,6 @@ namespace Teigha.DatabaseServices
     protected unsafe FieldEvaluator() : base((IntPtr)Module1.odrxCreateObject("OdMgFieldEvaluator"), true) { }
   }
 
-  public partial class LinkedTableData
-  {
-    public unsafe LinkedTableData() : this((IntPtr)Module1.odrxCreateObject("AcDbLinkedTableData"), true) { }
-  }
-
   public abstract unsafe partial class UnderlayDefinition
   {
     public string SourceFileName

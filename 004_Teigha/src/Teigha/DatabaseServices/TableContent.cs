@@ -15,12 +15,11 @@ namespace Teigha.DatabaseServices {
         }
 
         /// <summary>
-        /// The pointer and autoDelete arguments are ignored; the result is created by the
-        /// parameterless constructor, not bound to unmanagedPointer.
+        /// The result wraps unmanagedPointer, and ownership is passed through autoDelete.
         /// </summary>
         protected internal new static LinkedTableData Create(IntPtr unmanagedPointer, bool autoDelete)
         {
-            return new LinkedTableData();
+            return new LinkedTableData(unmanagedPointer, autoDelete);
         }
 
         protected internal LinkedTableData(IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete) 
@@ -42,7 +41,7 @@ namespace Teigha.DatabaseServices {
         }
 
         /// <summary>
-        /// Unlike the base class, this factory wraps the given native pointer and passes ownership
+        /// Like the base class, this factory wraps the given native pointer and passes ownership
         /// through autoDelete.
         /// </summary>
         protected internal new static FormattedTableData Create(IntPtr unmanagedPointer, bool autoDelete)

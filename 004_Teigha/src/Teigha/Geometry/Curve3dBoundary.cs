@@ -122,10 +122,9 @@ namespace Teigha.Geometry
     {
       set
       {
-        // orientation2d is passed for both orientation arguments, so orientation3d in the value is
-        // not used.
+        // The orientation arguments follow the same 3d-then-2d order as the curve arrays.
         bool orientation = value.orientation2d;
-        this.Set(value.numElements, value.curve3ds, value.curve2ds, orientation, orientation);
+        this.Set(value.numElements, value.curve3ds, value.curve2ds, value.orientation3d, orientation);
       }
     }
   }

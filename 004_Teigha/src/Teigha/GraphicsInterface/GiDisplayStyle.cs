@@ -33,7 +33,7 @@ namespace Teigha.GraphicsInterface
     /// Copies the state of style into this object. style must not be null, since its GetImpObj is
     /// called directly.
     /// </summary>
-    public unsafe void Set(DisplayStyle style) { Module1.asmw(GetImpObj(), style.GetImpObj()); GC.KeepAlive(this); }
+    public unsafe void Set(DisplayStyle style) { Module1.asmw(GetImpObj(), style.GetImpObj()); GC.KeepAlive(this); GC.KeepAlive(style); }
   }
 
   [Wrapper("OdGiEdgeStyle")]

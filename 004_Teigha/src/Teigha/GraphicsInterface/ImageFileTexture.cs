@@ -43,6 +43,8 @@ namespace Teigha.GraphicsInterface
     /// </summary>
     public static bool operator == (ImageFileTexture a, ImageFileTexture b)
     {
+      if (object.ReferenceEquals(a, null))
+        return object.ReferenceEquals(b, null);
       return a.Equals(b);
     }
 

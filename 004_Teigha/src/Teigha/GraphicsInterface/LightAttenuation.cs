@@ -68,7 +68,7 @@ namespace Teigha.GraphicsInterface
     public sealed override int GetHashCode()
     {
       System.IntPtr ptr = this.UnmanagedObject;
-      int res = ptr.ToInt32();
+      int res = ptr.GetHashCode();
       System.GC.KeepAlive(this); 
       return res;
     }

@@ -71,7 +71,7 @@ namespace Teigha.GraphicsSystem
                 {
                     // The native subscription is registered only when the first handler arrives,
                     // so repeated adds do not register it again.
-                    addEvent(2);
+                    addEvent(0);
                 }
                 m_pViewWasCreated = (ViewWasCreatedEventHandler)Delegate.Combine(m_pViewWasCreated, value);
             }
@@ -83,7 +83,7 @@ namespace Teigha.GraphicsSystem
                 // unchanged.
                 if (m_pViewWasCreated == null)
                 {
-                    removeEvent(2);
+                    removeEvent(0);
                 }
             }
         }
@@ -94,9 +94,9 @@ namespace Teigha.GraphicsSystem
             {
                 if (m_pViewToBeDestroyed == null)
                 {
-                    // All three events pass the same argument to addEvent and removeEvent, so the
-                    // native registration is keyed by that value, not by event.
-                    addEvent(2);
+                    // Each event passes its own argument to addEvent and removeEvent, so the
+                    // native registration is keyed by event.
+                    addEvent(1);
                 }
                 m_pViewToBeDestroyed = (ViewToBeDestroyedEventHandler)Delegate.Combine(m_pViewToBeDestroyed, value);
             }
@@ -105,7 +105,7 @@ namespace Teigha.GraphicsSystem
                 m_pViewToBeDestroyed = (ViewToBeDestroyedEventHandler)Delegate.Remove(m_pViewToBeDestroyed, value);
                 if (m_pViewToBeDestroyed == null)
                 {
-                    removeEvent(2);
+                    removeEvent(1);
                 }
             }
         }

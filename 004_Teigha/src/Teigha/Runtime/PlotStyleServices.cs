@@ -2,7 +2,7 @@ using System;
 
 namespace Teigha.Runtime
 {
-    [Wrapper("OdPsPlotStyleData")]
+    [Wrapper("OdPsPlotStyleServices")]
     public class PlotStyleServices : ImpModule
     {
         internal PlotStyleServices(IntPtr unmanagedPointer, bool autoDelete)

@@ -372,6 +372,8 @@ namespace Brimeto.ID.Desktop
                     _listener = new LocalhostListener(_address);
                     if (!_listener.Start(_port))
                     {
+                        _listener.Dispose();
+                        _listener = null;
                         return null;
                     }
                 }

@@ -197,15 +197,6 @@ namespace Teigha.Customization
             if (index >= 0 && index < this.List.Count)
             {
                 this.List.CopyTo(array, index);
-                int i = 0;
-                if (0 < array.Length)
-                {
-                    do
-                    {
-                        this.Insert(i + index, (MenuAccelerator)array.GetValue(i));
-                        i++;
-                    } while (i < array.Length);
-                }
             }
             GC.KeepAlive(this);
         }

@@ -52,6 +52,7 @@ namespace Teigha.Ribbon
       set
       {
         // The id is stored before the change is announced, so handlers read the new id.
+        this.m_MacroId = value;
         this.SetId(value);
         string name = MethodBase.GetCurrentMethod().Name;
         this.OnPropertyChanged(name.Substring(4));
@@ -94,12 +95,12 @@ namespace Teigha.Ribbon
     }
 
     /// <summary>
-    /// Equals always returns false, even for the same instance, so lookups in collections that rely
-    /// on Equals never find this button.
+    /// Equals returns true only for the same instance, so collections that rely on Equals find this
+    /// button by reference.
     /// </summary>
     public override bool Equals(object obj)
     {
-      return false;
+      return object.ReferenceEquals((object) this, obj);
     }
 
     public void Execute(object obj)

@@ -38,7 +38,7 @@ namespace Teigha.Windows.Data
         /// m_ObjectType.
         /// </summary>
         public virtual string GetComponentName() =>
-            TypeDescriptor.GetComponentName(this);
+            TypeDescriptor.GetComponentName(this, true);
 
         public virtual TypeConverter GetConverter()
         {

@@ -635,9 +635,16 @@ namespace Tekla.Account.Client
 
             if (!response.IsSuccessStatusCode)
             {
-                // A non-JSON error body throws JsonException here instead of producing an HTTP
-                // error.
-                var errorResponse = JsonSerializer.Deserialize<ErrorResponse>(content, JsonSerializerOptions);
+                // A non-JSON error body is not parsed here and falls through to the HTTP status
+                // error below.
+                ErrorResponse errorResponse = null;
+                try
+                {
+                    errorResponse = JsonSerializer.Deserialize<ErrorResponse>(content, JsonSerializerOptions);
+                }
+                catch (JsonException)
+                {
+                }
                 if (errorResponse != null)
                 {
                     if (AuthorizerErrorCodes.Contains(errorResponse.ErrorCode))
@@ -652,7 +659,7 @@ namespace Tekla.Account.Client
                         errorResponse.Message);
                 }
 
-                // Reached only when the error body is the JSON literal null; this throws
+                // Reached when the error body is the JSON literal null or is not JSON; this throws
                 // HttpRequestException for the status.
                 response.EnsureSuccessStatusCode();
             }

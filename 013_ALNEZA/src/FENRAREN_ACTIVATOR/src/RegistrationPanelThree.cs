@@ -180,9 +180,9 @@ namespace FENRAREN_ACTIVATOR.src
 			bool flag = true;
 			try
 			{
-				// At least five characters are needed; the text read here may include the mask's
-				// literal characters.
-				if (sender.Text == "" || sender.Text == " " || sender.Text.Length < 5)
+				// At least five characters are needed with a mask, four without; the text read here
+				// may include the mask's literal characters.
+				if (sender.Text == "" || sender.Text == " " || sender.Text.Length < (PostCodeTbox.Mask.Length == 0 ? 4 : 5))
 				{
 					ErrorErrProv.SetError(sender, Languages.RegistrationPanelThree_PostCodeValidationError_Caption);
 					flag = false;
@@ -214,7 +214,7 @@ namespace FENRAREN_ACTIVATOR.src
 					PhoneDirNumLbl.Text = "+" + dirCode;
 					FaxDirNumLbl.Text = "+" + dirCode;
 					// Code 48 gets grouped nine-digit phone masks and a "00-000" post code; every
-					// other code gets eleven digits and "00000-0000".
+					// other code gets eleven digits and a free-text post code.
 					if (dirCode == "48")
 					{
 						PhoneTbox.Mask = "000 00 00 00";
@@ -225,7 +225,7 @@ namespace FENRAREN_ACTIVATOR.src
 					{
 						PhoneTbox.Mask = "00000000000";
 						FaxTbox.Mask = "00000000000";
-						PostCodeTbox.Mask = "00000-0000";
+						PostCodeTbox.Mask = "";
 					}
 				}
 			}

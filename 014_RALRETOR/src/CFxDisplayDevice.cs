@@ -97,9 +97,8 @@ public class CFxDisplayDevice : CFxVectorizeDevice {
 
   public virtual ODA.Kernel.TD_RootIntegrated.OdGiRasterImage GetSlideImage(CFxView pView) {
     ODA.Kernel.TD_RootIntegrated.MemoryTransaction transaction = ODA.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
-    // pView goes straight to the native call here, unlike the other view parameters, which go
-    // through CFxView.getCPtr.
-    IntPtr cPtr = RALVENORGlobalsPINVOKE.CFxDisplayDevice_GetSlideImage(swigCPtr, pView);
+    // pView goes through CFxView.getCPtr, like the other view parameters.
+    IntPtr cPtr = RALVENORGlobalsPINVOKE.CFxDisplayDevice_GetSlideImage(swigCPtr, CFxView.getCPtr(pView));
     ODA.Kernel.TD_RootIntegrated.OdGiRasterImage ret = null;
     // With a current memory transaction, the owning wrapper is handed to the transaction and the
     // caller gets a non-owning one, so the image is released when the transaction ends. Without

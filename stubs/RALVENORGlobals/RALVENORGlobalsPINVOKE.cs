@@ -781,7 +781,7 @@ partial class RALVENORGlobalsPINVOKE {
   public static uint CFxDisplayDevice_GetEffectiveBackgroundColor(HandleRef a0) { return default; }
   public static IntPtr CFxDisplayDevice_GetFxDocument(HandleRef a0) { return default; }
   public static IntPtr CFxDisplayDevice_GetMaximizedView(HandleRef a0) { return default; }
-  public static IntPtr CFxDisplayDevice_GetSlideImage(HandleRef a0, CFxView a1) { return default; }
+  public static IntPtr CFxDisplayDevice_GetSlideImage(HandleRef a0, HandleRef a1) { return default; }
   public static void CFxDisplayDevice_InvalidateAllViewports(HandleRef a0) { }
   public static bool CFxDisplayDevice_IsSceneUpdatingActive(HandleRef a0) { return default; }
   public static void CFxDisplayDevice_Redraw(HandleRef a0) { }

@@ -104,7 +104,7 @@ public class CFxEdInputTracker : global::System.IDisposable {
   }
 
   public virtual void setValue(OdGePoint3d value) {
-    RALVENORGlobalsPINVOKE.CFxEdInputTracker_setValue(swigCPtr, OdGePoint3d.getCPtr(value));
+    if (SwigDerivedClassHasMethod("setValue", swigMethodTypes3)) RALVENORGlobalsPINVOKE.CFxEdInputTracker_setValueSwigExplicitCFxEdInputTracker(swigCPtr, OdGePoint3d.getCPtr(value)); else RALVENORGlobalsPINVOKE.CFxEdInputTracker_setValue(swigCPtr, OdGePoint3d.getCPtr(value));
     if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -891,6 +891,7 @@ partial class RALVENORGlobalsPINVOKE {
   public static void CFxEdInputTracker_removeDrawables(HandleRef a0, HandleRef a1) { }
   public static void CFxEdInputTracker_removeDrawablesSwigExplicitCFxEdInputTracker(HandleRef a0, HandleRef a1) { }
   public static void CFxEdInputTracker_setValue(HandleRef a0, HandleRef a1) { }
+  public static void CFxEdInputTracker_setValueSwigExplicitCFxEdInputTracker(HandleRef a0, HandleRef a1) { }
   public static void CFxEdInputTracker_setValueFinal(HandleRef a0, HandleRef a1) { }
   public static void CFxEdInputTracker_setValueFinalSwigExplicitCFxEdInputTracker(HandleRef a0, HandleRef a1) { }
   public static uint CFxEdInputTracker_subSetAttributes(HandleRef a0, HandleRef a1) { return default; }

@@ -216,11 +216,23 @@ public class CFxTracker : IDisposable {
   }
 
   private bool SwigDirectorMethodIsEager(IntPtr pHitTestInfo) {
-    return IsEager((pHitTestInfo == IntPtr.Zero) ? null : new CFxHitTestInfo(pHitTestInfo, false));
+    try {
+      return IsEager((pHitTestInfo == IntPtr.Zero) ? null : new CFxHitTestInfo(pHitTestInfo, false));
+    }
+    catch (global::ODA.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { RALVENORGlobals.throw_native_OdError(e); throw; }
+    catch (global::ODA.Kernel.TD_RootIntegrated.OdEdOtherInput e) { RALVENORGlobals.throw_native_OdError(e); throw; }
+    catch (global::ODA.Kernel.TD_RootIntegrated.OdError e) { RALVENORGlobals.throw_native_OdError(e); throw; }
+    catch (Exception e) { RALVENORGlobals.throw_native_exception_string(e.ToString()); throw; }
   }
 
   private bool SwigDirectorMethodDoAction(IntPtr pHitTestInfo) {
-    return DoAction((pHitTestInfo == IntPtr.Zero) ? null : new CFxHitTestInfo(pHitTestInfo, false));
+    try {
+      return DoAction((pHitTestInfo == IntPtr.Zero) ? null : new CFxHitTestInfo(pHitTestInfo, false));
+    }
+    catch (global::ODA.Kernel.TD_RootIntegrated.OdEdEmptyInput e) { RALVENORGlobals.throw_native_OdError(e); throw; }
+    catch (global::ODA.Kernel.TD_RootIntegrated.OdEdOtherInput e) { RALVENORGlobals.throw_native_OdError(e); throw; }
+    catch (global::ODA.Kernel.TD_RootIntegrated.OdError e) { RALVENORGlobals.throw_native_OdError(e); throw; }
+    catch (Exception e) { RALVENORGlobals.throw_native_exception_string(e.ToString()); throw; }
   }
 
   private void SwigDirectorMethodOnMainSelectionSetChanged(IntPtr pHitTestInfo) {

@@ -120,7 +120,7 @@ namespace Tests.ALNEZA
         }
 
         /// <summary>Fills the three panels of the registration and moves on to the SMS code.</summary>
-        private static void FillRegistration(LicenseRegistrationForm form, string email)
+        private static void FillRegistration(LicenseRegistrationForm form, string email, string country = "Poland", string postCode = "00950", string phone = "601234567")
         {
             form.Show();
             Find<TextBox>(form, "EmailTbox").Text = email;
@@ -129,10 +129,11 @@ namespace Tests.ALNEZA
             Find<TextBox>(form, "SurnameTbox").Text = "Lovelace";
             Find<TextBox>(form, "CompanyTbox").Text = "Engines Ltd";
             Click(form, "NextStepBtn_LicenseRegistrationForm");
+            Find<ComboBox>(form, "CountryCbox").SelectedItem = country;
             Find<TextBox>(form, "AddressLineOneTbox").Text = "Marszalkowska 1";
             Find<TextBox>(form, "CityTbox").Text = "Warsaw";
-            Find<MaskedTextBox>(form, "PostCodeTbox").Text = "00950";
-            Find<MaskedTextBox>(form, "PhoneTbox").Text = "601234567";
+            Find<MaskedTextBox>(form, "PostCodeTbox").Text = postCode;
+            Find<MaskedTextBox>(form, "PhoneTbox").Text = phone;
             Click(form, "NextStepBtn_LicenseRegistrationForm");
         }
 
@@ -156,6 +157,19 @@ namespace Tests.ALNEZA
                 Assert.True(new LicensingLibraryTools().IsFileExistInUserDataDir("user_resp.encr"));
                 Assert.Contains("ada@example.com", new LicensingLibraryTools().GetUserRegistrationDataFromRegistry());
                 Assert.False(form.Visible);
+            }
+        }
+
+        [Fact]
+        public void APostCodeWithLettersOutsidePolandIsKept()
+        {
+            using (var selection = ShownSelection())
+            using (var form = new LicenseRegistrationForm(selection, _ventpack, null, "2024", "2024", "true"))
+            {
+                FillRegistration(form, "ian@example.com", "United Kingdom", "SW1A 2AA", "7911123456");
+
+                Assert.NotNull(Verify.CodeSentTo("+447911123456"));
+                Assert.Equal("SW1A 2AA", Find<MaskedTextBox>(form, "PostCodeTbox").Text);
             }
         }
 

@@ -90,6 +90,7 @@ namespace Tests.BrimetoID
             Assert.Equal("service", Assert.Single(jwt.Audiences));
             Assert.Equal("api", jwt.GetClaim("scope").Value);
             Assert.InRange(token.Expiry, DateTime.UtcNow.AddMinutes(59), DateTime.UtcNow.AddMinutes(61));
+            Assert.Equal(token.Expiry, (await exchange.RetrieveTokenAsync()).Expiry);
         }
 
         [Fact]

@@ -192,6 +192,8 @@ namespace Tests.Teigha004
 
             Assert.True(cell.IsSingleCell);
             Assert.False(range.IsSingleCell);
+            Assert.False(range.IsNull);
+            Assert.True(CellRange.Create(null, -1, -1, -1, -1).IsNull);
             Assert.True(range == CellRange.Create(null, 1, 2, 3, 4));
             Assert.False(range == cell);
             Assert.Equal(1020304, range.GetHashCode());
@@ -273,6 +275,7 @@ namespace Tests.Teigha004
             var weights = new LineWeightConverter();
             Assert.Equal("0.35", weights.ConvertTo(null, CultureInfo.InvariantCulture, LineWeight.LineWeight035, typeof(string)));
             Assert.Equal("ByLayer", weights.ConvertTo(null, new CultureInfo("en-US"), LineWeight.ByLayer, typeof(string)));
+            Assert.Equal("0.35", weights.ConvertTo(null, new CultureInfo("en-US"), LineWeight.LineWeight035, typeof(string)));
             Assert.Equal(LineWeight.LineWeight211, weights.ConvertFrom(null, CultureInfo.InvariantCulture, "2.11"));
             Assert.Throws<FormatException>(() => weights.ConvertFrom(null, CultureInfo.InvariantCulture, "7"));
 

@@ -74,6 +74,9 @@ namespace Tests.Teigha010
             Assert.Equal(new[] { loaded, other }, accelerators.Cast<MenuAccelerator>());
             accelerators.Remove(other);
             Assert.Throws<ArgumentException>(() => accelerators.Remove(other));
+            var copied = new MenuAccelerator[1];
+            accelerators.CopyTo(copied, 0);
+            Assert.Equal(new[] { loaded }, copied);
             Assert.Equal(1, accelerators.Count);
         }
 
@@ -102,6 +105,7 @@ namespace Tests.Teigha010
             var item = new NewDataItem { m_ObjectType = typeof(LayerTableRecord) };
 
             PropertyDescriptorCollection properties = item.GetProperties();
+            Assert.Null(TypeDescriptor.GetComponentName(item));
 
             Assert.Equal(new[] { "Color", "LineWeight", "LinetypeObjectId", "PlotStyleNameId", "Transparency" }, properties.Cast<PropertyDescriptor>().Select(p => p.Name).OrderBy(n => n, StringComparer.Ordinal));
             Assert.All(properties.Cast<PropertyDescriptor>(), p => Assert.Equal(typeof(DynamicObjectBase), p.ComponentType));

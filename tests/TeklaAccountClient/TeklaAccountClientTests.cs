@@ -58,6 +58,9 @@ namespace Tests.TeklaAccountClient
             var profile = await _client.GetProfileAsync(_token);
             Assert.Contains("\"identity\":{\"sub\":\"alice\",\"email\":\"alice@example.com\"}", profile.GetClaim("result").Value);
             Assert.Equal(new Uri(_api.BaseAddress, "profiles/alice"), await _client.GetProfileLinkAsync(_token));
+            // An accepted token that is no JWT makes the service fail with a plain-text error page.
+            _api.AcceptAccessToken("opaque");
+            Assert.Null(await _client.GetProfileLinkAsync("opaque"));
 
             var denied = await Assert.ThrowsAsync<TeklaAccountClientException>(() => _client.GetProfileLinkAsync("not-a-token"));
             Assert.Equal(ErrorCodes.AccessDenied, denied.ErrorCode);

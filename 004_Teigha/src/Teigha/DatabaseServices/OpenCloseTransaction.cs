@@ -4,7 +4,7 @@ namespace Teigha.DatabaseServices
 {
   using Runtime;
 
-  [Wrapper("OdTransaction")]
+  [Wrapper("OdMgOpenCloseTransaction")]
   public partial class OpenCloseTransaction : Transaction
   {
     internal unsafe OdMgOpenCloseTransaction* GetImpObj()

@@ -781,7 +781,7 @@ partial class RALVENORGlobalsPINVOKE {
   public static uint CFxDisplayDevice_GetEffectiveBackgroundColor(HandleRef a0) { return default; }
   public static IntPtr CFxDisplayDevice_GetFxDocument(HandleRef a0) { return default; }
   public static IntPtr CFxDisplayDevice_GetMaximizedView(HandleRef a0) { return default; }
-  public static IntPtr CFxDisplayDevice_GetSlideImage(HandleRef a0, CFxView a1) { return default; }
+  public static IntPtr CFxDisplayDevice_GetSlideImage(HandleRef a0, HandleRef a1) { return default; }
   public static void CFxDisplayDevice_InvalidateAllViewports(HandleRef a0) { }
   public static bool CFxDisplayDevice_IsSceneUpdatingActive(HandleRef a0) { return default; }
   public static void CFxDisplayDevice_Redraw(HandleRef a0) { }
@@ -891,6 +891,7 @@ partial class RALVENORGlobalsPINVOKE {
   public static void CFxEdInputTracker_removeDrawables(HandleRef a0, HandleRef a1) { }
   public static void CFxEdInputTracker_removeDrawablesSwigExplicitCFxEdInputTracker(HandleRef a0, HandleRef a1) { }
   public static void CFxEdInputTracker_setValue(HandleRef a0, HandleRef a1) { }
+  public static void CFxEdInputTracker_setValueSwigExplicitCFxEdInputTracker(HandleRef a0, HandleRef a1) { }
   public static void CFxEdInputTracker_setValueFinal(HandleRef a0, HandleRef a1) { }
   public static void CFxEdInputTracker_setValueFinalSwigExplicitCFxEdInputTracker(HandleRef a0, HandleRef a1) { }
   public static uint CFxEdInputTracker_subSetAttributes(HandleRef a0, HandleRef a1) { return default; }

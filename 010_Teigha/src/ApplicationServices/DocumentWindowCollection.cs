@@ -24,7 +24,7 @@ namespace Teigha.ApplicationServices
         logData[index] = (object) documentWindow;
         new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.h", 17, "Teigha::ApplicationServices::DocumentWindowActivatedEventArgs::DocumentWindowActivatedEventArgs", new Logging.LogData(logData));
       }
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
   }
 
@@ -51,7 +51,7 @@ namespace Teigha.ApplicationServices
         object[] logData = new object[0];
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.cpp", 24, "Teigha::ApplicationServices::DocumentWindowCollection::~DocumentWindowCollection", new Logging.LogData(logData));
       }
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     /// <summary>
@@ -71,7 +71,7 @@ namespace Teigha.ApplicationServices
         logData[index2] = (object) num;
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.cpp", 143, "Teigha::ApplicationServices::DocumentWindowCollection::CopyTo", new Logging.LogData(logData));
       }
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public unsafe void TileHorizontally()
@@ -103,14 +103,14 @@ namespace Teigha.ApplicationServices
         // Delegate.Combine treats a null field as empty, so the first subscriber needs no special
         // case; adding the same handler twice makes it run twice.
         this.m_pCollectionChanged = (NotifyCollectionChangedEventHandler) Delegate.Combine((Delegate) this.m_pCollectionChanged, (Delegate) value);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
       remove
       {
         // Delegate.Remove drops the last matching entry and leaves the field null once no handlers
         // remain.
         this.m_pCollectionChanged = (NotifyCollectionChangedEventHandler) Delegate.Remove((Delegate) this.m_pCollectionChanged, (Delegate) value);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -122,7 +122,7 @@ namespace Teigha.ApplicationServices
       {
         this.m_pCollectionChanged(sender, e);
       }
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public event DocumentWindowActivatedEventHandler DocumentWindowActivated
@@ -138,7 +138,7 @@ namespace Teigha.ApplicationServices
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.h", 94, "Teigha::ApplicationServices::DocumentWindowCollection::DocumentWindowActivated::add", new Logging.LogData(objArray));
         }
         this.m_pDocumentWindowActivated = (DocumentWindowActivatedEventHandler) Delegate.Combine((Delegate) this.m_pDocumentWindowActivated, (Delegate) value);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
       remove
       {
@@ -151,7 +151,7 @@ namespace Teigha.ApplicationServices
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.h", 99, "Teigha::ApplicationServices::DocumentWindowCollection::DocumentWindowActivated::remove", new Logging.LogData(objArray));
         }
         this.m_pDocumentWindowActivated = (DocumentWindowActivatedEventHandler) Delegate.Remove((Delegate) this.m_pDocumentWindowActivated, (Delegate) value);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -172,7 +172,7 @@ namespace Teigha.ApplicationServices
         // Handlers run in the order they were added; if one throws, the ones after it do not run.
         this.m_pDocumentWindowActivated(sender, e);
       }
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     protected void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
@@ -188,8 +188,8 @@ namespace Teigha.ApplicationServices
     {
       this.Dispose(true);
       // Finalization is suppressed once disposal has run, so the cleanup path does not run again.
-      GC.SuppressFinalize((object) this);
-      GC.KeepAlive((object) this);
+      GC.SuppressFinalize(this);
+      GC.KeepAlive(this);
     }
 
     /// <summary>
@@ -227,8 +227,8 @@ namespace Teigha.ApplicationServices
     public void Dispose()
     {
       this.Dispose(true);
-      GC.SuppressFinalize((object) this);
-      GC.KeepAlive((object) this);
+      GC.SuppressFinalize(this);
+      GC.KeepAlive(this);
     }
   }
 }

@@ -64,7 +64,7 @@ internal sealed partial class EditorEventImpl
     this.m_pDraggingEvent = (DraggingEventHandler) System.Delegate.Combine((System.Delegate) this.m_pDraggingEvent, (System.Delegate) DraggingEventArgs);
     // Keeps this object alive until the field write finishes, because native code may hold the
     // only other path to it.
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   /// <summary>
@@ -77,7 +77,7 @@ internal sealed partial class EditorEventImpl
     // Delegate.Remove drops the last matching occurrence only. If the handler was added twice, one
     // copy stays.
     this.m_pDraggingEvent = (DraggingEventHandler) System.Delegate.Remove((System.Delegate) this.m_pDraggingEvent, (System.Delegate) DraggingEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   /// <summary>
@@ -87,7 +87,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(4L);
     this.m_pDraggingEndedEvent = (DraggingEndedEventHandler) System.Delegate.Combine((System.Delegate) this.m_pDraggingEndedEvent, (System.Delegate) DraggingEndedEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   /// <summary>
@@ -97,7 +97,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorRelease(4L);
     this.m_pDraggingEndedEvent = (DraggingEndedEventHandler) System.Delegate.Remove((System.Delegate) this.m_pDraggingEndedEvent, (System.Delegate) DraggingEndedEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   /// <summary>
@@ -107,14 +107,14 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(8L);
     this.m_pEnteringQuiescentStateEvent = (System.EventHandler) System.Delegate.Combine((System.Delegate) this.m_pEnteringQuiescentStateEvent, (System.Delegate) EventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_EnteringQuiescentState(System.EventHandler EventArgs)
   {
     this.ReactorRelease(8L);
     this.m_pEnteringQuiescentStateEvent = (System.EventHandler) System.Delegate.Remove((System.Delegate) this.m_pEnteringQuiescentStateEvent, (System.Delegate) EventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   /// <summary>
@@ -124,14 +124,14 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(16L);
     this.m_pLeavingQuiescentStateEvent = (System.EventHandler) System.Delegate.Combine((System.Delegate) this.m_pLeavingQuiescentStateEvent, (System.Delegate) EventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_LeavingQuiescentState(System.EventHandler EventArgs)
   {
     this.ReactorRelease(16L);
     this.m_pLeavingQuiescentStateEvent = (System.EventHandler) System.Delegate.Remove((System.Delegate) this.m_pLeavingQuiescentStateEvent, (System.Delegate) EventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   /// <summary>
@@ -142,14 +142,14 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(16L);
     this.m_pPromptedForAngleEvent = (PromptDoubleResultEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptedForAngleEvent, (System.Delegate) PromptDoubleResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptedForAngle(PromptDoubleResultEventHandler PromptDoubleResultEventArgs)
   {
     this.ReactorRelease(16L);
     this.m_pPromptedForAngleEvent = (PromptDoubleResultEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptedForAngleEvent, (System.Delegate) PromptDoubleResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   /// <summary>
@@ -160,56 +160,56 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(32L);
     this.m_pPromptedForCornerEvent = (PromptPointResultEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptedForCornerEvent, (System.Delegate) PromptPointResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptedForCorner(PromptPointResultEventHandler PromptPointResultEventArgs)
   {
     this.ReactorRelease(32L);
     this.m_pPromptedForCornerEvent = (PromptPointResultEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptedForCornerEvent, (System.Delegate) PromptPointResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_PromptedForDistance(PromptDoubleResultEventHandler PromptDoubleResultEventArgs)
   {
     this.ReactorAddRef(64L);
     this.m_pPromptedForDistanceEvent = (PromptDoubleResultEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptedForDistanceEvent, (System.Delegate) PromptDoubleResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptedForDistance(PromptDoubleResultEventHandler PromptDoubleResultEventArgs)
   {
     this.ReactorRelease(64L);
     this.m_pPromptedForDistanceEvent = (PromptDoubleResultEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptedForDistanceEvent, (System.Delegate) PromptDoubleResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_PromptedForDouble(PromptDoubleResultEventHandler PromptDoubleResultEventArgs)
   {
     this.ReactorAddRef(128L);
     this.m_pPromptedForDoubleEvent = (PromptDoubleResultEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptedForDoubleEvent, (System.Delegate) PromptDoubleResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptedForDouble(PromptDoubleResultEventHandler PromptDoubleResultEventArgs)
   {
     this.ReactorRelease(128L);
     this.m_pPromptedForDoubleEvent = (PromptDoubleResultEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptedForDoubleEvent, (System.Delegate) PromptDoubleResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_PromptedForEntity(PromptEntityResultEventHandler PromptEntityResultEventArgs)
   {
     this.ReactorAddRef(256L);
     this.m_pPromptedForEntityEvent = (PromptEntityResultEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptedForEntityEvent, (System.Delegate) PromptEntityResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptedForEntity(PromptEntityResultEventHandler PromptEntityResultEventArgs)
   {
     this.ReactorRelease(256L);
     this.m_pPromptedForEntityEvent = (PromptEntityResultEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptedForEntityEvent, (System.Delegate) PromptEntityResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   /// <summary>
@@ -219,28 +219,28 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(512L);
     this.m_pPromptedForIntegerEvent = (PromptIntegerResultEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptedForIntegerEvent, (System.Delegate) PromptIntegerResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptedForInteger(PromptIntegerResultEventHandler PromptIntegerResultEventArgs)
   {
     this.ReactorRelease(512L);
     this.m_pPromptedForIntegerEvent = (PromptIntegerResultEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptedForIntegerEvent, (System.Delegate) PromptIntegerResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_PromptedForKeyword(PromptStringResultEventHandler PromptStringResultEventArgs)
   {
     this.ReactorAddRef(1024L);
     this.m_pPromptedForKeywordEvent = (PromptStringResultEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptedForKeywordEvent, (System.Delegate) PromptStringResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptedForKeyword(PromptStringResultEventHandler PromptStringResultEventArgs)
   {
     this.ReactorRelease(1024L);
     this.m_pPromptedForKeywordEvent = (PromptStringResultEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptedForKeywordEvent, (System.Delegate) PromptStringResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   /// <summary>
@@ -251,7 +251,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(2048L /*0x0800*/);
     this.m_pPromptedForNestedEntityEvent = (PromptNestedEntityResultEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptedForNestedEntityEvent, (System.Delegate) PromptNestedEntityResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptedForNestedEntity(
@@ -259,21 +259,21 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorRelease(2048L /*0x0800*/);
     this.m_pPromptedForNestedEntityEvent = (PromptNestedEntityResultEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptedForNestedEntityEvent, (System.Delegate) PromptNestedEntityResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_PromptedForPoint(PromptPointResultEventHandler PromptPointResultEventArgs)
   {
     this.ReactorAddRef(4096L /*0x1000*/);
     this.m_pPromptedForPointEvent = (PromptPointResultEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptedForPointEvent, (System.Delegate) PromptPointResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptedForPoint(PromptPointResultEventHandler PromptPointResultEventArgs)
   {
     this.ReactorRelease(4096L /*0x1000*/);
     this.m_pPromptedForPointEvent = (PromptPointResultEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptedForPointEvent, (System.Delegate) PromptPointResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_PromptedForSelection(
@@ -281,7 +281,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(8192L /*0x2000*/);
     this.m_pPromptedForSelectionEvent = (PromptSelectionResultEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptedForSelectionEvent, (System.Delegate) PromptSelectionResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptedForSelection(
@@ -289,21 +289,21 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorRelease(8192L /*0x2000*/);
     this.m_pPromptedForSelectionEvent = (PromptSelectionResultEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptedForSelectionEvent, (System.Delegate) PromptSelectionResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_PromptedForString(PromptStringResultEventHandler PromptStringResultEventArgs)
   {
     this.ReactorAddRef(16384L /*0x4000*/);
     this.m_pPromptedForStringEvent = (PromptStringResultEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptedForStringEvent, (System.Delegate) PromptStringResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptedForString(PromptStringResultEventHandler PromptStringResultEventArgs)
   {
     this.ReactorRelease(16384L /*0x4000*/);
     this.m_pPromptedForStringEvent = (PromptStringResultEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptedForStringEvent, (System.Delegate) PromptStringResultEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   /// <summary>
@@ -314,7 +314,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(32768L /*0x8000*/);
     this.m_pPromptForEntityEndingEvent = (PromptForEntityEndingEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptForEntityEndingEvent, (System.Delegate) PromptForEntityEndingEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptForEntityEnding(
@@ -322,7 +322,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorRelease(32768L /*0x8000*/);
     this.m_pPromptForEntityEndingEvent = (PromptForEntityEndingEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptForEntityEndingEvent, (System.Delegate) PromptForEntityEndingEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   /// <summary>
@@ -333,7 +333,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(65536L /*0x010000*/);
     this.m_pPromptForSelectionEndingEvent = (PromptForSelectionEndingEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptForSelectionEndingEvent, (System.Delegate) PromptForSelectionEndingEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptForSelectionEnding(
@@ -341,7 +341,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorRelease(65536L /*0x010000*/);
     this.m_pPromptForSelectionEndingEvent = (PromptForSelectionEndingEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptForSelectionEndingEvent, (System.Delegate) PromptForSelectionEndingEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_PromptingForAngle(
@@ -349,7 +349,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(131072L /*0x020000*/);
     this.m_pPromptingForAngleEvent = (PromptAngleOptionsEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptingForAngleEvent, (System.Delegate) PromptAngleOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptingForAngle(
@@ -357,7 +357,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorRelease(131072L /*0x020000*/);
     this.m_pPromptingForAngleEvent = (PromptAngleOptionsEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptingForAngleEvent, (System.Delegate) PromptAngleOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_PromptingForCorner(
@@ -365,7 +365,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(262144L /*0x040000*/);
     this.m_pPromptingForCornerEvent = (PromptPointOptionsEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptingForCornerEvent, (System.Delegate) PromptPointOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptingForCorner(
@@ -373,7 +373,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorRelease(262144L /*0x040000*/);
     this.m_pPromptingForCornerEvent = (PromptPointOptionsEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptingForCornerEvent, (System.Delegate) PromptPointOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_PromptingForDistance(
@@ -381,7 +381,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(524288L /*0x080000*/);
     this.m_pPromptingForDistanceEvent = (PromptDistanceOptionsEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptingForDistanceEvent, (System.Delegate) PromptDistanceOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptingForDistance(
@@ -389,7 +389,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorRelease(524288L /*0x080000*/);
     this.m_pPromptingForDistanceEvent = (PromptDistanceOptionsEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptingForDistanceEvent, (System.Delegate) PromptDistanceOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_PromptingForDouble(
@@ -397,7 +397,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(1048576L /*0x100000*/);
     this.m_pPromptingForDoubleEvent = (PromptDoubleOptionsEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptingForDoubleEvent, (System.Delegate) PromptDoubleOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptingForDouble(
@@ -405,7 +405,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorRelease(1048576L /*0x100000*/);
     this.m_pPromptingForDoubleEvent = (PromptDoubleOptionsEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptingForDoubleEvent, (System.Delegate) PromptDoubleOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_PromptingForEntity(
@@ -413,7 +413,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(2097152L /*0x200000*/);
     this.m_pPromptingForEntityEvent = (PromptEntityOptionsEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptingForEntityEvent, (System.Delegate) PromptEntityOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptingForEntity(
@@ -421,7 +421,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorRelease(2097152L /*0x200000*/);
     this.m_pPromptingForEntityEvent = (PromptEntityOptionsEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptingForEntityEvent, (System.Delegate) PromptEntityOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   /// <summary>
@@ -432,7 +432,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(8388608L /*0x800000*/);
     this.m_pPromptingForIntegerEvent = (PromptIntegerOptionsEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptingForIntegerEvent, (System.Delegate) PromptIntegerOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptingForInteger(
@@ -440,7 +440,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorRelease(8388608L /*0x800000*/);
     this.m_pPromptingForIntegerEvent = (PromptIntegerOptionsEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptingForIntegerEvent, (System.Delegate) PromptIntegerOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_PromptingForKeyword(
@@ -448,7 +448,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(16777216L /*0x01000000*/);
     this.m_pPromptingForKeywordEvent = (PromptKeywordOptionsEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptingForKeywordEvent, (System.Delegate) PromptKeywordOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptingForKeyword(
@@ -456,7 +456,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorRelease(16777216L /*0x01000000*/);
     this.m_pPromptingForKeywordEvent = (PromptKeywordOptionsEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptingForKeywordEvent, (System.Delegate) PromptKeywordOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_PromptingForNestedEntity(
@@ -464,7 +464,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(33554432L /*0x02000000*/);
     this.m_pPromptingForNestedEntityEvent = (PromptNestedEntityOptionsEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptingForNestedEntityEvent, (System.Delegate) PromptNestedEntityOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptingForNestedEntity(
@@ -472,7 +472,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorRelease(33554432L /*0x02000000*/);
     this.m_pPromptingForNestedEntityEvent = (PromptNestedEntityOptionsEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptingForNestedEntityEvent, (System.Delegate) PromptNestedEntityOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_PromptingForPoint(
@@ -480,7 +480,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(67108864L /*0x04000000*/);
     this.m_pPromptingForPointEvent = (PromptPointOptionsEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptingForPointEvent, (System.Delegate) PromptPointOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptingForPoint(
@@ -488,7 +488,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorRelease(67108864L /*0x04000000*/);
     this.m_pPromptingForPointEvent = (PromptPointOptionsEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptingForPointEvent, (System.Delegate) PromptPointOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_PromptingForSelection(
@@ -496,7 +496,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(134217728L /*0x08000000*/);
     this.m_pPromptingForSelectionEvent = (PromptSelectionOptionsEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptingForSelectionEvent, (System.Delegate) PromptSelectionOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptingForSelection(
@@ -504,7 +504,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorRelease(134217728L /*0x08000000*/);
     this.m_pPromptingForSelectionEvent = (PromptSelectionOptionsEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptingForSelectionEvent, (System.Delegate) PromptSelectionOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_PromptingForString(
@@ -512,7 +512,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(268435456L /*0x10000000*/);
     this.m_pPromptingForStringEvent = (PromptStringOptionsEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPromptingForStringEvent, (System.Delegate) PromptStringOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PromptingForString(
@@ -520,21 +520,21 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorRelease(268435456L /*0x10000000*/);
     this.m_pPromptingForStringEvent = (PromptStringOptionsEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPromptingForStringEvent, (System.Delegate) PromptStringOptionsEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_Rollover(RolloverEventHandler RolloverEventArgs)
   {
     this.ReactorAddRef(536870912L /*0x20000000*/);
     this.m_pRolloverEvent = (RolloverEventHandler) System.Delegate.Combine((System.Delegate) this.m_pRolloverEvent, (System.Delegate) RolloverEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_Rollover(RolloverEventHandler RolloverEventArgs)
   {
     this.ReactorRelease(536870912L /*0x20000000*/);
     this.m_pRolloverEvent = (RolloverEventHandler) System.Delegate.Remove((System.Delegate) this.m_pRolloverEvent, (System.Delegate) RolloverEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   /// <summary>
@@ -544,14 +544,14 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(1073741824L);
     this.m_pSelectionAddedEvent = (SelectionAddedEventHandler) System.Delegate.Combine((System.Delegate) this.m_pSelectionAddedEvent, (System.Delegate) SelectionAddedEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_SelectionAdded(SelectionAddedEventHandler SelectionAddedEventArgs)
   {
     this.ReactorRelease(1073741824L);
     this.m_pSelectionAddedEvent = (SelectionAddedEventHandler) System.Delegate.Remove((System.Delegate) this.m_pSelectionAddedEvent, (System.Delegate) SelectionAddedEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void add_SelectionRemoved(
@@ -560,7 +560,7 @@ internal sealed partial class EditorEventImpl
     // 2147483648 is bit 31. It is above int.MaxValue, so it must be passed as a long.
     this.ReactorAddRef(2147483648L /*0x80000000*/);
     this.m_pSelectionRemovedEvent = (SelectionRemovedEventHandler) System.Delegate.Combine((System.Delegate) this.m_pSelectionRemovedEvent, (System.Delegate) SelectionRemovedEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_SelectionRemoved(
@@ -568,7 +568,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorRelease(2147483648L /*0x80000000*/);
     this.m_pSelectionRemovedEvent = (SelectionRemovedEventHandler) System.Delegate.Remove((System.Delegate) this.m_pSelectionRemovedEvent, (System.Delegate) SelectionRemovedEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   /// <summary>
@@ -578,7 +578,7 @@ internal sealed partial class EditorEventImpl
   {
     this.ReactorAddRef(4294967296L);
     this.m_pPointMonitorEvent = (PointMonitorEventHandler) System.Delegate.Combine((System.Delegate) this.m_pPointMonitorEvent, (System.Delegate) PointMonitorEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 
   public void remove_PointMonitor(PointMonitorEventHandler PointMonitorEventArgs)
@@ -586,6 +586,6 @@ internal sealed partial class EditorEventImpl
     // Releases bit 32, matching add_PointMonitor.
     this.ReactorRelease(4294967296L);
     this.m_pPointMonitorEvent = (PointMonitorEventHandler) System.Delegate.Remove((System.Delegate) this.m_pPointMonitorEvent, (System.Delegate) PointMonitorEventArgs);
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
   }
 }

@@ -41,7 +41,7 @@ public sealed class PromptIntegerResult : PromptResult
     });
     // Keeps this object reachable until formatting ends, so the base object is not finalized in
     // the middle of the call.
-    GC.KeepAlive((object) this);
+    GC.KeepAlive(this);
     return str;
   }
 

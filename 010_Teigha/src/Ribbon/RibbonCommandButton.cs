@@ -36,7 +36,7 @@ namespace Teigha.Ribbon
         // Substring(4) removes the "set_" prefix of the accessor name to give the property name.
         string name = MethodBase.GetCurrentMethod().Name;
         this.OnPropertyChanged(name.Substring(4));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -56,7 +56,7 @@ namespace Teigha.Ribbon
         this.SetId(value);
         string name = MethodBase.GetCurrentMethod().Name;
         this.OnPropertyChanged(name.Substring(4));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -70,7 +70,7 @@ namespace Teigha.Ribbon
       {
         string name = MethodBase.GetCurrentMethod().Name;
         this.OnPropertyChanged(name.Substring(4));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -190,12 +190,12 @@ namespace Teigha.Ribbon
       add
       {
         this.m_pCanExecuteChange = (EventHandler) Delegate.Combine((Delegate) this.m_pCanExecuteChange, (Delegate) value);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
       remove
       {
         this.m_pCanExecuteChange = (EventHandler) Delegate.Remove((Delegate) this.m_pCanExecuteChange, (Delegate) value);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -207,7 +207,7 @@ namespace Teigha.Ribbon
       EventHandler pCanExecuteChange = this.m_pCanExecuteChange;
       if (pCanExecuteChange != null)
         pCanExecuteChange(sender, e);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
   }
 }

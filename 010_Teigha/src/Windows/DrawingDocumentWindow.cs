@@ -41,7 +41,7 @@ namespace Teigha.Windows
         Teigha.ApplicationServices.Document document = new Teigha.ApplicationServices.Document((CFxDocument*) Module1.thr((QObject*) this.m_pImpl));
         // Keeps this wrapper reachable until the native call returns, so finalization cannot free
         // the widget mid-call.
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return document;
       }
     }

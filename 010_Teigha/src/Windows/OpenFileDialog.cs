@@ -57,7 +57,7 @@ namespace Teigha.Windows
     {
       if (this.ShowDialog() == System.Windows.Forms.DialogResult.OK)
         return true;
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return false;
     }
 

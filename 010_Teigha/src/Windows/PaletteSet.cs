@@ -137,7 +137,7 @@ namespace Teigha.Windows
       get
       {
         Palette palette = (Palette) this.m_List[index];
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return palette;
       }
     }
@@ -147,7 +147,7 @@ namespace Teigha.Windows
       get
       {
         int count = this.m_List.Count;
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return count;
       }
     }
@@ -175,7 +175,7 @@ namespace Teigha.Windows
     void ICollection.CopyTo(Array arr, int index)
     {
       this.m_List.CopyTo(arr, index);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     /// <summary>
@@ -184,7 +184,7 @@ namespace Teigha.Windows
     public virtual IEnumerator GetEnumerator()
     {
       IEnumerator enumerator = this.m_List.GetEnumerator();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return enumerator;
     }
 
@@ -193,12 +193,12 @@ namespace Teigha.Windows
       add
       {
         this.m_pStateChanged = (PaletteSetStateEventHandler) Delegate.Combine((Delegate) this.m_pStateChanged, (Delegate) value);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
       remove
       {
         this.m_pStateChanged = (PaletteSetStateEventHandler) Delegate.Remove((Delegate) this.m_pStateChanged, (Delegate) value);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -210,7 +210,7 @@ namespace Teigha.Windows
       PaletteSetStateEventHandler stateChanged = this.m_pStateChanged;
       if (stateChanged != null)
         stateChanged(sender, e);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public event PaletteActivatedEventHandler PaletteActivated
@@ -218,12 +218,12 @@ namespace Teigha.Windows
       add
       {
         this.m_pPaletteActivated = (PaletteActivatedEventHandler) Delegate.Combine((Delegate) this.m_pPaletteActivated, (Delegate) value);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
       remove
       {
         this.m_pPaletteActivated = (PaletteActivatedEventHandler) Delegate.Remove((Delegate) this.m_pPaletteActivated, (Delegate) value);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -233,7 +233,7 @@ namespace Teigha.Windows
       PaletteActivatedEventHandler paletteActivated = this.m_pPaletteActivated;
       if (paletteActivated != null)
         paletteActivated(sender, e);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     /// <summary>

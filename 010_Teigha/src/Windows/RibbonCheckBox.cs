@@ -101,7 +101,7 @@ namespace Teigha.Windows
         // Substring(4) drops "set_" so the notification carries "IsCheckedBinding".
         string name = MethodBase.GetCurrentMethod().Name;
         this.OnPropertyChanged(name.Substring(4));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
   }

@@ -31,7 +31,7 @@ namespace Teigha.Windows
       {
         string name = MethodBase.GetCurrentMethod().Name;
         this.OnPropertyChanged(name.Substring(4));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -48,7 +48,7 @@ namespace Teigha.Windows
       {
         string name = MethodBase.GetCurrentMethod().Name;
         this.OnPropertyChanged(name.Substring(4));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -62,7 +62,7 @@ namespace Teigha.Windows
       {
         string name = MethodBase.GetCurrentMethod().Name;
         this.OnPropertyChanged(name.Substring(4));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -79,7 +79,7 @@ namespace Teigha.Windows
       {
         string name = MethodBase.GetCurrentMethod().Name;
         this.OnPropertyChanged(name.Substring(4));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
   }

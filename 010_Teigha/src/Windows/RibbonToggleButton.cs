@@ -37,7 +37,7 @@ namespace Teigha.Windows
         // "CheckState"; renaming the property changes the notified name.
         string name = MethodBase.GetCurrentMethod().Name;
         this.OnPropertyChanged(name.Substring(4));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -51,7 +51,7 @@ namespace Teigha.Windows
       {
         string name = MethodBase.GetCurrentMethod().Name;
         this.OnPropertyChanged(name.Substring(4));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -65,7 +65,7 @@ namespace Teigha.Windows
       {
         string name = MethodBase.GetCurrentMethod().Name;
         this.OnPropertyChanged(name.Substring(4));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -79,7 +79,7 @@ namespace Teigha.Windows
       {
         string name = MethodBase.GetCurrentMethod().Name;
         this.OnPropertyChanged(name.Substring(4));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -93,7 +93,7 @@ namespace Teigha.Windows
       {
         string name = MethodBase.GetCurrentMethod().Name;
         this.OnPropertyChanged(name.Substring(4));
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -117,12 +117,12 @@ namespace Teigha.Windows
       add
       {
         this.m_pCheckStateChanged = (EventHandler) Delegate.Combine((Delegate) this.m_pCheckStateChanged, (Delegate) value);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
       remove
       {
         this.m_pCheckStateChanged = (EventHandler) Delegate.Remove((Delegate) this.m_pCheckStateChanged, (Delegate) value);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -132,7 +132,7 @@ namespace Teigha.Windows
       EventHandler pCheckStateChanged = this.m_pCheckStateChanged;
       if (pCheckStateChanged != null)
         pCheckStateChanged(sender, e);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     /// <summary>

@@ -71,7 +71,7 @@ namespace Teigha.Windows
     {
       if (menu != null)
         menu.Dispose();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     /// <summary>

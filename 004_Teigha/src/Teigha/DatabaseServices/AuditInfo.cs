@@ -12,7 +12,7 @@ namespace Teigha.DatabaseServices
       void* pointer = zero.ToPointer();
       // KeepAlive holds this wrapper reachable until the raw pointer has been read, so a finalizer
       // cannot release the native object mid-call.
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (OdDbAuditInfo*) pointer;
     }
 

@@ -33,7 +33,7 @@ namespace Teigha.Export_Import
     public int Add(DWFPageData value)
     {
       int index = this.InnerList.Add((object) value);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return index;
     }
 
@@ -41,7 +41,7 @@ namespace Teigha.Export_Import
     public bool Contains(DWFPageData value)
     {
       int num = this.InnerList.Contains((object) value) ? 1 : 0;
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return num != 0;
     }
 
@@ -50,7 +50,7 @@ namespace Teigha.Export_Import
     public int IndexOf(DWFPageData value)
     {
       int num = this.InnerList.IndexOf((object) value);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return num;
     }
 
@@ -73,7 +73,7 @@ namespace Teigha.Export_Import
       get
       {
         DWFPageData inner = (DWFPageData) this.InnerList[index];
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return inner;
       }
       // This setter writes to InnerList directly and never calls OnValidate.
@@ -85,7 +85,7 @@ namespace Teigha.Export_Import
       get
       {
         object inner = this.InnerList[index];
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return inner;
       }
       set => this.InnerList[index] = value;

@@ -11,7 +11,7 @@ namespace Teigha.Geometry
     {
       IntPtr zero = this.UnmanagedObject;
       void* pointer = zero.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (NativeBoundedPlaneStorage*) pointer;
     }
 
@@ -37,7 +37,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       LineSegment3d lineSegment3d = this.IntersectWith(plane, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return lineSegment3d;
     }
 
@@ -45,7 +45,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       LineSegment3d lineSegment3d = this.IntersectWith(plane, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return lineSegment3d;
     }
   }

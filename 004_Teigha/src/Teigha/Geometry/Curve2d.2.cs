@@ -15,7 +15,7 @@ namespace Teigha.Geometry
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (OdGeEllipArc2d*) pointer;
     }
 
@@ -38,7 +38,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       Point2d[] pointArray = this.IntersectWith(line, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return pointArray;
     }
 
@@ -47,7 +47,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsCircular(global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -56,7 +56,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsInside(point, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
   }
@@ -70,7 +70,7 @@ namespace Teigha.Geometry
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (NativeSlot01*) pointer;
     }
 
@@ -92,7 +92,7 @@ namespace Teigha.Geometry
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (NativeSlot13*) pointer;
     }
 
@@ -123,7 +123,7 @@ namespace Teigha.Geometry
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (NativeSlot18*) pointer;
     }
 
@@ -139,7 +139,7 @@ namespace Teigha.Geometry
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (NativeSlot20*) pointer;
     }
 
@@ -169,7 +169,7 @@ namespace Teigha.Geometry
       {
         // The parameter is read directly from the native point-on-curve object on every access.
         double local = Module1.PointOnCurve2dParameter(this.GetImpObj());
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return local;
       }
     }
@@ -185,7 +185,7 @@ namespace Teigha.Geometry
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (CubicSplineCurve2dWrapper*) pointer;
     }
 
@@ -207,7 +207,7 @@ namespace Teigha.Geometry
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (OdGeCurveCurveInt2d*) pointer;
     }
 
@@ -230,14 +230,14 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       this.Set(curve1, curve2, range1, range2, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public void Set(Curve2d curve1, Curve2d curve2)
     {
       Tolerance global = Tolerance.Global;
       this.Set(curve1, curve2, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public Curve2d Curve1
@@ -280,7 +280,7 @@ namespace Teigha.Geometry
       // Count is read again on every step, so a collection that shrinks during enumeration ends
       // the loop early instead of failing.
       bool flag = m_i < m_col.Count;
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -315,7 +315,7 @@ namespace Teigha.Geometry
             throw;
           }
           Curve2d curve2d = Curve2d.Create((NativeObjectBase*) wrapper);
-          GC.KeepAlive((object) this);
+          GC.KeepAlive(this);
           return (object) curve2d;
         }
         throw new InvalidOperationException();

@@ -11,7 +11,7 @@ namespace Teigha.Geometry
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (NativeSlot14*) pointer;
     }
 
@@ -50,7 +50,7 @@ namespace Teigha.Geometry
         // Create picks the managed curve type from the native object, so the result may be a
         // derived Curve3d.
         Curve3d curve3d = Curve3d.Create((NativeObjectBase*) wrapper);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return curve3d;
       }
     }
@@ -62,7 +62,7 @@ namespace Teigha.Geometry
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (NativeSlot19*) pointer;
     }
 
@@ -78,7 +78,7 @@ namespace Teigha.Geometry
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (NativeSlot21*) pointer;
     }
 
@@ -99,7 +99,7 @@ namespace Teigha.Geometry
       // Tests singularity with Tolerance.Global.
       Tolerance global = Tolerance.Global;
       bool flag = this.IsSingular(global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -123,7 +123,7 @@ namespace Teigha.Geometry
           throw;
         }
         Curve3d curve3d = Curve3d.Create((NativeObjectBase*) wrapper);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return curve3d;
       }
     }
@@ -133,7 +133,7 @@ namespace Teigha.Geometry
       get
       {
         double local = Module1.PointOnCurve3dParameter(this.GetImpObj());
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return local;
       }
     }
@@ -145,7 +145,7 @@ namespace Teigha.Geometry
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (NativeSlot34*) pointer;
     }
 
@@ -167,7 +167,7 @@ namespace Teigha.Geometry
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (OdGeEllipArc3d*) pointer;
     }
 
@@ -190,7 +190,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       Point3d[] pointArray = this.ClosestPointToPlane(plane, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return pointArray;
     }
 
@@ -198,7 +198,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       Point3d[] pointArray = this.IntersectWith(plane, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return pointArray;
     }
 
@@ -206,7 +206,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       Point3d[] pointArray = this.IntersectWith(line, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return pointArray;
     }
 
@@ -215,7 +215,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsCircular(global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -224,7 +224,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsInside(pointValue, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -236,7 +236,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       Point3d[] pointArray = this.ProjectedIntersectWith(line, projectionDirection, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return pointArray;
     }
   }
@@ -247,7 +247,7 @@ namespace Teigha.Geometry
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (NativeSlot02*) pointer;
     }
 
@@ -273,7 +273,7 @@ namespace Teigha.Geometry
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (CubicSplineCurve3dWrapper*) pointer;
     }
 
@@ -295,7 +295,7 @@ namespace Teigha.Geometry
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (OdGeCurveCurveInt3d*) pointer;
     }
 
@@ -317,14 +317,14 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       this.Set(curve1, curve2, range1, range2, planeNormal, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public void Set(Curve3d curve1, Curve3d curve2, Vector3d planeNormal)
     {
       Tolerance global = Tolerance.Global;
       this.Set(curve1, curve2, planeNormal, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
   }
 
@@ -337,7 +337,7 @@ namespace Teigha.Geometry
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (NativeHandle39*) pointer;
     }
 
@@ -365,7 +365,7 @@ namespace Teigha.Geometry
         Module1.Curve3dArrayDestruct(array);
         Module1.delete((void*) array, 8ul);
       }
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public System.Collections.IEnumerator GetEnumerator()
@@ -468,7 +468,7 @@ namespace Teigha.Geometry
     {
       ++m_i;
       bool flag = m_i < m_col.Count;
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -501,7 +501,7 @@ namespace Teigha.Geometry
             throw;
           }
           Curve3d curve3d = Curve3d.Create((NativeObjectBase*) wrapper);
-          GC.KeepAlive((object) this);
+          GC.KeepAlive(this);
           return (object) curve3d;
         }
         throw new InvalidOperationException();

@@ -12,7 +12,7 @@ namespace Teigha.Geometry
     {
       IntPtr zero = this.UnmanagedObject;
       void* pointer = zero.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (Curve3dWrapper*) pointer;
     }
 
@@ -28,7 +28,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       double area = this.GetArea(startingParameter, endingParameter, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return area;
     }
 
@@ -36,7 +36,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       PointOnCurve3d normalPoint = this.GetNormalPoint(point, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return normalPoint;
     }
 
@@ -48,7 +48,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       Entity3d projectEntity = this.GetOrthoProjectEntity(projectionPlane, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return projectEntity;
     }
 
@@ -56,7 +56,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       double parameterOf = this.GetParameterOf(point, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return parameterOf;
     }
 
@@ -66,7 +66,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       PointOnCurve3d pointOnCurve3d = this.GetProjectedClosestPointTo(point, projectDirection, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return pointOnCurve3d;
     }
 
@@ -76,7 +76,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       PointOnCurve3d[] onCurve3d = this.GetProjectedClosestPointTo(curve3d, projectDirection, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return onCurve3d;
     }
 
@@ -87,7 +87,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       Entity3d projectedEntity = this.GetProjectedEntity(projectionPlane, projectDirection, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return projectedEntity;
     }
 
@@ -114,7 +114,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       Curve3d[] trimmedOffset = this.GetTrimmedOffset(distance, planeNormal, extensionType, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return trimmedOffset;
     }
 
@@ -123,7 +123,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsClosed(global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -135,7 +135,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsCoplanarWith(curve3d, out plane, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -147,7 +147,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsDegenerate(out result, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -156,7 +156,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsLinear(out line, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -165,7 +165,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsOn(point, out value, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -177,7 +177,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsOn(value, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -186,7 +186,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsOn(point, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -195,7 +195,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsPlanar(out plane, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
   }

@@ -78,7 +78,7 @@ namespace Teigha.Geometry
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (NativeSlot26*) pointer;
     }
 
@@ -100,7 +100,7 @@ namespace Teigha.Geometry
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (CurveBoundaryWrapper*) pointer;
     }
 

@@ -12,7 +12,7 @@ namespace Teigha.Geometry
     {
       IntPtr zero = this.UnmanagedObject;
       void* pointer = zero.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (NativeSlot09*) pointer;
     }
 
@@ -28,7 +28,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       Point3d[] array = this.IntersectWith(plane, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return array;
     }
 
@@ -36,7 +36,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       Point3d[] array = this.IntersectWith(line, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return array;
     }
 
@@ -48,7 +48,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsColinearTo(line, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -57,7 +57,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsOn(plane, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -66,7 +66,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsParallelTo(plane, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -75,7 +75,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsParallelTo(line, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -84,7 +84,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsPerpendicularTo(plane, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -93,7 +93,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsPerpendicularTo(line, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -104,7 +104,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       LinearEntity3d linearEntity3d = this.Overlap(line, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return linearEntity3d;
     }
 
@@ -116,7 +116,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       Point3d[] point3dArray = this.ProjectedIntersectWith(line, projectionDirection, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return point3dArray;
     }
   }

@@ -12,7 +12,7 @@ namespace Teigha.Geometry
     {
       IntPtr zero = this.UnmanagedObject;
       void* pointer = zero.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (NativeSlot16*) pointer;
     }
 
@@ -28,7 +28,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       Point3d[] planarEntity = this.ClosestPointToLinearEntity(line, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return planarEntity;
     }
 
@@ -36,7 +36,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       Point3d[] planarEntity = this.ClosestPointToPlanarEntity(otherPlane, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return planarEntity;
     }
 
@@ -44,7 +44,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       Point3d[] array = this.IntersectWith(linearEntity, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return array;
     }
 
@@ -53,7 +53,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsCoplanarTo(otherPlanarEntity, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -62,7 +62,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsParallelTo(otherPlanarEntity, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -71,7 +71,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsParallelTo(linearEntity, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -80,7 +80,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsPerpendicularTo(linearEntity, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -89,7 +89,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsPerpendicularTo(linearEntity, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -103,7 +103,7 @@ namespace Teigha.Geometry
       PlanarEntity planarEntity = obj as PlanarEntity;
       if ((DisposableWrapper) planarEntity == (DisposableWrapper) null)
       {
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return false;
       }
       // GetHashCode is not overridden here, so coplanar entities that compare equal need not share

@@ -11,7 +11,7 @@ namespace Teigha.Geometry
     {
       IntPtr zero = this.UnmanagedObject;
       void* pointer = zero.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (NativeSlot17*) pointer;
     }
 
@@ -36,7 +36,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       Line3d line3d = this.IntersectWith(otherPlane, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return line3d;
     }
 
@@ -44,7 +44,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       LineSegment3d lineSegment3d = this.IntersectWith(boundPlane, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return lineSegment3d;
     }
 
@@ -55,7 +55,7 @@ namespace Teigha.Geometry
     public unsafe void Set(double a, double b, double c, double d)
     {
       Module1.atmk(this.GetImpObj(), a, b, c, d);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
   }
 }

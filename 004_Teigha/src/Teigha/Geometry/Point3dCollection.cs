@@ -31,7 +31,7 @@ namespace Teigha.Geometry
       Point3dCollection col = this.m_col;
       int count = col.Count;
       int num = i < count ? 1 : 0;
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return num != 0;
     }
 
@@ -51,7 +51,7 @@ namespace Teigha.Geometry
         Point3dCollection col2 = this.m_col;
         int index = this.m_i;
         object obj = (object) col2[index];
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return obj;
       }
     }
@@ -77,7 +77,7 @@ namespace Teigha.Geometry
         }
         while (num < this.Count);
       }
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     object IList.this[int index]
@@ -102,7 +102,7 @@ namespace Teigha.Geometry
     {
       IntPtr zero = this.UnmanagedObject;
       void* pointer = zero.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (NativeHandle44*) pointer;
     }
 

@@ -12,7 +12,7 @@ namespace Teigha.Geometry
     {
       IntPtr zero = this.UnmanagedObject;
       void* pointer = zero.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (NativeSlot33*) pointer;
     }
 
@@ -29,7 +29,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       Point3d closestPoint = this.ClosestPointTo(point, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return closestPoint;
     }
 
@@ -37,7 +37,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       double num = this.DistanceTo(point, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return num;
     }
 
@@ -45,7 +45,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       PointOnSurface closestPointTo = this.GetClosestPointTo(point, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return closestPointTo;
     }
 
@@ -54,7 +54,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsClosedInU(global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -63,7 +63,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsClosedInV(global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -76,7 +76,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       bool flag = this.IsOn(point, out parameterPoint, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -84,7 +84,7 @@ namespace Teigha.Geometry
     {
       Tolerance global = Tolerance.Global;
       Point2d point2 = this.ParameterOf(point, global);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return point2;
     }
   }

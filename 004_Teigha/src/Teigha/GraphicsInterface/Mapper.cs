@@ -19,7 +19,7 @@ namespace Teigha.GraphicsInterface
     {
       IntPtr zero = this.UnmanagedObject;
       void* pointer = zero.ToPointer();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return (OdGiMapper*) pointer;
     }
 
@@ -41,11 +41,11 @@ namespace Teigha.GraphicsInterface
       Mapper mapper = other as Mapper;
       if ((DisposableWrapper) mapper == (DisposableWrapper) null)
       {
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return false;
       }
       bool flag = Module1.acis(this.GetImpObj(), mapper.GetImpObj());
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return flag;
     }
 
@@ -56,7 +56,7 @@ namespace Teigha.GraphicsInterface
     {
       IntPtr unmanagedObject = this.UnmanagedObject;
       int hashCode = unmanagedObject.GetHashCode();
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return hashCode;
     }
   }

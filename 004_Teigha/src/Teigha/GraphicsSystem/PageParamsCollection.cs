@@ -32,7 +32,7 @@ namespace Teigha.GraphicsSystem {
     {
       int index = this.InnerList.Add((object) value);
       // Keeps the collection reachable until the add returns.
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return index;
     }
 
@@ -40,7 +40,7 @@ namespace Teigha.GraphicsSystem {
     public bool Contains(PageParams value)
     {
       int num = this.InnerList.Contains((object) value) ? 1 : 0;
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return num != 0;
     }
 
@@ -49,7 +49,7 @@ namespace Teigha.GraphicsSystem {
     public int IndexOf(PageParams value)
     {
       int num = this.InnerList.IndexOf((object) value);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return num;
     }
 
@@ -72,7 +72,7 @@ namespace Teigha.GraphicsSystem {
       get
       {
         PageParams inner = (PageParams) this.InnerList[index];
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return inner;
       }
       // This setter writes to InnerList directly and never calls OnValidate.
@@ -84,7 +84,7 @@ namespace Teigha.GraphicsSystem {
       get
       {
         object inner = this.InnerList[index];
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
         return inner;
       }
       set => this.InnerList[index] = value;

@@ -14,7 +14,7 @@ namespace Teigha.LayerManager
         {
             IntPtr ptr = base.UnmanagedObject;
             void* ret = ptr.ToPointer();
-            GC.KeepAlive((object)this);
+            GC.KeepAlive(this);
             return (OdLyLayerFilter*)ret;
         }
 

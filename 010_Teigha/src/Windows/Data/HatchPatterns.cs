@@ -41,7 +41,7 @@ namespace Teigha.Windows.Data
           new APILogger(APILogger.APIType.ePublic, APILogger.LogType.eNotImplementedYet, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\Windows\\Data\\HatchPatterns.cpp", 188, "Teigha::Windows::Data::HatchPatterns::IsUnknownPatternSelected::set", new LogData(args));
         }
         // Keeps this instance reachable until the setter returns.
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -58,7 +58,7 @@ namespace Teigha.Windows.Data
         // Delegate.Combine and Delegate.Remove treat a null field as an empty list, so the first
         // add and the last remove need no null check.
         this.m_pPropertyChangedEventHandler = (PropertyChangedEventHandler) Delegate.Combine((Delegate) this.m_pPropertyChangedEventHandler, (Delegate) value);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
       remove
       {
@@ -69,7 +69,7 @@ namespace Teigha.Windows.Data
           new APILogger(APILogger.APIType.ePublic, APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\Windows\\Data\\HatchPatterns.cpp", 229, "Teigha::Windows::Data::HatchPatterns::PropertyChanged::remove", new LogData(args));
         }
         this.m_pPropertyChangedEventHandler = (PropertyChangedEventHandler) Delegate.Remove((Delegate) this.m_pPropertyChangedEventHandler, (Delegate) value);
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
     }
 
@@ -88,7 +88,7 @@ namespace Teigha.Windows.Data
       PropertyChangedEventHandler handler = this.m_pPropertyChangedEventHandler;
       if (handler != null)
         handler(sender, e);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     /// <summary>
@@ -102,8 +102,8 @@ namespace Teigha.Windows.Data
     {
       this.Dispose(true);
       // SuppressFinalize runs after Dispose(true) so a finalizer does not repeat the cleanup.
-      GC.SuppressFinalize((object) this);
-      GC.KeepAlive((object) this);
+      GC.SuppressFinalize(this);
+      GC.KeepAlive(this);
     }
   }
 }

@@ -102,14 +102,14 @@ namespace Teigha.ApplicationServices
       {
         // Delegate.Combine treats a null field as empty, so the first subscriber needs no special
         // case; adding the same handler twice makes it run twice.
-        this.m_pCollectionChanged = (NotifyCollectionChangedEventHandler) Delegate.Combine((Delegate) this.m_pCollectionChanged, (Delegate) value);
+        this.m_pCollectionChanged = (NotifyCollectionChangedEventHandler) Delegate.Combine(this.m_pCollectionChanged, value);
         GC.KeepAlive(this);
       }
       remove
       {
         // Delegate.Remove drops the last matching entry and leaves the field null once no handlers
         // remain.
-        this.m_pCollectionChanged = (NotifyCollectionChangedEventHandler) Delegate.Remove((Delegate) this.m_pCollectionChanged, (Delegate) value);
+        this.m_pCollectionChanged = (NotifyCollectionChangedEventHandler) Delegate.Remove(this.m_pCollectionChanged, value);
         GC.KeepAlive(this);
       }
     }
@@ -137,7 +137,7 @@ namespace Teigha.ApplicationServices
           objArray[index] = (object) local;
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.h", 94, "Teigha::ApplicationServices::DocumentWindowCollection::DocumentWindowActivated::add", new Logging.LogData(objArray));
         }
-        this.m_pDocumentWindowActivated = (DocumentWindowActivatedEventHandler) Delegate.Combine((Delegate) this.m_pDocumentWindowActivated, (Delegate) value);
+        this.m_pDocumentWindowActivated = (DocumentWindowActivatedEventHandler) Delegate.Combine(this.m_pDocumentWindowActivated, value);
         GC.KeepAlive(this);
       }
       remove
@@ -150,7 +150,7 @@ namespace Teigha.ApplicationServices
           objArray[index] = (object) local;
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.h", 99, "Teigha::ApplicationServices::DocumentWindowCollection::DocumentWindowActivated::remove", new Logging.LogData(objArray));
         }
-        this.m_pDocumentWindowActivated = (DocumentWindowActivatedEventHandler) Delegate.Remove((Delegate) this.m_pDocumentWindowActivated, (Delegate) value);
+        this.m_pDocumentWindowActivated = (DocumentWindowActivatedEventHandler) Delegate.Remove(this.m_pDocumentWindowActivated, value);
         GC.KeepAlive(this);
       }
     }

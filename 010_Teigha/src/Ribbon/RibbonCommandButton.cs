@@ -189,12 +189,12 @@ namespace Teigha.Ribbon
     {
       add
       {
-        this.m_pCanExecuteChange = (EventHandler) Delegate.Combine((Delegate) this.m_pCanExecuteChange, (Delegate) value);
+        this.m_pCanExecuteChange = (EventHandler) Delegate.Combine(this.m_pCanExecuteChange, value);
         GC.KeepAlive(this);
       }
       remove
       {
-        this.m_pCanExecuteChange = (EventHandler) Delegate.Remove((Delegate) this.m_pCanExecuteChange, (Delegate) value);
+        this.m_pCanExecuteChange = (EventHandler) Delegate.Remove(this.m_pCanExecuteChange, value);
         GC.KeepAlive(this);
       }
     }

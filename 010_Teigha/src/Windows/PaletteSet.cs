@@ -192,12 +192,12 @@ namespace Teigha.Windows
     {
       add
       {
-        this.m_pStateChanged = (PaletteSetStateEventHandler) Delegate.Combine((Delegate) this.m_pStateChanged, (Delegate) value);
+        this.m_pStateChanged = (PaletteSetStateEventHandler) Delegate.Combine(this.m_pStateChanged, value);
         GC.KeepAlive(this);
       }
       remove
       {
-        this.m_pStateChanged = (PaletteSetStateEventHandler) Delegate.Remove((Delegate) this.m_pStateChanged, (Delegate) value);
+        this.m_pStateChanged = (PaletteSetStateEventHandler) Delegate.Remove(this.m_pStateChanged, value);
         GC.KeepAlive(this);
       }
     }
@@ -217,12 +217,12 @@ namespace Teigha.Windows
     {
       add
       {
-        this.m_pPaletteActivated = (PaletteActivatedEventHandler) Delegate.Combine((Delegate) this.m_pPaletteActivated, (Delegate) value);
+        this.m_pPaletteActivated = (PaletteActivatedEventHandler) Delegate.Combine(this.m_pPaletteActivated, value);
         GC.KeepAlive(this);
       }
       remove
       {
-        this.m_pPaletteActivated = (PaletteActivatedEventHandler) Delegate.Remove((Delegate) this.m_pPaletteActivated, (Delegate) value);
+        this.m_pPaletteActivated = (PaletteActivatedEventHandler) Delegate.Remove(this.m_pPaletteActivated, value);
         GC.KeepAlive(this);
       }
     }

@@ -116,12 +116,12 @@ namespace Teigha.Windows
     {
       add
       {
-        this.m_pCheckStateChanged = (EventHandler) Delegate.Combine((Delegate) this.m_pCheckStateChanged, (Delegate) value);
+        this.m_pCheckStateChanged = (EventHandler) Delegate.Combine(this.m_pCheckStateChanged, value);
         GC.KeepAlive(this);
       }
       remove
       {
-        this.m_pCheckStateChanged = (EventHandler) Delegate.Remove((Delegate) this.m_pCheckStateChanged, (Delegate) value);
+        this.m_pCheckStateChanged = (EventHandler) Delegate.Remove(this.m_pCheckStateChanged, value);
         GC.KeepAlive(this);
       }
     }

@@ -57,7 +57,7 @@ namespace Teigha.Windows.Data
         }
         // Delegate.Combine and Delegate.Remove treat a null field as an empty list, so the first
         // add and the last remove need no null check.
-        this.m_pPropertyChangedEventHandler = (PropertyChangedEventHandler) Delegate.Combine((Delegate) this.m_pPropertyChangedEventHandler, (Delegate) value);
+        this.m_pPropertyChangedEventHandler = (PropertyChangedEventHandler) Delegate.Combine(this.m_pPropertyChangedEventHandler, value);
         GC.KeepAlive(this);
       }
       remove
@@ -68,7 +68,7 @@ namespace Teigha.Windows.Data
           args[0] = value;
           new APILogger(APILogger.APIType.ePublic, APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\Windows\\Data\\HatchPatterns.cpp", 229, "Teigha::Windows::Data::HatchPatterns::PropertyChanged::remove", new LogData(args));
         }
-        this.m_pPropertyChangedEventHandler = (PropertyChangedEventHandler) Delegate.Remove((Delegate) this.m_pPropertyChangedEventHandler, (Delegate) value);
+        this.m_pPropertyChangedEventHandler = (PropertyChangedEventHandler) Delegate.Remove(this.m_pPropertyChangedEventHandler, value);
         GC.KeepAlive(this);
       }
     }

@@ -40,13 +40,13 @@ internal partial class Module1
     {
         // The buffer is shared when more than one array references the header. A count of 1 means
         // this array owns it and can write in place.
-        return (byte)((RefCountOf(*(long*)self - 16L) > 1) ? 1 : 0) != 0;
+        return RefCountOf(*(long*)self - 16L) > 1;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ObjectIsShared(NativeBlockZulu* self)
     {
-        return (byte)((RefCountOf(*(long*)self - 16L) > 1) ? 1 : 0) != 0;
+        return RefCountOf(*(long*)self - 16L) > 1;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -202,7 +202,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool DimDataIsShared(NativeHandle12* self)
     {
-        return (byte)((RefCountOf(*(long*)self - 16L) > 1) ? 1 : 0) != 0;
+        return RefCountOf(*(long*)self - 16L) > 1;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -403,7 +403,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CenIsShared(NativeBlockAmber* self)
     {
-        return (byte)((RefCountOf(*(long*)self - 16L) > 1) ? 1 : 0) != 0;
+        return RefCountOf(*(long*)self - 16L) > 1;
     }
 
     internal static unsafe NativeBlockAmber.Buffer* CenBufferOf(NativeBlockAmber* self)
@@ -420,7 +420,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool BlaIsShared(NativeBlockIsland* self)
     {
-        return (byte)((RefCountOf(*(long*)self - 16L) > 1) ? 1 : 0) != 0;
+        return RefCountOf(*(long*)self - 16L) > 1;
     }
 
     internal static unsafe NativeBlockIsland.Buffer* BlaBufferOf(NativeBlockIsland* self)
@@ -443,7 +443,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool SubentPathIsShared(NativeHandle13* self)
     {
-        return (byte)((RefCountOf(*(long*)self - 16L) > 1) ? 1 : 0) != 0;
+        return RefCountOf(*(long*)self - 16L) > 1;
     }
 
     internal static unsafe NativeHandle13.Buffer* SubentPathBufferOf(NativeHandle13* self)
@@ -721,7 +721,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool FieldIsShared(NativeBlockBronze* self)
     {
-        return (byte)((RefCountOf(*(long*)self - 16L) > 1) ? 1 : 0) != 0;
+        return RefCountOf(*(long*)self - 16L) > 1;
     }
 
     internal static unsafe NativeBlockBronze.Buffer* FieldBufferOf(NativeBlockBronze* self)
@@ -1098,7 +1098,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool GraphIsShared(NativeHandle14* self)
     {
-        return (byte)((RefCountOf(*(long*)self - 16L) > 1) ? 1 : 0) != 0;
+        return RefCountOf(*(long*)self - 16L) > 1;
     }
 
     internal static unsafe OdDbGraphNode** GraphNodesOf(NativeHandle14* self)

@@ -72,7 +72,7 @@ namespace Teigha.Geometry
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool operator !=(CoordinateSystem2d a, CoordinateSystem2d b)
         {
-            return (!a.IsEqualTo(b, Tolerance.Global) ? 1 : 0) != 0;
+            return !a.IsEqualTo(b, Tolerance.Global);
         }
 
         public string ToString(string format, IFormatProvider provider)

@@ -50,7 +50,7 @@ namespace Teigha.Geometry
     [return: MarshalAs(UnmanagedType.U1)]
     public static bool operator !=(CurveBoundaryData a, CurveBoundaryData b)
     {
-      return (!a.IsEqualTo(b) ? 1 : 0) != 0;
+      return !a.IsEqualTo(b);
     }
 
     public bool Orientation2d

@@ -29,7 +29,7 @@ namespace Teigha.Ribbon
     {
       get
       {
-        return (string) null;
+        return null;
       }
       set
       {
@@ -64,7 +64,7 @@ namespace Teigha.Ribbon
     {
       get
       {
-        return (object) null;
+        return null;
       }
       set
       {
@@ -78,7 +78,7 @@ namespace Teigha.Ribbon
     {
       get
       {
-        return (object) null;
+        return null;
       }
     }
 
@@ -100,7 +100,7 @@ namespace Teigha.Ribbon
     /// </summary>
     public override bool Equals(object obj)
     {
-      return object.ReferenceEquals((object) this, obj);
+      return object.ReferenceEquals(this, obj);
     }
 
     public void Execute(object obj)
@@ -165,7 +165,7 @@ namespace Teigha.Ribbon
 
     internal override string GetDescription()
     {
-      return (string) null;
+      return null;
     }
 
     internal override void setDescription(string description)
@@ -174,7 +174,7 @@ namespace Teigha.Ribbon
 
     internal override object CloneItem()
     {
-      return (object) null;
+      return null;
     }
 
     /// <summary>

@@ -168,7 +168,7 @@ namespace Teigha.Windows
     {
       get
       {
-        return (object) null;
+        return null;
       }
     }
 

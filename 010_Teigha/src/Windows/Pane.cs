@@ -45,7 +45,7 @@ namespace Teigha.Windows
     {
       get
       {
-        return (string) null;
+        return null;
       }
       set
       {

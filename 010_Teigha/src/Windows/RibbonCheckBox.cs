@@ -73,12 +73,12 @@ namespace Teigha.Windows
 
     internal override string GetAutoName()
     {
-      return (string) null;
+      return null;
     }
 
     internal override string GetDescription()
     {
-      return (string) null;
+      return null;
     }
 
     internal override void setDescription(string description)
@@ -87,7 +87,7 @@ namespace Teigha.Windows
 
     internal override object CloneItem()
     {
-      return (object) null;
+      return null;
     }
 
     public override System.Windows.Data.BindingBase IsCheckedBinding

@@ -65,7 +65,7 @@ namespace Teigha.Windows
 
     internal override string GetDescription()
     {
-      return (string) null;
+      return null;
     }
 
     internal override void setDescription(string description)
@@ -74,7 +74,7 @@ namespace Teigha.Windows
 
     internal override object CloneItem()
     {
-      return (object) null;
+      return null;
     }
 
     /// <summary>

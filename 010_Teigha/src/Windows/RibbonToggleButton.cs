@@ -184,7 +184,7 @@ namespace Teigha.Windows
 
     internal override string GetDescription()
     {
-      return (string) null;
+      return null;
     }
 
     internal override void setDescription(string description)
@@ -196,7 +196,7 @@ namespace Teigha.Windows
     /// </summary>
     internal override object CloneItem()
     {
-      return (object) null;
+      return null;
     }
   }
 }

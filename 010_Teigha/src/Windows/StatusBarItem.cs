@@ -46,7 +46,7 @@ namespace Teigha.Windows
     {
       get
       {
-        return (string) null;
+        return null;
       }
       set
       {

@@ -84,7 +84,7 @@ namespace Teigha.Geometry
     {
       get
       {
-        return (object) this[index];
+        return this[index];
       }
       set
       {

@@ -18,10 +18,7 @@ namespace Teigha.ApplicationServices
       // Logging runs only when the logging switch is on; otherwise the arguments are never boxed.
       if (Module1.spn(false, false))
       {
-        object[] logData = new object[1];
-        int index = 0;
-        DocumentWindow documentWindow = doc;
-        logData[index] = (object) documentWindow;
+        object[] logData = new object[] { doc };
         new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.h", 17, "Teigha::ApplicationServices::DocumentWindowActivatedEventArgs::DocumentWindowActivatedEventArgs", new Logging.LogData(logData));
       }
       GC.KeepAlive(this);
@@ -62,13 +59,7 @@ namespace Teigha.ApplicationServices
     {
       if (Module1.spn(false, false))
       {
-        object[] logData = new object[2];
-        int index1 = 0;
-        Array array1 = array;
-        logData[index1] = (object) array1;
-        int index2 = 1;
-        int num = index;
-        logData[index2] = (object) num;
+        object[] logData = new object[] { array, index };
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.cpp", 143, "Teigha::ApplicationServices::DocumentWindowCollection::CopyTo", new Logging.LogData(logData));
       }
       GC.KeepAlive(this);
@@ -131,10 +122,7 @@ namespace Teigha.ApplicationServices
       {
         if (Module1.spn(false, false))
         {
-          object[] objArray = new object[1];
-          int index = 0;
-          DocumentWindowActivatedEventHandler local = value;
-          objArray[index] = (object) local;
+          object[] objArray = new object[] { value };
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.h", 94, "Teigha::ApplicationServices::DocumentWindowCollection::DocumentWindowActivated::add", new Logging.LogData(objArray));
         }
         this.m_pDocumentWindowActivated = (DocumentWindowActivatedEventHandler) Delegate.Combine(this.m_pDocumentWindowActivated, value);
@@ -144,10 +132,7 @@ namespace Teigha.ApplicationServices
       {
         if (Module1.spn(false, false))
         {
-          object[] objArray = new object[1];
-          int index = 0;
-          DocumentWindowActivatedEventHandler local = value;
-          objArray[index] = (object) local;
+          object[] objArray = new object[] { value };
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.h", 99, "Teigha::ApplicationServices::DocumentWindowCollection::DocumentWindowActivated::remove", new Logging.LogData(objArray));
         }
         this.m_pDocumentWindowActivated = (DocumentWindowActivatedEventHandler) Delegate.Remove(this.m_pDocumentWindowActivated, value);
@@ -164,9 +149,7 @@ namespace Teigha.ApplicationServices
       {
         if (Module1.spn(false, false))
         {
-          object[] objArray = new object[2];
-          objArray[0] = sender;
-          objArray[1] = (object) e;
+          object[] objArray = new object[] { sender, e };
           new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.h", 107, "Teigha::ApplicationServices::DocumentWindowCollection::DocumentWindowActivated::raise", new Logging.LogData(objArray));
         }
         // Handlers run in the order they were added; if one throws, the ones after it do not run.

@@ -34,11 +34,7 @@ public sealed class PromptIntegerResult : PromptResult
   {
     // The provider is passed both to the base formatting and to the integer, so culture rules
     // apply to each part.
-    string str = string.Format(provider, "({0},{1})", new object[2]
-    {
-      (object) base.ToString(provider),
-      (object) this.m_value
-    });
+    string str = string.Format(provider, "({0},{1})", base.ToString(provider), this.m_value);
     // Keeps this object reachable until formatting ends, so the base object is not finalized in
     // the middle of the call.
     GC.KeepAlive(this);

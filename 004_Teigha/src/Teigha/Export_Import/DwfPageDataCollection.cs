@@ -32,7 +32,7 @@ namespace Teigha.Export_Import
 
     public int Add(DWFPageData value)
     {
-      int index = this.InnerList.Add((object) value);
+      int index = this.InnerList.Add(value);
       GC.KeepAlive(this);
       return index;
     }
@@ -40,21 +40,21 @@ namespace Teigha.Export_Import
     [return: MarshalAs(UnmanagedType.U1)]
     public bool Contains(DWFPageData value)
     {
-      int num = this.InnerList.Contains((object) value) ? 1 : 0;
+      bool contains = this.InnerList.Contains(value);
       GC.KeepAlive(this);
-      return num != 0;
+      return contains;
     }
 
-    public void CopyTo(DWFPageData[] array, int index) => this.InnerList.CopyTo((Array) array, index);
+    public void CopyTo(DWFPageData[] array, int index) => this.InnerList.CopyTo(array, index);
 
     public int IndexOf(DWFPageData value)
     {
-      int num = this.InnerList.IndexOf((object) value);
+      int num = this.InnerList.IndexOf(value);
       GC.KeepAlive(this);
       return num;
     }
 
-    public void Insert(int index, DWFPageData value) => this.InnerList.Insert(index, (object) value);
+    public void Insert(int index, DWFPageData value) => this.InnerList.Insert(index, value);
 
     /// <summary>
     /// Runs before CollectionBase's IList members add or set, so a null or a wrongly typed object
@@ -66,7 +66,7 @@ namespace Teigha.Export_Import
         throw new InvalidCastException();
     }
 
-    public void Remove(DWFPageData value) => this.InnerList.Remove((object) value);
+    public void Remove(DWFPageData value) => this.InnerList.Remove(value);
 
     public DWFPageData this[int index]
     {
@@ -77,7 +77,7 @@ namespace Teigha.Export_Import
         return inner;
       }
       // This setter writes to InnerList directly and never calls OnValidate.
-      set => this.InnerList[index] = (object) value;
+      set => this.InnerList[index] = value;
     }
 
     object IList.this[int index]

@@ -316,7 +316,7 @@ namespace Teigha.Geometry
           }
           Curve2d curve2d = Curve2d.Create((NativeObjectBase*) wrapper);
           GC.KeepAlive(this);
-          return (object) curve2d;
+          return curve2d;
         }
         throw new InvalidOperationException();
       }

@@ -502,7 +502,7 @@ namespace Teigha.Geometry
           }
           Curve3d curve3d = Curve3d.Create((NativeObjectBase*) wrapper);
           GC.KeepAlive(this);
-          return (object) curve3d;
+          return curve3d;
         }
         throw new InvalidOperationException();
       }

@@ -27,12 +27,9 @@ namespace Teigha.Geometry
     {
       // Index advances even past the end, so repeated MoveNext calls keep returning false.
       ++this.m_i;
-      int i = this.m_i;
-      Point3dCollection col = this.m_col;
-      int count = col.Count;
-      int num = i < count ? 1 : 0;
+      bool hasCurrent = this.m_i < this.m_col.Count;
       GC.KeepAlive(this);
-      return num != 0;
+      return hasCurrent;
     }
 
     public virtual void Reset() => this.m_i = -1;
@@ -41,16 +38,11 @@ namespace Teigha.Geometry
     {
       get
       {
-        int i = this.m_i;
-        Point3dCollection col1 = this.m_col;
-        int count = col1.Count;
         // Only the upper bound is checked; reading Current before the first MoveNext passes index
         // -1 to the indexer.
-        if (i >= count)
+        if (this.m_i >= this.m_col.Count)
           throw new InvalidOperationException();
-        Point3dCollection col2 = this.m_col;
-        int index = this.m_i;
-        object obj = (object) col2[index];
+        object obj = this.m_col[this.m_i];
         GC.KeepAlive(this);
         return obj;
       }
@@ -72,7 +64,7 @@ namespace Teigha.Geometry
         do
         {
           Point3d point3d = this[num];
-          a.SetValue((object) point3d, num + index);
+          a.SetValue(point3d, num + index);
           ++num;
         }
         while (num < this.Count);
@@ -122,7 +114,7 @@ namespace Teigha.Geometry
     /// <summary>
     /// No sync root is provided, so callers cannot lock on it and must synchronise externally.
     /// </summary>
-    public object SyncRoot => (object) null;
+    public object SyncRoot => null;
 
     public bool IsFixedSize
     {

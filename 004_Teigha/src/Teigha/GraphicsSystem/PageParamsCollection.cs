@@ -30,7 +30,7 @@ namespace Teigha.GraphicsSystem {
 
     public int Add(PageParams value)
     {
-      int index = this.InnerList.Add((object) value);
+      int index = this.InnerList.Add(value);
       // Keeps the collection reachable until the add returns.
       GC.KeepAlive(this);
       return index;
@@ -39,21 +39,21 @@ namespace Teigha.GraphicsSystem {
     [return: MarshalAs(UnmanagedType.U1)]
     public bool Contains(PageParams value)
     {
-      int num = this.InnerList.Contains((object) value) ? 1 : 0;
+      bool contains = this.InnerList.Contains(value);
       GC.KeepAlive(this);
-      return num != 0;
+      return contains;
     }
 
-    public void CopyTo(PageParams[] array, int index) => this.InnerList.CopyTo((Array) array, index);
+    public void CopyTo(PageParams[] array, int index) => this.InnerList.CopyTo(array, index);
 
     public int IndexOf(PageParams value)
     {
-      int num = this.InnerList.IndexOf((object) value);
+      int num = this.InnerList.IndexOf(value);
       GC.KeepAlive(this);
       return num;
     }
 
-    public void Insert(int index, PageParams value) => this.InnerList.Insert(index, (object) value);
+    public void Insert(int index, PageParams value) => this.InnerList.Insert(index, value);
 
     /// <summary>
     /// Runs before CollectionBase's IList members add or set, so a null or a wrongly typed object
@@ -65,7 +65,7 @@ namespace Teigha.GraphicsSystem {
         throw new InvalidCastException();
     }
 
-    public void Remove(PageParams value) => this.InnerList.Remove((object) value);
+    public void Remove(PageParams value) => this.InnerList.Remove(value);
 
     public PageParams this[int index]
     {
@@ -76,7 +76,7 @@ namespace Teigha.GraphicsSystem {
         return inner;
       }
       // This setter writes to InnerList directly and never calls OnValidate.
-      set => this.InnerList[index] = (object) value;
+      set => this.InnerList[index] = value;
     }
 
     object IList.this[int index]

@@ -724,7 +724,7 @@ internal partial class Module1
 
 		internal unsafe static void ReleaseStyleArray(NativeBlockHeader* array)
 		{
-			amvj((NativeBlockHeader.Buffer*)(*(long*)(array) - 16L));
+			FreeBlock((NativeBlockHeader.Buffer*)(*(long*)(array) - 16L));
 		}
 
 		[SpecialName]

@@ -12,7 +12,7 @@ internal struct NativeBlockHeader
   {
     // The stored pointer is 16 bytes past the allocation start, so 0x10 is subtracted before
     // releasing.
-    Module1.amvj(header->m_data - 0x10);
+    Module1.FreeBlock(header->m_data - 0x10);
   }
 
   [StructLayout(LayoutKind.Sequential, Size = 16)]

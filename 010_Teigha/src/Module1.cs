@@ -11,10 +11,10 @@ internal partial class Module1
 {
     internal static unsafe Point3d TraceReturnPoint3d(char* lpszFile, int lLine, char* lpszFunc, Point3d arg)
     {
-        // The value is always returned unchanged. Logging happens only when spn reports that
+        // The value is always returned unchanged. Logging happens only when IsApiLoggingEnabled reports that
         // tracing is on, and it is a side effect of constructing APILogger; the created instance
         // is not kept.
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -37,7 +37,7 @@ internal partial class Module1
 
     internal static unsafe string TraceReturnString(char* lpszFile, int lLine, char* lpszFunc, string arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -56,7 +56,7 @@ internal partial class Module1
 
     internal static unsafe bool TraceReturnBool(char* lpszFile, int lLine, char* lpszFunc, bool arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -75,7 +75,7 @@ internal partial class Module1
 
     internal static unsafe Document TraceReturnDocument(char* lpszFile, int lLine, char* lpszFunc, Document arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -94,7 +94,7 @@ internal partial class Module1
 
     internal static unsafe DocumentLockMode TraceReturnDocumentLockMode(char* lpszFile, int lLine, char* lpszFunc, DocumentLockMode arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -113,7 +113,7 @@ internal partial class Module1
 
     internal static unsafe Database TraceReturnDatabase(char* lpszFile, int lLine, char* lpszFunc, Database arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -845,7 +845,7 @@ internal partial class Module1
 
     internal static unsafe int TraceReturnInt(char* lpszFile, int lLine, char* lpszFunc, int arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -864,7 +864,7 @@ internal partial class Module1
 
     internal static unsafe System.ComponentModel.ICustomTypeDescriptor TraceReturnCustomTypeDescriptor(char* lpszFile, int lLine, char* lpszFunc, System.ComponentModel.ICustomTypeDescriptor arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -883,7 +883,7 @@ internal partial class Module1
 
     internal static unsafe global::Teigha.Windows.Data.DataItemCollection TraceReturnDataItemCollection(char* lpszFile, int lLine, char* lpszFunc, global::Teigha.Windows.Data.DataItemCollection arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -902,7 +902,7 @@ internal partial class Module1
 
     internal static unsafe System.Collections.ObjectModel.Collection<global::Teigha.Windows.Data.UIFontInfo> TraceReturnUIFontInfoCollection(char* lpszFile, int lLine, char* lpszFunc, System.Collections.ObjectModel.Collection<global::Teigha.Windows.Data.UIFontInfo> arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -921,7 +921,7 @@ internal partial class Module1
 
     internal static unsafe DocumentCollection TraceReturnInternalDocumentCollection(char* lpszFile, int lLine, char* lpszFunc, DocumentCollection arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -942,7 +942,7 @@ internal partial class Module1
 
     internal static unsafe bool TraceReturnInternalBool(char* lpszFile, int lLine, char* lpszFunc, bool arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -963,7 +963,7 @@ internal partial class Module1
 
     internal static unsafe global::Teigha.Windows.DocumentWindow TraceReturnDocumentWindow(char* lpszFile, int lLine, char* lpszFunc, global::Teigha.Windows.DocumentWindow arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -982,7 +982,7 @@ internal partial class Module1
 
     internal static unsafe DocumentCollection TraceReturnDocumentCollection(char* lpszFile, int lLine, char* lpszFunc, DocumentCollection arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -1001,7 +1001,7 @@ internal partial class Module1
 
     internal static unsafe global::Teigha.Windows.NonFinalizableWindow TraceReturnNonFinalizableWindow(char* lpszFile, int lLine, char* lpszFunc, global::Teigha.Windows.NonFinalizableWindow arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -1020,7 +1020,7 @@ internal partial class Module1
 
     internal static unsafe Version TraceReturnVersion(char* lpszFile, int lLine, char* lpszFunc, Version arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -1039,7 +1039,7 @@ internal partial class Module1
 
     internal static unsafe global::Teigha.ApplicationServices.DocumentWindowCollection TraceReturnDocumentWindowCollection(char* lpszFile, int lLine, char* lpszFunc, global::Teigha.ApplicationServices.DocumentWindowCollection arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -1058,7 +1058,7 @@ internal partial class Module1
 
     internal static unsafe object TraceReturnObject(char* lpszFile, int lLine, char* lpszFunc, object arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -1077,7 +1077,7 @@ internal partial class Module1
 
     internal static unsafe bool? TraceReturnNullableBool(char* lpszFile, int lLine, char* lpszFunc, bool? arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             // A null bool? becomes a null element in the logged arguments instead of a boxed
@@ -1098,7 +1098,7 @@ internal partial class Module1
 
     internal static unsafe System.Windows.Point TraceReturnWpfPoint(char* lpszFile, int lLine, char* lpszFunc, System.Windows.Point arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -1117,7 +1117,7 @@ internal partial class Module1
 
     internal static unsafe System.Drawing.Point TraceReturnDrawingPoint(char* lpszFile, int lLine, char* lpszFunc, System.Drawing.Point arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -1136,7 +1136,7 @@ internal partial class Module1
 
     internal static unsafe System.Windows.Size TraceReturnWpfSize(char* lpszFile, int lLine, char* lpszFunc, System.Windows.Size arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -1155,7 +1155,7 @@ internal partial class Module1
 
     internal static unsafe System.Drawing.Size TraceReturnDrawingSize(char* lpszFile, int lLine, char* lpszFunc, System.Drawing.Size arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };
@@ -1174,7 +1174,7 @@ internal partial class Module1
 
     internal static unsafe global::Teigha.Windows.Data.DataBindings TraceReturnDataBindings(char* lpszFile, int lLine, char* lpszFunc, global::Teigha.Windows.Data.DataBindings arg)
     {
-        bool flag = spn(doNotify: false, askUseSpecial: false);
+        bool flag = IsApiLoggingEnabled(doNotify: false, askUseSpecial: false);
         if (flag)
         {
             object[] args = new object[1] { arg };

@@ -13,7 +13,7 @@ internal struct NativeBlockHandle
   {
     // Frees the block 16 bytes before the stored pointer, so that address must be where the block
     // begins.
-    Module1.qbs(*(long*)handle - 16L);
+    Module1.FreeBlock(*(long*)handle - 16L);
   }
 
   /// <summary>

@@ -95,13 +95,13 @@ internal static void nrh(NativeStandard.Blob16Slot101* a0, NativeStandard.ListSe
 internal static long nri(NativeStandard.DocumentCursorBase* a0, CFxDocument** a1) => default;
 internal static void nvk(BaseObjectPtrSlot* a0, long a1) { }
 internal static char* nwv(OdString* a0) => default;
-internal static void qbs(long a0) { }
-internal static void slx(drv* a0, System.Windows.Input.ICommand a1) { }
+internal static void FreeBlock(long a0) { }
+internal static void SetItemHandlerCommand(drv* a0, System.Windows.Input.ICommand a1) { }
 internal static long spz(sbyte* a0, int a1) => default;
 internal static void srr(OdError* a0) { }
 internal static void srw(OdError* a0, OdError* a1) { }
 internal static void sse(QEvent* a0) { }
-internal static CFxDocument* thr(QObject* a0) => default;
+internal static CFxDocument* DocumentOfWindow(QObject* a0) => default;
 }
 internal unsafe partial class NativeMethods {
 internal static double GetDeviceCaps(HDC__* a0, int a1) => default;

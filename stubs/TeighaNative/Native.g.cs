@@ -1537,10 +1537,10 @@ internal static void ResizeXenon(NativeBlockXenon* a0, uint a1, bool a2) { }
 internal static void SelectionReactor_delete(OdGsSelectionReactor* a0) { Module1.delete(a0); }
 internal static void ThrowBadArrayNewLength() { }
 internal static void TriangulationParams_delete(wrTriangulationParams* a0) { Module1.delete(a0); }
-internal static bool acis(OdGiMapper* a0, OdGiMapper* a1) => default;
+internal static bool OdGiMapper_isEqual(OdGiMapper* a0, OdGiMapper* a1) => default;
 internal static void acsl(abl* a0, OdRxObject* a1) { }
-internal static void adam(uint* a0, OdCmEntityColor.ColorMethod a1) { }
-internal static void adan(uint* a0, byte a1, byte a2, byte a3) { }
+internal static void OdCmEntityColor_setColorMethod(uint* a0, OdCmEntityColor.ColorMethod a1) { }
+internal static void OdCmEntityColor_setRGB(uint* a0, byte a1, byte a2, byte a3) { }
 internal static void afez(asz* a0, OdRxObject* a1) { }
 internal static bzm* aima(bzm* a0, OdGeCurveCurveInt2d* a1, bool a2) => a0;
 internal static bzq* aimm(bzq* a0, OdGeCurveCurveInt3d* a1, bool a2) => a0;
@@ -1564,37 +1564,37 @@ internal static NativeSlot14* aiuc(NativeSlot14* a0, OdGeOffsetCurve3d* a1, bool
 internal static void amld(NativeBlockWhiskey.Buffer* a0) { }
 internal static void amly(NativeRecord094* a0, NativeRecord094* a1, uint a2) { }
 internal static void ammh(bdu* a0, OdRxObject* a1) { }
-internal static void amng(czu* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
-internal static void amnt(czy* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
+internal static void PropertiesOverrule_setIdFilter(czu* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
+internal static void ObjectOverrule_setIdFilter(czy* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
 internal static void amov(czy* a0) { }
 internal static void amox(czu* a0) { }
-internal static void amsq(dbp* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
+internal static void OsnapOverrule_setIdFilter(dbp* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
 internal static void amth(dbp* a0) { }
-internal static void amvj(NativeBlockHeader.Buffer* a0) { }
-internal static void amvj(long a0) { }
+internal static void FreeBlock(NativeBlockHeader.Buffer* a0) { }
+internal static void FreeBlock(long a0) { }
 internal static void amvp(NativeBlockHeader* a0, uint a1) { }
 internal static void amvq(NativeBlockHeader* a0) { }
 internal static void amwt(MovableToken* a0, MovableToken* a1, uint a2) { }
 internal static void amxv(NativeRecord025* a0, OdDb2dVertex* a1) { }
 internal static void amyo(dcp* a0, OdRxObject* a1) { }
 internal static void amzg(bhz* a0, OdRxObject* a1) { }
-internal static void anfg(NativeSubentityOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
-internal static void aobi(dtg* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
-internal static void aoqn(NativeBlockLima* a0, OdGsPageParams* a1) { }
-internal static void aoyy(NativeBlockLotus* a0, TD_DWF_EXPORT.DwfPageData* a1) { }
+internal static void SubentityOverrule_setIdFilter(NativeSubentityOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
+internal static void TransformOverrule_setIdFilter(dtg* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
+internal static void PageParamsArray_append(NativeBlockLima* a0, OdGsPageParams* a1) { }
+internal static void DwfPageDataArray_append(NativeBlockLotus* a0, TD_DWF_EXPORT.DwfPageData* a1) { }
 internal static void aqas(OdRefCounter* a0) { }
-internal static void aqaw(OdString* a0) { }
+internal static void OdString_destruct(OdString* a0) { }
 internal static int aqbz(OdRefCounter* a0) => default;
 internal static void aqcb(OdRxObject* a0) { }
 internal static void aqkm(OdGeEntity3d* a0) { }
-internal static void aquk(OdGiEdgeStyle* a0, OdGiEdgeStyle* a1) { }
+internal static void OdGiEdgeStyle_set(OdGiEdgeStyle* a0, OdGiEdgeStyle* a1) { }
 internal static void arag(OdGeEntity2d* a0) { }
-internal static void asmw(OdGiDisplayStyle* a0, OdGiDisplayStyle* a1) { }
+internal static void OdGiDisplayStyle_set(OdGiDisplayStyle* a0, OdGiDisplayStyle* a1) { }
 internal static void asnh(OdRxOverrule* a0) { }
-internal static void asnq(OdGiFaceStyle* a0, OdGiFaceStyle* a1) { }
-internal static void asqi(OdGiVisualStyle* a0, OdGiVisualStyle.Type a1) { }
+internal static void OdGiFaceStyle_set(OdGiFaceStyle* a0, OdGiFaceStyle* a1) { }
+internal static void OdGiVisualStyle_configureForType(OdGiVisualStyle* a0, OdGiVisualStyle.Type a1) { }
 internal static void atff(OdGeKnotVector* a0) { }
-internal static void atmk(void* a0, double a1, double a2, double a3, double a4) { }
+internal static void OdGePlane_set(void* a0, double a1, double a2, double a3, double a4) { }
 internal static OdResult avbq(OdDbPropertiesOverrule* a0, OdDbObject* a1, void* a2) => default;
 internal static void avbr(OdDbPropertiesOverrule* a0, OdDbEntity* a1) { }
 internal static OdResult avbt(OdDbObjectOverrule* a0, OdDbObject* a1, OdDb.OpenMode a2) => default;
@@ -1603,12 +1603,12 @@ internal static OdResult avbv(OdDbObjectOverrule* a0, OdDbObject* a1, bool a2) =
 internal static OdResult avcg(OdDbOsnapOverrule* a0, OdDbEntity* a1, OdDb.OsnapMode a2, long a3, OdGePoint3d* a4, OdGePoint3d* a5, OdGeMatrix3d* a6, NativeHandle44* a7) => default;
 internal static OdResult avcg(OdDbOsnapOverrule* a0, OdDbEntity* a1, OdDb.OsnapMode a2, long a3, OdGePoint3d* a4, OdGePoint3d* a5, OdGeMatrix3d* a6, NativeHandle44* a7, OdGeMatrix3d* a8) => default;
 internal static bool avch(OdDbOsnapOverrule* a0, OdDbEntity* a1) => default;
-internal static void avhv(OdDbSectionManagerIterator* a0) { }
-internal static void avhw(OdDbSectionManagerIterator* a0) { }
-internal static bool avhx(OdDbSectionManagerIterator* a0) => default;
-internal static System.IntPtr avos(OdDbDatabase* a0) => default;
-internal static OdUnderlayLayer* avrc(OdUnderlayLayer* a0, OdUnderlayLayer* a1) => a0;
-internal static void avrd(OdUnderlayLayer* a0) { }
+internal static void OdDbSectionManagerIterator_start(OdDbSectionManagerIterator* a0) { }
+internal static void OdDbSectionManagerIterator_step(OdDbSectionManagerIterator* a0) { }
+internal static bool OdDbSectionManagerIterator_done(OdDbSectionManagerIterator* a0) => default;
+internal static System.IntPtr OdDbSymUtil_textStyleStandardId(OdDbDatabase* a0) => default;
+internal static OdUnderlayLayer* OdUnderlayLayer_copy(OdUnderlayLayer* a0, OdUnderlayLayer* a1) => a0;
+internal static void OdUnderlayLayer_destruct(OdUnderlayLayer* a0) { }
 internal static void memmove(OdDbDimData** a0, OdDbDimData** a1, ulong a2) { }
 internal static void memmove(int* a0, int* a1, ulong a2) { }
 internal static void memmove(OdDbGraphNode** a0, OdDbGraphNode** a1, ulong a2) { }

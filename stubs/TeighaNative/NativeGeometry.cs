@@ -96,6 +96,6 @@ internal unsafe partial class Module1
 {
   internal static OdGeCurve2d** Curve2dArrayAt(void* array, uint index) => (OdGeCurve2d**)OdArray.At<IntPtr>(array, (int)index);
   internal static void Curve3dArrayDestruct(NativeHandle39* array) => OdArray.Delete(array);
-  internal static void aiec(NativeHandle37* array) => OdArray.Delete(array);
+  internal static void Curve2dArray_release(NativeHandle37* array) => OdArray.Delete(array);
   internal static OdGeCurve3d** Curve3dArrayAt(NativeHandle39* array, uint index) => (OdGeCurve3d**)OdArray.At<IntPtr>(array, (int)index);
 }

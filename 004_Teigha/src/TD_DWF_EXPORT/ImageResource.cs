@@ -17,7 +17,7 @@ namespace TD_DWF_EXPORT
         {
             // Treats the start of the resource as an OdString, so that string field must sit at
             // offset zero.
-            Module1.aqaw((OdString*)resource);
+            Module1.OdString_destruct((OdString*)resource);
         }
     }
 }

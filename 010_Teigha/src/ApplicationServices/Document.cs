@@ -49,7 +49,7 @@ namespace Teigha.ApplicationServices
     {
       // Nothing is built when logging is off; the logger object does its work in its constructor
       // and is not kept.
-      if (ModuleFunctions.spn(false, false))
+      if (ModuleFunctions.IsApiLoggingEnabled(false, false))
         new Logging.APILogger(apiType, logType, source, line, function, new Logging.LogData(args));
     }
 

@@ -16,7 +16,7 @@ namespace Teigha.ApplicationServices
     {
       this.m_DocumentWindow = doc;
       // Logging runs only when the logging switch is on; otherwise the arguments are never boxed.
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] logData = new object[] { doc };
         new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.h", 17, "Teigha::ApplicationServices::DocumentWindowActivatedEventArgs::DocumentWindowActivatedEventArgs", new Logging.LogData(logData));
@@ -43,7 +43,7 @@ namespace Teigha.ApplicationServices
     /// </summary>
     private unsafe void Destruct()
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] logData = new object[0];
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.cpp", 24, "Teigha::ApplicationServices::DocumentWindowCollection::~DocumentWindowCollection", new Logging.LogData(logData));
@@ -57,7 +57,7 @@ namespace Teigha.ApplicationServices
     /// </summary>
     public void CopyTo(Array array, int index)
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] logData = new object[] { array, index };
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.cpp", 143, "Teigha::ApplicationServices::DocumentWindowCollection::CopyTo", new Logging.LogData(logData));
@@ -67,7 +67,7 @@ namespace Teigha.ApplicationServices
 
     public unsafe void TileHorizontally()
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] logData = new object[0];
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.cpp", 166, "Teigha::ApplicationServices::DocumentWindowCollection::TileHorizontally", new Logging.LogData(logData));
@@ -78,7 +78,7 @@ namespace Teigha.ApplicationServices
 
     public unsafe void TileVertically()
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] logData = new object[0];
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.cpp", 172, "Teigha::ApplicationServices::DocumentWindowCollection::TileVertically", new Logging.LogData(logData));
@@ -120,7 +120,7 @@ namespace Teigha.ApplicationServices
     {
       add
       {
-        if (Module1.spn(false, false))
+        if (Module1.IsApiLoggingEnabled(false, false))
         {
           object[] objArray = new object[] { value };
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.h", 94, "Teigha::ApplicationServices::DocumentWindowCollection::DocumentWindowActivated::add", new Logging.LogData(objArray));
@@ -130,7 +130,7 @@ namespace Teigha.ApplicationServices
       }
       remove
       {
-        if (Module1.spn(false, false))
+        if (Module1.IsApiLoggingEnabled(false, false))
         {
           object[] objArray = new object[] { value };
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.h", 99, "Teigha::ApplicationServices::DocumentWindowCollection::DocumentWindowActivated::remove", new Logging.LogData(objArray));
@@ -147,7 +147,7 @@ namespace Teigha.ApplicationServices
       // entry.
       if (this.m_pDocumentWindowActivated != null)
       {
-        if (Module1.spn(false, false))
+        if (Module1.IsApiLoggingEnabled(false, false))
         {
           object[] objArray = new object[] { sender, e };
           new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentWindowCollection.h", 107, "Teigha::ApplicationServices::DocumentWindowCollection::DocumentWindowActivated::raise", new Logging.LogData(objArray));

@@ -14,7 +14,7 @@ namespace Teigha.DatabaseServices
         {
             // The argument array is built only when the check passes, so untraced calls skip
             // boxing the points and vectors.
-            if (global::Module1.spn(false, false))
+            if (global::Module1.IsApiLoggingEnabled(false, false))
             {
                 object[] args = new object[] { Entity, PickPoint, Normal, ClosestPoint, Direction, Path };
                 new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\DbMisc\\EntityAlignmentEventArgs.cpp", 10, "Teigha::DatabaseServices::EntityAlignmentEventArgs::EntityAlignmentEventArgs", new Logging.LogData(args));
@@ -28,7 +28,7 @@ namespace Teigha.DatabaseServices
         {
             set
             {
-                if (global::Module1.spn(false, false))
+                if (global::Module1.IsApiLoggingEnabled(false, false))
                 {
                     object[] args = new object[] { value };
                     new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\DbMisc\\EntityAlignmentEventArgs.cpp", 19, "Teigha::DatabaseServices::EntityAlignmentEventArgs::Direction::set", new Logging.LogData(args));
@@ -40,7 +40,7 @@ namespace Teigha.DatabaseServices
         {
             set
             {
-                if (global::Module1.spn(false, false))
+                if (global::Module1.IsApiLoggingEnabled(false, false))
                 {
                     object[] args = new object[] { value };
                     new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\DbMisc\\EntityAlignmentEventArgs.cpp", 28, "Teigha::DatabaseServices::EntityAlignmentEventArgs::ClosestPoint::set", new Logging.LogData(args));

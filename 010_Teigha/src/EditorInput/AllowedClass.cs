@@ -28,7 +28,7 @@ namespace Teigha.EditorInput
     /// </summary>
     public AllowedClass(RXClass classToMatch, [MarshalAs(UnmanagedType.U1)] bool exactMatch)
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[] { classToMatch, exactMatch };
         new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments,

@@ -22,8 +22,8 @@ public abstract class EntityJig : Jig
   /// </summary>
   protected internal EntityJig(Teigha.DatabaseServices.Entity entity)
   {
-    // The trace is written only when spn allows it, before the entity is stored.
-    if (Module1.spn(false, false))
+    // The trace is written only when IsApiLoggingEnabled allows it, before the entity is stored.
+    if (Module1.IsApiLoggingEnabled(false, false))
       new APILogger(APILogger.APIType.ePublic, APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\EditorInput\\EntityJig.cpp", 13, "Teigha::EditorInput::EntityJig::EntityJig", new LogData(new object[0]));
     this.m_Entity = entity;
   }

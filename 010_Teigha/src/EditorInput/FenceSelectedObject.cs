@@ -26,8 +26,8 @@ namespace Teigha.EditorInput
     public FenceSelectedObject(ObjectId id, SelectionMethod method, IntPtr gsMarker, PickPointDescriptor[] pickPoints) :
       base(id, method, gsMarker)
     {
-      // Logs arguments only when Module1.spn enables it; the assignment below always runs.
-      if (Module1.spn(false, false))
+      // Logs arguments only when Module1.IsApiLoggingEnabled enables it; the assignment below always runs.
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[] { id, method, gsMarker, pickPoints };
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments,
@@ -50,7 +50,7 @@ namespace Teigha.EditorInput
       base(id, method, gsMarker)
     {
       // The int overload passes the marker to the base unchanged.
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[] { id, method, gsMarker, pickPoints };
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments,

@@ -25,8 +25,8 @@ namespace Teigha.EditorInput
     public FenceSelectedSubObject(FullSubentityPath path, SelectionMethod method, IntPtr gsMarker, PickPointDescriptor[] pickPoints) :
       base(path, method, (int)gsMarker)
     {
-      // Logging happens only when Module1.spn enables it.
-      if (Module1.spn(false, false))
+      // Logging happens only when Module1.IsApiLoggingEnabled enables it.
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[] { path, method, gsMarker, pickPoints };
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments,
@@ -48,7 +48,7 @@ namespace Teigha.EditorInput
       base(path, method, gsMarker)
     {
       // The int overload forwards the marker unchanged, while the IntPtr overload casts it to int.
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[] { path, method, gsMarker, pickPoints };
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments,

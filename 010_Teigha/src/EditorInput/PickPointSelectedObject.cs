@@ -24,9 +24,9 @@ namespace Teigha.EditorInput
     public PickPointSelectedObject(ObjectId id, SelectionMethod method, IntPtr gsMarker, PickPointDescriptor descriptor) :
       base(id, method, (int)gsMarker)
     {
-      // Argument logging runs only when Module1.spn reports it enabled; otherwise the constructor
+      // Argument logging runs only when Module1.IsApiLoggingEnabled reports it enabled; otherwise the constructor
       // just stores the descriptor.
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         // Boxes every argument so the logger records the call exactly as received.
         object[] args = new object[] { id, method, gsMarker, descriptor };
@@ -50,7 +50,7 @@ namespace Teigha.EditorInput
     {
       // Same logging gate as the IntPtr overload; the long marker is narrowed to int before
       // reaching the base.
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[] { id, method, gsMarker, descriptor };
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments,

@@ -26,8 +26,8 @@ namespace Teigha.EditorInput
       base (path, method, (int)gsMarker)
     {
       // The IntPtr marker is narrowed to int before the base call; logging runs only when
-      // Module1.spn allows.
-      if (Module1.spn(false, false))
+      // Module1.IsApiLoggingEnabled allows.
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[] { path, method, gsMarker, descriptor };
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments,
@@ -52,7 +52,7 @@ namespace Teigha.EditorInput
       base(path, method, gsMarker)
     {
       // The int marker is forwarded unchanged; argument logging is gated the same way.
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[] { path, method, gsMarker, descriptor };
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments,

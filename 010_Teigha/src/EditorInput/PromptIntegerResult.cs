@@ -19,9 +19,9 @@ public sealed class PromptIntegerResult : PromptResult
   internal PromptIntegerResult(PromptStatus status, string result, int value)
     : base(status, result)
   {
-    // Logging runs only when the spn check passes. The logger object is built for its side effect
+    // Logging runs only when the IsApiLoggingEnabled check passes. The logger object is built for its side effect
     // and then dropped.
-    if (Module1.spn(false, false))
+    if (Module1.IsApiLoggingEnabled(false, false))
       new APILogger(APILogger.APIType.eInternal, APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\EditorInput\\PromptResults.cpp", 214, "Teigha::EditorInput::PromptIntegerResult::PromptIntegerResult", new LogData(new object[0]));
     this.m_value = value;
   }

@@ -19,7 +19,7 @@ namespace Teigha.EditorInput
 
         protected internal PromptOptions(string messageAndKeywords, string globalKeywords)
         {
-            if (Module1.spn(false, false))
+            if (Module1.IsApiLoggingEnabled(false, false))
             {
                 object[] args = new object[] { messageAndKeywords, globalKeywords };
                 new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\EditorInput\\PromptOptions.cpp", 109, "Teigha::EditorInput::PromptOptions::PromptOptions", new Logging.LogData(args));
@@ -38,7 +38,7 @@ namespace Teigha.EditorInput
 
         protected internal PromptOptions(string message)
         {
-            if (Module1.spn(false, false))
+            if (Module1.IsApiLoggingEnabled(false, false))
             {
                 object[] args = new object[] { message };
                 new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\EditorInput\\PromptOptions.cpp", 97, "Teigha::EditorInput::PromptOptions::PromptOptions", new Logging.LogData(args));
@@ -61,7 +61,7 @@ namespace Teigha.EditorInput
 
         internal unsafe PromptOptions(char* promptString, char* pKeywords, object defVal)
         {
-            if (Module1.spn(false, false))
+            if (Module1.IsApiLoggingEnabled(false, false))
             {
                 // With tracing on, each pointer is read into a string twice: once for the log and
                 // again for the fields.
@@ -81,7 +81,7 @@ namespace Teigha.EditorInput
 
         internal unsafe PromptOptions(char* promptString, char* pKeywords)
         {
-            if (Module1.spn(false, false))
+            if (Module1.IsApiLoggingEnabled(false, false))
             {
                 object[] args = new object[] { new string(promptString), new string(pKeywords) };
                 new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\EditorInput\\PromptOptions.cpp", 77, "Teigha::EditorInput::PromptOptions::PromptOptions", new Logging.LogData(args));
@@ -96,7 +96,7 @@ namespace Teigha.EditorInput
         
         internal void SetReadOnly()
         {
-            if (Module1.spn(false, false))
+            if (Module1.IsApiLoggingEnabled(false, false))
             {
                 object[] args = new object[0];
                 new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\EditorInput\\PromptOptions.h", 160, "Teigha::EditorInput::PromptOptions::SetReadOnly", new Logging.LogData(args));
@@ -107,7 +107,7 @@ namespace Teigha.EditorInput
 
         public void SetMessageAndKeywords(string messageAndKeywords, string globalKeywords)
         {
-            if (Module1.spn(false, false))
+            if (Module1.IsApiLoggingEnabled(false, false))
             {
                 object[] args = new object[] { messageAndKeywords, globalKeywords };
                 new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\EditorInput\\PromptOptions.cpp", 162, "Teigha::EditorInput::PromptOptions::SetMessageAndKeywords", new Logging.LogData(args));
@@ -131,7 +131,7 @@ namespace Teigha.EditorInput
         {
             set
             {
-                if (Module1.spn(false, false))
+                if (Module1.IsApiLoggingEnabled(false, false))
                 {
                     object[] args = new object[] { value };
                     new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\EditorInput\\PromptOptions.cpp", 253, "Teigha::EditorInput::PromptOptions::AppendKeywordsToMessage::set", new Logging.LogData(args));
@@ -150,7 +150,7 @@ namespace Teigha.EditorInput
             get => m_message;
             set
             {
-                if (Module1.spn(false, false))
+                if (Module1.IsApiLoggingEnabled(false, false))
                 {
                     object[] args = new object[0];
                     // Only the call is traced. The new message is left out of the log.
@@ -167,7 +167,7 @@ namespace Teigha.EditorInput
             get => m_defaultValue != null;
             set
             {
-                if (Module1.spn(false, false))
+                if (Module1.IsApiLoggingEnabled(false, false))
                 {
                     object[] args = new object[] { value };
                     new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\EditorInput\\PromptOptions.cpp", 295, "Teigha::EditorInput::PromptOptions::UseDefaultValue::set", new Logging.LogData(args));
@@ -190,7 +190,7 @@ namespace Teigha.EditorInput
         {
             set
             {
-                if (Module1.spn(false, false))
+                if (Module1.IsApiLoggingEnabled(false, false))
                 {
                     object[] args = new object[] { value };
                     new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\EditorInput\\PromptOptions.cpp", 314, "Teigha::EditorInput::PromptOptions::DefaultValueWorker::set", new Logging.LogData(args));
@@ -204,7 +204,7 @@ namespace Teigha.EditorInput
 
         private protected void throwIfReadOnly()
         {
-            if (Module1.spn(false, false))
+            if (Module1.IsApiLoggingEnabled(false, false))
             {
                 object[] args = new object[0];
                 new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\EditorInput\\PromptOptions.cpp", 240, "Teigha::EditorInput::PromptOptions::throwIfReadOnly", new Logging.LogData(args));

@@ -28,8 +28,8 @@ namespace Teigha.EditorInput
     ///<param name="pSSet">Specifies the SelectionSet, from the user-input methods Editor.SelectImplied, Editor.SelectLast and Editor.SelectAll.</param>
     public SelectedObjectEnumerator(SelectionSetDelayMarshalled pSSet)
     {
-      // Logs the set argument only when Module1.spn enables logging.
-      if (Module1.spn(false, false))
+      // Logs the set argument only when Module1.IsApiLoggingEnabled enables logging.
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[] { pSSet };
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments,
@@ -100,7 +100,7 @@ namespace Teigha.EditorInput
     ///<param name="pSSet">Pointer to the SelectionSetDelayMarshalled instance that represents the SelectionSet.</param>
     public NestedSelectedObjectEnumerator(SelectionSetDelayMarshalled pSSet)
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[] { pSSet };
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments,

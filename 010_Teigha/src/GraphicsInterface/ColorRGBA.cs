@@ -10,7 +10,7 @@ namespace Teigha.GraphicsInterface
     /// </summary>
     public ColorRGBA(double red, double green, double blue, double alpha)
     {
-      if (global::Module1.spn(false, false))
+      if (global::Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[] { red, green, blue, alpha };
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet,
@@ -24,7 +24,7 @@ namespace Teigha.GraphicsInterface
     /// </summary>
     public ColorRGBA(double red, double green, double blue)
     {
-      if (global::Module1.spn(false, false))
+      if (global::Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[] { red, green, blue };
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet,
@@ -38,7 +38,7 @@ namespace Teigha.GraphicsInterface
     /// </summary>
     public ColorRGBA()
     {
-      if (global::Module1.spn(false, false))
+      if (global::Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[0];
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet,
@@ -54,7 +54,7 @@ namespace Teigha.GraphicsInterface
     {
       set
       {
-        if (global::Module1.spn(false, false))
+        if (global::Module1.IsApiLoggingEnabled(false, false))
         {
           object[] args = new object[] { value };
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet,
@@ -71,7 +71,7 @@ namespace Teigha.GraphicsInterface
     {
       set
       {
-        if (global::Module1.spn(false, false))
+        if (global::Module1.IsApiLoggingEnabled(false, false))
         {
           object[] args = new object[] { value };
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet,
@@ -88,7 +88,7 @@ namespace Teigha.GraphicsInterface
     {
       set
       {
-        if (global::Module1.spn(false, false))
+        if (global::Module1.IsApiLoggingEnabled(false, false))
         {
           object[] args = new object[] { value };
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet,
@@ -105,7 +105,7 @@ namespace Teigha.GraphicsInterface
     {
       set
       {
-        if (global::Module1.spn(false, false))
+        if (global::Module1.IsApiLoggingEnabled(false, false))
         {
           object[] args = new object[] { value };
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet,

@@ -46,7 +46,7 @@ namespace Teigha.GraphicsInterface
       bool constructed = false;
       try
       {
-        if (global::Module1.spn(false, false))
+        if (global::Module1.IsApiLoggingEnabled(false, false))
         {
           object[] args = new object[] { unmanagedPointer, autoDelete };
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet,

@@ -15,7 +15,7 @@ namespace Teigha.GraphicsInterface
       bool constructed = false;
       try
       {
-        if (global::Module1.spn(false, false))
+        if (global::Module1.IsApiLoggingEnabled(false, false))
         {
           object[] args = new object[] { unmanagedPointer, autoDelete };
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet,
@@ -40,7 +40,7 @@ namespace Teigha.GraphicsInterface
       bool constructed = false;
       try
       {
-        if (global::Module1.spn(false, false))
+        if (global::Module1.IsApiLoggingEnabled(false, false))
         {
           object[] args = new object[0];
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet,
@@ -66,7 +66,7 @@ namespace Teigha.GraphicsInterface
     {
       set
       {
-        if (global::Module1.spn(false, false))
+        if (global::Module1.IsApiLoggingEnabled(false, false))
         {
           object[] args = new object[] { value };
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet,
@@ -81,7 +81,7 @@ namespace Teigha.GraphicsInterface
     {
       set
       {
-        if (global::Module1.spn(false, false))
+        if (global::Module1.IsApiLoggingEnabled(false, false))
         {
           object[] args = new object[] { value };
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet,
@@ -99,7 +99,7 @@ namespace Teigha.GraphicsInterface
     {
       set
       {
-        if (global::Module1.spn(false, false))
+        if (global::Module1.IsApiLoggingEnabled(false, false))
         {
           object[] args = new object[0];
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet,
@@ -117,7 +117,7 @@ namespace Teigha.GraphicsInterface
     {
       set
       {
-        if (global::Module1.spn(false, false))
+        if (global::Module1.IsApiLoggingEnabled(false, false))
         {
           object[] args = new object[0];
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet,
@@ -133,7 +133,7 @@ namespace Teigha.GraphicsInterface
     /// </summary>
     public void Set(MarbleTexture value)
     {
-      if (global::Module1.spn(false, false))
+      if (global::Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[] { value };
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eNotImplementedYet,

@@ -71,12 +71,11 @@ internal static class ApiLogging
 
 internal static class ModuleFunctions
 {
-  internal static bool spn(bool doNotify, bool askUseSpecial) => Logging.APILogger.GetLogging(doNotify, askUseSpecial);
+  internal static bool IsApiLoggingEnabled(bool doNotify, bool askUseSpecial) => Logging.APILogger.GetLogging(doNotify, askUseSpecial);
 }
 
 internal partial class Module1
 {
-  internal static bool spn(bool doNotify, bool askUseSpecial) => Logging.APILogger.GetLogging(doNotify, askUseSpecial);
   internal static bool IsApiLoggingEnabled(bool doNotify, bool askUseSpecial) => Logging.APILogger.GetLogging(doNotify, askUseSpecial);
 }
 

@@ -53,7 +53,7 @@ public sealed unsafe partial class PlotReactorManager
   /// </summary>
   static PlotReactorManager()
   {
-    if (Module1.spn(false, false))
+    if (Module1.IsApiLoggingEnabled(false, false))
     {
       object[] args = new object[]{};
       new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.h", 67, "Teigha::PlottingServices::PlotReactorManager::PlotReactorManager (static class constructor)", new Logging.LogData(args));
@@ -64,7 +64,7 @@ public sealed unsafe partial class PlotReactorManager
   {
     add
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[]{value};
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 102, "Teigha::PlottingServices::PlotReactorManager::BeginDocument::add", new Logging.LogData(args));
@@ -80,7 +80,7 @@ public sealed unsafe partial class PlotReactorManager
     }
     remove
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[]{value};
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 102, "Teigha::PlottingServices::PlotReactorManager::BeginDocument::remove", new Logging.LogData(args));
@@ -96,7 +96,7 @@ public sealed unsafe partial class PlotReactorManager
   [System.Runtime.CompilerServices.SpecialName]
   internal void raise_BeginDocument(object sender, BeginDocumentEventArgs e)
   {
-    if (Module1.spn(false, false))
+    if (Module1.IsApiLoggingEnabled(false, false))
     {
       object[] args = new object[]{sender, e};
       new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 102, "Teigha::PlottingServices::PlotReactorManager::BeginDocument::raise", new Logging.LogData(args));
@@ -116,7 +116,7 @@ public sealed unsafe partial class PlotReactorManager
   {
     add
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[]{value};
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 103, "Teigha::PlottingServices::PlotReactorManager::BeginPage::add", new Logging.LogData(args));
@@ -126,7 +126,7 @@ public sealed unsafe partial class PlotReactorManager
     }
     remove
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[]{value};
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 103, "Teigha::PlottingServices::PlotReactorManager::BeginPage::remove", new Logging.LogData(args));
@@ -139,7 +139,7 @@ public sealed unsafe partial class PlotReactorManager
   [System.Runtime.CompilerServices.SpecialName]
   internal void raise_BeginPage(object sender, BeginPageEventArgs e)
   {
-    if (Module1.spn(false, false))
+    if (Module1.IsApiLoggingEnabled(false, false))
     {
       object[] args = new object[]{sender, e};
       new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 103, "Teigha::PlottingServices::PlotReactorManager::BeginPage::raise", new Logging.LogData(args));
@@ -155,7 +155,7 @@ public sealed unsafe partial class PlotReactorManager
   {
     add
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[]{value};
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 104, "Teigha::PlottingServices::PlotReactorManager::BeginPlot::add", new Logging.LogData(args));
@@ -165,7 +165,7 @@ public sealed unsafe partial class PlotReactorManager
     }
     remove
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[]{value};
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 104, "Teigha::PlottingServices::PlotReactorManager::BeginPlot::remove", new Logging.LogData(args));
@@ -178,7 +178,7 @@ public sealed unsafe partial class PlotReactorManager
   [System.Runtime.CompilerServices.SpecialName]
   internal void raise_BeginPlot(object sender, BeginPlotEventArgs e)
   {
-    if (Module1.spn(false, false))
+    if (Module1.IsApiLoggingEnabled(false, false))
     {
       object[] args = new object[]{sender, e};
       new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 104, "Teigha::PlottingServices::PlotReactorManager::BeginPlot::raise", new Logging.LogData(args));
@@ -194,7 +194,7 @@ public sealed unsafe partial class PlotReactorManager
   {
     add
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[]{value};
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 105, "Teigha::PlottingServices::PlotReactorManager::EndDocument::add", new Logging.LogData(args));
@@ -204,7 +204,7 @@ public sealed unsafe partial class PlotReactorManager
     }
     remove
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[]{value};
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 105, "Teigha::PlottingServices::PlotReactorManager::EndDocument::remove", new Logging.LogData(args));
@@ -217,7 +217,7 @@ public sealed unsafe partial class PlotReactorManager
   [System.Runtime.CompilerServices.SpecialName]
   internal void raise_EndDocument(object sender, EndDocumentEventArgs e)
   {
-    if (Module1.spn(false, false))
+    if (Module1.IsApiLoggingEnabled(false, false))
     {
       object[] args = new object[]{sender, e};
       new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 105, "Teigha::PlottingServices::PlotReactorManager::EndDocument::raise", new Logging.LogData(args));
@@ -233,7 +233,7 @@ public sealed unsafe partial class PlotReactorManager
   {
     add
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[]{value};
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 106, "Teigha::PlottingServices::PlotReactorManager::EndPage::add", new Logging.LogData(args));
@@ -243,7 +243,7 @@ public sealed unsafe partial class PlotReactorManager
     }
     remove
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[]{value};
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 106, "Teigha::PlottingServices::PlotReactorManager::EndPage::remove", new Logging.LogData(args));
@@ -256,7 +256,7 @@ public sealed unsafe partial class PlotReactorManager
   [System.Runtime.CompilerServices.SpecialName]
   internal void raise_EndPage(object sender, EndPageEventArgs e)
   {
-    if (Module1.spn(false, false))
+    if (Module1.IsApiLoggingEnabled(false, false))
     {
       object[] args = new object[]{sender, e};
       new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 106, "Teigha::PlottingServices::PlotReactorManager::EndPage::raise", new Logging.LogData(args));
@@ -272,7 +272,7 @@ public sealed unsafe partial class PlotReactorManager
   {
     add
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[]{value};
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 107, "Teigha::PlottingServices::PlotReactorManager::EndPlot::add", new Logging.LogData(args));
@@ -282,7 +282,7 @@ public sealed unsafe partial class PlotReactorManager
     }
     remove
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[]{value};
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 107, "Teigha::PlottingServices::PlotReactorManager::EndPlot::remove", new Logging.LogData(args));
@@ -295,7 +295,7 @@ public sealed unsafe partial class PlotReactorManager
   [System.Runtime.CompilerServices.SpecialName]
   internal void raise_EndPlot(object sender, EndPlotEventArgs e)
   {
-    if (Module1.spn(false, false))
+    if (Module1.IsApiLoggingEnabled(false, false))
     {
       object[] args = new object[]{sender, e};
       new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 107, "Teigha::PlottingServices::PlotReactorManager::EndPlot::raise", new Logging.LogData(args));
@@ -311,7 +311,7 @@ public sealed unsafe partial class PlotReactorManager
   {
     add
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[]{value};
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 108, "Teigha::PlottingServices::PlotReactorManager::PageCancelled::add", new Logging.LogData(args));
@@ -321,7 +321,7 @@ public sealed unsafe partial class PlotReactorManager
     }
     remove
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[]{value};
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 108, "Teigha::PlottingServices::PlotReactorManager::PageCancelled::remove", new Logging.LogData(args));
@@ -338,7 +338,7 @@ public sealed unsafe partial class PlotReactorManager
   [System.Runtime.CompilerServices.SpecialName]
   internal void raise_PageCancelled(object sender, System.EventArgs e)
   {
-    if (Module1.spn(false, false))
+    if (Module1.IsApiLoggingEnabled(false, false))
     {
       object[] args = new object[]{sender, e};
       new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 108, "Teigha::PlottingServices::PlotReactorManager::PageCancelled::raise", new Logging.LogData(args));
@@ -354,7 +354,7 @@ public sealed unsafe partial class PlotReactorManager
   {
     add
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[]{value};
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 109, "Teigha::PlottingServices::PlotReactorManager::PlotCancelled::add", new Logging.LogData(args));
@@ -364,7 +364,7 @@ public sealed unsafe partial class PlotReactorManager
     }
     remove
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[]{value};
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 109, "Teigha::PlottingServices::PlotReactorManager::PlotCancelled::remove", new Logging.LogData(args));
@@ -377,7 +377,7 @@ public sealed unsafe partial class PlotReactorManager
   [System.Runtime.CompilerServices.SpecialName]
   internal void raise_PlotCancelled(object sender, System.EventArgs e)
   {
-    if (Module1.spn(false, false))
+    if (Module1.IsApiLoggingEnabled(false, false))
     {
       object[] args = new object[]{sender, e};
       new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments, "PlottingServices/PlotReactorManager.cpp", 109, "Teigha::PlottingServices::PlotReactorManager::PlotCancelled::raise", new Logging.LogData(args));

@@ -13,7 +13,7 @@ public sealed unsafe class PreviewEndPlotInfo : Teigha.Runtime.DisposableWrapper
     bool constructed = false;
     try
     {
-      if (Module1.spn(false, false))
+      if (Module1.IsApiLoggingEnabled(false, false))
       {
         object[] args = new object[]{};
         new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PreviewEndPlotInfo.cpp", 10, "Teigha::PlottingServices::PreviewEndPlotInfo::PreviewEndPlotInfo", new Logging.LogData(args));
@@ -38,7 +38,7 @@ public sealed unsafe class PreviewEndPlotInfo : Teigha.Runtime.DisposableWrapper
   /// </summary>
   protected override sealed void DeleteUnmanagedObject()
   {
-    if (Module1.spn(false, false))
+    if (Module1.IsApiLoggingEnabled(false, false))
     {
       object[] args = new object[]{};
       new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "PlottingServices/PreviewEndPlotInfo.cpp", 20, "Teigha::PlottingServices::PreviewEndPlotInfo::DeleteUnmanagedObject", new Logging.LogData(args));

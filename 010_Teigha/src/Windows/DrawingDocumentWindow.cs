@@ -38,7 +38,7 @@ namespace Teigha.Windows
       {
         // A new Document wrapper is built on every read, so two reads give distinct objects over
         // the same native document.
-        Teigha.ApplicationServices.Document document = new Teigha.ApplicationServices.Document((CFxDocument*) Module1.thr((QObject*) this.m_pImpl));
+        Teigha.ApplicationServices.Document document = new Teigha.ApplicationServices.Document((CFxDocument*) Module1.DocumentOfWindow((QObject*) this.m_pImpl));
         // Keeps this wrapper reachable until the native call returns, so finalization cannot free
         // the widget mid-call.
         GC.KeepAlive(this);

@@ -23,8 +23,8 @@ namespace Teigha.Colors
     internal unsafe OdCmEntityColor* toOdCmEntityColor(OdCmEntityColor* pNative)
     {
       byte nBlue = Blue, nGreen = Green, nRed = Red;
-      Module1.adam((uint*)pNative, OdCmEntityColor.ColorMethod.kByColor);
-      Module1.adan((uint*)pNative, nRed, nGreen, nBlue);
+      Module1.OdCmEntityColor_setColorMethod((uint*)pNative, OdCmEntityColor.ColorMethod.kByColor);
+      Module1.OdCmEntityColor_setRGB((uint*)pNative, nRed, nGreen, nBlue);
       return pNative;
     }
 

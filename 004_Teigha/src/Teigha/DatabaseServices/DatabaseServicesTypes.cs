@@ -525,7 +525,7 @@ namespace Teigha.Geometry {
                 NativeHandle37* unmanagedObject = this.GetImpObj();
                 if (unmanagedObject != null)
                 {
-                    Module1.aiec(unmanagedObject);
+                    Module1.Curve2dArray_release(unmanagedObject);
                     // The size passed to delete must match the allocation size of the native
                     // handle.
                     Module1.delete(unmanagedObject, 8UL);

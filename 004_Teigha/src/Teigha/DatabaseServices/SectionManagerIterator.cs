@@ -33,9 +33,9 @@ namespace Teigha.DatabaseServices
       }
       else
       {
-        Module1.avhw(this.GetImpObj());
+        Module1.OdDbSectionManagerIterator_step(this.GetImpObj());
       }
-      bool hasCurrent = !Module1.avhx(this.GetImpObj());
+      bool hasCurrent = !Module1.OdDbSectionManagerIterator_done(this.GetImpObj());
       // Keeps this wrapper alive until the native calls finish, so finalization cannot free the
       // iterator mid-call.
       GC.KeepAlive(this);
@@ -45,7 +45,7 @@ namespace Teigha.DatabaseServices
     public unsafe void Reset()
     {
       this.m_bBeforeFirst = true;
-      Module1.avhv(this.GetImpObj());
+      Module1.OdDbSectionManagerIterator_start(this.GetImpObj());
       GC.KeepAlive(this);
     }
   }

@@ -26,7 +26,7 @@ namespace Teigha.DatabaseServices
     /// </summary>
     public sealed override unsafe void SetIdFilter(ObjectId[] ids)
     {
-      Module1.anfg((NativeSubentityOverrule*) this.GetImpObj(), ids);
+      Module1.SubentityOverrule_setIdFilter((NativeSubentityOverrule*) this.GetImpObj(), ids);
       // Holds this wrapper until the native call returns.
       GC.KeepAlive(this);
     }

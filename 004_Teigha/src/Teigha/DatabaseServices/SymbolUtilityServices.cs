@@ -114,7 +114,7 @@ namespace Teigha.DatabaseServices
 
         public static unsafe ObjectId GetTextStyleStandardId(Database databasePointer)
         {
-            ObjectId res = new ObjectId(Module1.avos(databasePointer.GetImpObj()));
+            ObjectId res = new ObjectId(Module1.OdDbSymUtil_textStyleStandardId(databasePointer.GetImpObj()));
             return res;
         }
 

@@ -36,7 +36,7 @@ namespace Teigha.DatabaseServices
             {
                 if (tempResult != null)
                 {
-                    underlayLayer = Module1.avrc(tempResult, (OdUnderlayLayer*)unmanagedPointer.ToPointer());
+                    underlayLayer = Module1.OdUnderlayLayer_copy(tempResult, (OdUnderlayLayer*)unmanagedPointer.ToPointer());
                     flag = true;
                 }
                 else
@@ -49,7 +49,7 @@ namespace Teigha.DatabaseServices
             }
             finally
             {
-                // flag is still false only if avrc threw. The raw block is then freed and the
+                // flag is still false only if OdUnderlayLayer_copy threw. The raw block is then freed and the
                 // exception propagates.
                 if (!flag)
                 { Module1.delete(tempResult, 8U); }
@@ -62,9 +62,9 @@ namespace Teigha.DatabaseServices
             OdUnderlayLayer* ptr = GetImpObj();
             if (ptr != null)
             {
-                // avrd runs on the object before its block is released; reversing the order would
+                // OdUnderlayLayer_destruct runs on the object before its block is released; reversing the order would
                 // touch freed memory.
-                Module1.avrd(ptr);
+                Module1.OdUnderlayLayer_destruct(ptr);
                 Module1.delete(ptr, 8U);
             }
             GC.KeepAlive(this);

@@ -23,7 +23,7 @@ namespace Teigha.Export_Import
         {
           // The cast cannot fail, because OnValidate refuses anything that is not a DWFPageData.
           TD_DWF_EXPORT.DwfPageData* imp_obj = ((DWFPageData) this.InnerList[i]).GetImpObj();
-          Module1.aoyy(verts, imp_obj);
+          Module1.DwfPageDataArray_append(verts, imp_obj);
           i++;
         }
         while (i < this.InnerList.Count);

@@ -54,7 +54,7 @@ namespace Teigha.Geometry
     /// </summary>
     public unsafe void Set(double a, double b, double c, double d)
     {
-      Module1.atmk(this.GetImpObj(), a, b, c, d);
+      Module1.OdGePlane_set(this.GetImpObj(), a, b, c, d);
       GC.KeepAlive(this);
     }
   }

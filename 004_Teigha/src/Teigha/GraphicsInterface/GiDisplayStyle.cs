@@ -14,7 +14,7 @@ namespace Teigha.GraphicsInterface
     /// Builds a fresh style and copies this one into it through the same helper Set uses, so Clone
     /// and Set give the same result.
     /// </summary>
-    public unsafe DisplayStyle Clone() { DisplayStyle ret_ = new DisplayStyle(); Module1.asmw(ret_.GetImpObj(), GetImpObj()); GC.KeepAlive(this); return ret_; }
+    public unsafe DisplayStyle Clone() { DisplayStyle ret_ = new DisplayStyle(); Module1.OdGiDisplayStyle_set(ret_.GetImpObj(), GetImpObj()); GC.KeepAlive(this); return ret_; }
     object ICloneable.Clone() { return Clone(); }
     internal DisplayStyle Create(IntPtr unmanagedPointer, bool bAutoDelete) { return new DisplayStyle(unmanagedPointer, bAutoDelete); }
     /// <summary>
@@ -33,7 +33,7 @@ namespace Teigha.GraphicsInterface
     /// Copies the state of style into this object. style must not be null, since its GetImpObj is
     /// called directly.
     /// </summary>
-    public unsafe void Set(DisplayStyle style) { Module1.asmw(GetImpObj(), style.GetImpObj()); GC.KeepAlive(this); GC.KeepAlive(style); }
+    public unsafe void Set(DisplayStyle style) { Module1.OdGiDisplayStyle_set(GetImpObj(), style.GetImpObj()); GC.KeepAlive(this); GC.KeepAlive(style); }
   }
 
   [Wrapper("OdGiEdgeStyle")]
@@ -51,7 +51,7 @@ namespace Teigha.GraphicsInterface
     }
     internal unsafe OdGiEdgeStyle* GetImpObj2() { return GetImpObj(); }
     object ICloneable.Clone() { return Clone(); }
-    public unsafe void Set(EdgeStyle style) { Module1.aquk(GetImpObj(), style.GetImpObj()); GC.KeepAlive(this); }
+    public unsafe void Set(EdgeStyle style) { Module1.OdGiEdgeStyle_set(GetImpObj(), style.GetImpObj()); GC.KeepAlive(this); }
   }
 
   [Wrapper("OdGiFaceStyle")]
@@ -61,7 +61,7 @@ namespace Teigha.GraphicsInterface
     /// <summary>
     /// Clone and Set share one copy helper, so a clone matches what Set would produce.
     /// </summary>
-    public unsafe FaceStyle Clone() { FaceStyle ret_ = new FaceStyle(); Module1.asnq(ret_.GetImpObj(), GetImpObj()); GC.KeepAlive(this); return ret_; }
+    public unsafe FaceStyle Clone() { FaceStyle ret_ = new FaceStyle(); Module1.OdGiFaceStyle_set(ret_.GetImpObj(), GetImpObj()); GC.KeepAlive(this); return ret_; }
     internal static FaceStyle Create(IntPtr unmanagedPointer, bool bAutoDelete) { return new FaceStyle(unmanagedPointer, bAutoDelete); }
 
     internal unsafe OdGiFaceStyle* GetImpObj()
@@ -73,7 +73,7 @@ namespace Teigha.GraphicsInterface
     }
     internal unsafe OdGiFaceStyle* GetImpObj2() { return GetImpObj(); }
     object ICloneable.Clone() { return Clone(); }
-    public unsafe void Set(FaceStyle value) { Module1.asnq(GetImpObj(), value.GetImpObj()); GC.KeepAlive(this); }
+    public unsafe void Set(FaceStyle value) { Module1.OdGiFaceStyle_set(GetImpObj(), value.GetImpObj()); GC.KeepAlive(this); }
   }
 
   [Wrapper("OdGiVisualStyle")]
@@ -84,7 +84,7 @@ namespace Teigha.GraphicsInterface
     /// The managed enum is cast by value, so VisualStyleType members must keep the same numbers as
     /// OdGiVisualStyle.Type.
     /// </summary>
-    public unsafe void ConfigureForType(VisualStyleType type) { Module1.asqi(GetImpObj(), (OdGiVisualStyle.Type)type); GC.KeepAlive(this); }
+    public unsafe void ConfigureForType(VisualStyleType type) { Module1.OdGiVisualStyle_configureForType(GetImpObj(), (OdGiVisualStyle.Type)type); GC.KeepAlive(this); }
     internal static VisualStyle Create(IntPtr unmanagedPointer, bool bAutoDelete) { return new VisualStyle(unmanagedPointer, bAutoDelete); }
     internal unsafe OdGiVisualStyle* GetImpObj()
     {

@@ -44,7 +44,7 @@ namespace Teigha.GraphicsInterface
         GC.KeepAlive(this);
         return false;
       }
-      bool flag = Module1.acis(this.GetImpObj(), mapper.GetImpObj());
+      bool flag = Module1.OdGiMapper_isEqual(this.GetImpObj(), mapper.GetImpObj());
       GC.KeepAlive(this);
       return flag;
     }

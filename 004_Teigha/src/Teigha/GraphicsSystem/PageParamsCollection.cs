@@ -21,7 +21,7 @@ namespace Teigha.GraphicsSystem {
         {
           // The cast cannot fail, because OnValidate refuses anything that is not a PageParams.
           OdGsPageParams* imp_obj = ((PageParams) this.InnerList[i]).GetImpObj();
-          Module1.aoqn(verts, imp_obj);
+          Module1.PageParamsArray_append(verts, imp_obj);
           i++;
         }
         while (i < this.InnerList.Count);

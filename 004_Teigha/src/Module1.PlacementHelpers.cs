@@ -235,13 +235,13 @@ internal partial class Module1
 			avbr((OdDbPropertiesOverrule*)(overrule), subject);
 		}
 
-		internal unsafe static MgPropertiesOverrule* GetMgPropertiesOverrule(czr* ptr)
+		internal unsafe static MgPropertiesOverrule* GetMgPropertiesOverrule(MgPropertiesOverrulePtr* ptr)
 		{
 			return (MgPropertiesOverrule*)(*(long*)(ptr));
 		}
 
 		[SecuritySafeCritical]
-		internal unsafe static PropertiesOverrule GetPropertiesOverrule(czt* handle)
+		internal unsafe static PropertiesOverrule GetPropertiesOverrule(PropertiesOverruleHandle* handle)
 		{
 			// The slot stores a GCHandle as a raw integer; rebuilding the handle from it gives
 			// back the managed hook object, or null if none was set.
@@ -251,23 +251,23 @@ internal partial class Module1
 
 		[DebuggerStepThrough]
 		[SecurityCritical]
-		internal unsafe static czt* SetPropertiesOverrule(czt* handle, PropertiesOverrule target)
+		internal unsafe static PropertiesOverruleHandle* SetPropertiesOverrule(PropertiesOverruleHandle* handle, PropertiesOverrule target)
 		{
 			// Only the target of the existing handle changes; the handle itself stays the same, so
 			// the native slot value remains valid.
 			GCHandle gchandle = (GCHandle)new IntPtr(*(long*)(handle));
 			gchandle.Target = target;
-			czt* result = handle;
+			PropertiesOverruleHandle* result = handle;
 			return result;
 		}
 
-		internal unsafe static MgObjectOverrule* GetMgObjectOverrule(czv* ptr)
+		internal unsafe static MgObjectOverrule* GetMgObjectOverrule(MgObjectOverrulePtr* ptr)
 		{
 			return (MgObjectOverrule*)(*(long*)(ptr));
 		}
 
 		[SecuritySafeCritical]
-		internal unsafe static ObjectOverrule GetObjectOverrule(czx* handle)
+		internal unsafe static ObjectOverrule GetObjectOverrule(ObjectOverruleHandle* handle)
 		{
 			GCHandle gchandle = (GCHandle)new IntPtr(*(long*)(handle));
 			return (ObjectOverrule)gchandle.Target;
@@ -275,11 +275,11 @@ internal partial class Module1
 
 		[DebuggerStepThrough]
 		[SecurityCritical]
-		internal unsafe static czx* SetObjectOverrule(czx* handle, ObjectOverrule target)
+		internal unsafe static ObjectOverruleHandle* SetObjectOverrule(ObjectOverruleHandle* handle, ObjectOverrule target)
 		{
 			GCHandle gchandle = (GCHandle)new IntPtr(*(long*)(handle));
 			gchandle.Target = target;
-			czx* result = handle;
+			ObjectOverruleHandle* result = handle;
 			return result;
 		}
 
@@ -295,7 +295,7 @@ internal partial class Module1
 			return value;
 		}
 
-		internal unsafe static czr* InitMgPropertiesOverrule(czr* ptr, MgPropertiesOverrule* overrule, OdRxObjMod mod)
+		internal unsafe static MgPropertiesOverrulePtr* InitMgPropertiesOverrule(MgPropertiesOverrulePtr* ptr, MgPropertiesOverrule* overrule, OdRxObjMod mod)
 		{
 			*(long*)(ptr) = (long)overrule;
 			return ptr;
@@ -306,7 +306,7 @@ internal partial class Module1
 			odrxFree(memory);
 		}
 
-		internal unsafe static czv* InitMgObjectOverrule(czv* ptr, MgObjectOverrule* overrule, OdRxObjMod mod)
+		internal unsafe static MgObjectOverrulePtr* InitMgObjectOverrule(MgObjectOverrulePtr* ptr, MgObjectOverrule* overrule, OdRxObjMod mod)
 		{
 			*(long*)(ptr) = (long)overrule;
 			return ptr;
@@ -317,24 +317,24 @@ internal partial class Module1
 			odrxFree(memory);
 		}
 
-		internal unsafe static void ReleaseMgObjectOverruleBase(czw* overrule)
+		internal unsafe static void ReleaseMgObjectOverruleBase(MgObjectOverruleBase* overrule)
 		{
-			amov((czy*)(overrule));
+			amov((NativeObjectOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseMgObjectOverrule(MgObjectOverrule* overrule)
 		{
-			amov((czy*)(overrule));
+			amov((NativeObjectOverrule*)(overrule));
 		}
 
-		internal unsafe static void ReleaseMgPropertiesOverruleBase(czs* overrule)
+		internal unsafe static void ReleaseMgPropertiesOverruleBase(MgPropertiesOverruleBase* overrule)
 		{
-			amox((czu*)(overrule));
+			amox((NativePropertiesOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseMgPropertiesOverrule(MgPropertiesOverrule* overrule)
 		{
-			amox((czu*)(overrule));
+			amox((NativePropertiesOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseObjectOverrule(OdDbObjectOverrule* overrule)
@@ -354,7 +354,7 @@ internal partial class Module1
 
 		[SecurityCritical]
 		[DebuggerStepThrough]
-		internal unsafe static void FreePropertiesOverruleHandle(czt* handle)
+		internal unsafe static void FreePropertiesOverruleHandle(PropertiesOverruleHandle* handle)
 		{
 			((GCHandle)new IntPtr(*(long*)(handle))).Free();
 			*(long*)(handle) = 0L;
@@ -367,7 +367,7 @@ internal partial class Module1
 
 		[SecurityCritical]
 		[DebuggerStepThrough]
-		internal unsafe static void FreeObjectOverruleHandle(czx* handle)
+		internal unsafe static void FreeObjectOverruleHandle(ObjectOverruleHandle* handle)
 		{
 			((GCHandle)new IntPtr(*(long*)(handle))).Free();
 			*(long*)(handle) = 0L;
@@ -375,7 +375,7 @@ internal partial class Module1
 
 		[SecuritySafeCritical]
 		[DebuggerStepThrough]
-		internal unsafe static czt* AllocatePropertiesOverruleHandle(czt* handle)
+		internal unsafe static PropertiesOverruleHandle* AllocatePropertiesOverruleHandle(PropertiesOverruleHandle* handle)
 		{
 			*(long*)(handle) = (long)((IntPtr)GCHandle.Alloc(null)).ToPointer();
 			return handle;
@@ -383,7 +383,7 @@ internal partial class Module1
 
 		[SecuritySafeCritical]
 		[DebuggerStepThrough]
-		internal unsafe static czx* AllocateObjectOverruleHandle(czx* handle)
+		internal unsafe static ObjectOverruleHandle* AllocateObjectOverruleHandle(ObjectOverruleHandle* handle)
 		{
 			*(long*)(handle) = (long)((IntPtr)GCHandle.Alloc(null)).ToPointer();
 			return handle;
@@ -501,13 +501,13 @@ internal partial class Module1
 			return avch((OdDbOsnapOverrule*)(overrule), subject);
 		}
 
-		internal unsafe static MgOsnapOverrule* GetMgOsnapOverrule(dbm* ptr)
+		internal unsafe static MgOsnapOverrule* GetMgOsnapOverrule(MgOsnapOverrulePtr* ptr)
 		{
 			return (MgOsnapOverrule*)(*(long*)(ptr));
 		}
 
 		[SecuritySafeCritical]
-		internal unsafe static OsnapOverrule GetOsnapOverrule(dbo* handle)
+		internal unsafe static OsnapOverrule GetOsnapOverrule(OsnapOverruleHandle* handle)
 		{
 			GCHandle gchandle = (GCHandle)new IntPtr(*(long*)(handle));
 			return (OsnapOverrule)gchandle.Target;
@@ -515,17 +515,17 @@ internal partial class Module1
 
 		[SecurityCritical]
 		[DebuggerStepThrough]
-		internal unsafe static dbo* SetOsnapOverrule(dbo* handle, OsnapOverrule target)
+		internal unsafe static OsnapOverruleHandle* SetOsnapOverrule(OsnapOverruleHandle* handle, OsnapOverrule target)
 		{
 			GCHandle gchandle = (GCHandle)new IntPtr(*(long*)(handle));
 			// Replaces the managed target in place; the handle stored in the native slot does not
 			// change.
 			gchandle.Target = target;
-			dbo* result = handle;
+			OsnapOverruleHandle* result = handle;
 			return result;
 		}
 
-		internal unsafe static dbm* InitMgOsnapOverrule(dbm* ptr, MgOsnapOverrule* overrule, OdRxObjMod mod)
+		internal unsafe static MgOsnapOverrulePtr* InitMgOsnapOverrule(MgOsnapOverrulePtr* ptr, MgOsnapOverrule* overrule, OdRxObjMod mod)
 		{
 			*(long*)(ptr) = (long)overrule;
 			return ptr;
@@ -536,14 +536,14 @@ internal partial class Module1
 			odrxFree(memory);
 		}
 
-		internal unsafe static void ReleaseMgOsnapOverruleBase(dbn* overrule)
+		internal unsafe static void ReleaseMgOsnapOverruleBase(MgOsnapOverruleBase* overrule)
 		{
-			amth((dbp*)(overrule));
+			amth((NativeOsnapOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseMgOsnapOverrule(MgOsnapOverrule* overrule)
 		{
-			amth((dbp*)(overrule));
+			amth((NativeOsnapOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseOsnapOverrule(OdDbOsnapOverrule* overrule)
@@ -558,7 +558,7 @@ internal partial class Module1
 
 		[DebuggerStepThrough]
 		[SecurityCritical]
-		internal unsafe static void FreeOsnapOverruleHandle(dbo* handle)
+		internal unsafe static void FreeOsnapOverruleHandle(OsnapOverruleHandle* handle)
 		{
 			((GCHandle)new IntPtr(*(long*)(handle))).Free();
 			*(long*)(handle) = 0L;
@@ -566,7 +566,7 @@ internal partial class Module1
 
 		[SecuritySafeCritical]
 		[DebuggerStepThrough]
-		internal unsafe static dbo* AllocateOsnapOverruleHandle(dbo* handle)
+		internal unsafe static OsnapOverruleHandle* AllocateOsnapOverruleHandle(OsnapOverruleHandle* handle)
 		{
 			*(long*)(handle) = (long)((IntPtr)GCHandle.Alloc(null)).ToPointer();
 			return handle;

@@ -763,22 +763,22 @@ public unsafe partial struct cv {
 public unsafe partial struct cy {
  public partial struct __clr_placement_new_t { }
 }
-public partial struct czr { }
-public partial struct czs { }
-public partial struct czt { }
-public partial struct czu { }
-public partial struct czv { }
-public partial struct czw { }
-public partial struct czx { }
-public partial struct czy { }
+public partial struct MgPropertiesOverrulePtr { }
+public partial struct MgPropertiesOverruleBase { }
+public partial struct PropertiesOverruleHandle { }
+public partial struct NativePropertiesOverrule { }
+public partial struct MgObjectOverrulePtr { }
+public partial struct MgObjectOverruleBase { }
+public partial struct ObjectOverruleHandle { }
+public partial struct NativeObjectOverrule { }
 public partial struct dak { }
 public partial struct dal { }
 public partial struct dam { }
 public partial struct dan { }
-public partial struct dbm { }
-public partial struct dbn { }
-public partial struct dbo { }
-public partial struct dbp { }
+public partial struct MgOsnapOverrulePtr { }
+public partial struct MgOsnapOverruleBase { }
+public partial struct OsnapOverruleHandle { }
+public partial struct NativeOsnapOverrule { }
 public partial struct dcp { }
 public unsafe partial struct de {
  public partial struct __clr_placement_new_t { }
@@ -789,7 +789,7 @@ public unsafe partial struct dq {
 public unsafe partial struct ds {
  public partial struct __clr_placement_new_t { }
 }
-public partial struct dtg { }
+public partial struct NativeTransformOverrule { }
 public unsafe partial struct dz {
  public partial struct __clr_placement_new_t { }
 }
@@ -1564,12 +1564,12 @@ internal static NativeSlot14* aiuc(NativeSlot14* a0, OdGeOffsetCurve3d* a1, bool
 internal static void amld(NativeBlockWhiskey.Buffer* a0) { }
 internal static void amly(NativeRecord094* a0, NativeRecord094* a1, uint a2) { }
 internal static void ammh(bdu* a0, OdRxObject* a1) { }
-internal static void PropertiesOverrule_setIdFilter(czu* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
-internal static void ObjectOverrule_setIdFilter(czy* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
-internal static void amov(czy* a0) { }
-internal static void amox(czu* a0) { }
-internal static void OsnapOverrule_setIdFilter(dbp* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
-internal static void amth(dbp* a0) { }
+internal static void PropertiesOverrule_setIdFilter(NativePropertiesOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
+internal static void ObjectOverrule_setIdFilter(NativeObjectOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
+internal static void amov(NativeObjectOverrule* a0) { }
+internal static void amox(NativePropertiesOverrule* a0) { }
+internal static void OsnapOverrule_setIdFilter(NativeOsnapOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
+internal static void amth(NativeOsnapOverrule* a0) { }
 internal static void FreeBlock(NativeBlockHeader.Buffer* a0) { }
 internal static void FreeBlock(long a0) { }
 internal static void amvp(NativeBlockHeader* a0, uint a1) { }
@@ -1579,7 +1579,7 @@ internal static void amxv(NativeRecord025* a0, OdDb2dVertex* a1) { }
 internal static void amyo(dcp* a0, OdRxObject* a1) { }
 internal static void amzg(bhz* a0, OdRxObject* a1) { }
 internal static void SubentityOverrule_setIdFilter(NativeSubentityOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
-internal static void TransformOverrule_setIdFilter(dtg* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
+internal static void TransformOverrule_setIdFilter(NativeTransformOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
 internal static void PageParamsArray_append(NativeBlockLima* a0, OdGsPageParams* a1) { }
 internal static void DwfPageDataArray_append(NativeBlockLotus* a0, TD_DWF_EXPORT.DwfPageData* a1) { }
 internal static void aqas(OdRefCounter* a0) { }

@@ -34,7 +34,7 @@ namespace Teigha.DatabaseServices
     /// </summary>
     public sealed override unsafe void SetIdFilter(ObjectId[] ids)
     {
-      Module1.ObjectOverrule_setIdFilter((czy*)GetImpObj(), ids);
+      Module1.ObjectOverrule_setIdFilter((NativeObjectOverrule*)GetImpObj(), ids);
       GC.KeepAlive(this);
     }
   }

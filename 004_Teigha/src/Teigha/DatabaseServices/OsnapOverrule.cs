@@ -30,7 +30,7 @@ namespace Teigha.DatabaseServices
     /// </summary>
     public sealed override unsafe void SetIdFilter(ObjectId[] ids)
     {
-      Module1.OsnapOverrule_setIdFilter((dbp*)GetImpObj(), ids);
+      Module1.OsnapOverrule_setIdFilter((NativeOsnapOverrule*)GetImpObj(), ids);
       GC.KeepAlive(this);
     }
   }

@@ -30,7 +30,7 @@ namespace Teigha.DatabaseServices
     /// </summary>
     public sealed override unsafe void SetIdFilter(ObjectId[] ids)
     {
-      Module1.PropertiesOverrule_setIdFilter((czu*)GetImpObj(), ids);
+      Module1.PropertiesOverrule_setIdFilter((NativePropertiesOverrule*)GetImpObj(), ids);
       GC.KeepAlive(this);
     }
   }

@@ -32,7 +32,7 @@ namespace Teigha.DatabaseServices
         /// </summary>
         public sealed override unsafe void SetIdFilter(ObjectId[] ids)
         {
-            Module1.TransformOverrule_setIdFilter((dtg*)(this.GetImpObj()), ids);
+            Module1.TransformOverrule_setIdFilter((NativeTransformOverrule*)(this.GetImpObj()), ids);
             GC.KeepAlive(this);
         }
     }

@@ -68,7 +68,7 @@ internal partial class Module1
 			return target;
 		}
 
-		internal unsafe static OdDbNurbSurface* GetSurface(anj* ptr)
+		internal unsafe static OdDbNurbSurface* GetSurface(DbNurbSurfacePtr* ptr)
 		{
 			return (OdDbNurbSurface*)(*(long*)(ptr));
 		}
@@ -146,7 +146,7 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbObjectContextCollectionIterator* GetIteratorTarget(bds* ptr)
+		internal unsafe static OdDbObjectContextCollectionIterator* GetIteratorTarget(DbObjectContextCollectionIteratorPtr* ptr)
 		{
 			return (OdDbObjectContextCollectionIterator*)(*(long*)(ptr));
 		}
@@ -158,7 +158,7 @@ internal partial class Module1
 			return ptr;
 		}
 
-		internal unsafe static OdDbObjectContext* GetObjectContext(zh* ptr)
+		internal unsafe static OdDbObjectContext* GetObjectContext(DbObjectContextPtr* ptr)
 		{
 			return (OdDbObjectContext*)(*(long*)(ptr));
 		}
@@ -430,13 +430,13 @@ internal partial class Module1
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool HasHandle(dan* ptr)
+		internal unsafe static bool HasHandle(UnknownPtr* ptr)
 		{
 			// Zero means no interface pointer is held.
 			return *(long*)(ptr) != 0L;
 		}
 
-		internal unsafe static IUnknown* GetUnknown(dan* ptr)
+		internal unsafe static IUnknown* GetUnknown(UnknownPtr* ptr)
 		{
 			return (IUnknown*)(*(long*)(ptr));
 		}
@@ -463,7 +463,7 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbOrdinateDimension* GetOrdinateDimension(arf* ptr)
+		internal unsafe static OdDbOrdinateDimension* GetOrdinateDimension(DbOrdinateDimensionPtr* ptr)
 		{
 			return (OdDbOrdinateDimension*)(*(long*)(ptr));
 		}
@@ -657,12 +657,12 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbPlaneSurface* GetPlaneSurface(ary* ptr)
+		internal unsafe static OdDbPlaneSurface* GetPlaneSurface(DbPlaneSurfacePtr* ptr)
 		{
 			return (OdDbPlaneSurface*)(*(long*)(ptr));
 		}
 
-		internal unsafe static OdDbRegion* GetRegion(aoa* ptr)
+		internal unsafe static OdDbRegion* GetRegion(DbRegionPtr* ptr)
 		{
 			return (OdDbRegion*)(*(long*)(ptr));
 		}
@@ -685,7 +685,7 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbPlotSettings* GetPlotSettings(aog* ptr)
+		internal unsafe static OdDbPlotSettings* GetPlotSettings(DbPlotSettingsPtr* ptr)
 		{
 			return (OdDbPlotSettings*)(*(long*)(ptr));
 		}
@@ -836,28 +836,28 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbPointCloudDefEx* GetPointCloudDef(bev* ptr)
+		internal unsafe static OdDbPointCloudDefEx* GetPointCloudDef(DbPointCloudDefExPtr* ptr)
 		{
 			return (OdDbPointCloudDefEx*)(*(long*)(ptr));
 		}
 
-		internal unsafe static bev* InitPointCloudDef(bev* ptr, OdDbPointCloudDefEx* definition, OdRxObjMod mod)
+		internal unsafe static DbPointCloudDefExPtr* InitPointCloudDef(DbPointCloudDefExPtr* ptr, OdDbPointCloudDefEx* definition, OdRxObjMod mod)
 		{
 			*(long*)(ptr) = (long)definition;
 			return ptr;
 		}
 
-		internal unsafe static OdDbPointCloudEx* GetPointCloud(auv* ptr)
+		internal unsafe static OdDbPointCloudEx* GetPointCloud(DbPointCloudExPtr* ptr)
 		{
 			return (OdDbPointCloudEx*)(*(long*)(ptr));
 		}
 
-		internal unsafe static OdDbPointCloudEx* GetPointCloudAlt(auv* ptr)
+		internal unsafe static OdDbPointCloudEx* GetPointCloudAlt(DbPointCloudExPtr* ptr)
 		{
 			return (OdDbPointCloudEx*)(*(long*)(ptr));
 		}
 
-		internal unsafe static auv* ClearPointCloud(auv* ptr)
+		internal unsafe static DbPointCloudExPtr* ClearPointCloud(DbPointCloudExPtr* ptr)
 		{
 			*(long*)(ptr) = 0L;
 			return ptr;
@@ -877,7 +877,7 @@ internal partial class Module1
 			return (OdDbFaceRecord*)(*(long*)(ptr));
 		}
 
-		internal unsafe static OdDbPolyFaceMeshVertex* GetPolyFaceMeshVertex(atu* ptr)
+		internal unsafe static OdDbPolyFaceMeshVertex* GetPolyFaceMeshVertex(DbPolyFaceMeshVertexPtr* ptr)
 		{
 			return (OdDbPolyFaceMeshVertex*)(*(long*)(ptr));
 		}
@@ -910,12 +910,12 @@ internal partial class Module1
 			return (OdDbCircle*)(*(long*)(ptr));
 		}
 
-		internal unsafe static OdDbMPolygon* GetMPolygon(aus* ptr)
+		internal unsafe static OdDbMPolygon* GetMPolygon(DbMPolygonPtr* ptr)
 		{
 			return (OdDbMPolygon*)(*(long*)(ptr));
 		}
 
-		internal unsafe static OdDbHatch* GetHatch(aua* ptr)
+		internal unsafe static OdDbHatch* GetHatch(DbHatchPtr* ptr)
 		{
 			return (OdDbHatch*)(*(long*)(ptr));
 		}
@@ -929,7 +929,7 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbPolygonMeshVertex* GetPolygonMeshVertex(asr* ptr)
+		internal unsafe static OdDbPolygonMeshVertex* GetPolygonMeshVertex(DbPolygonMeshVertexPtr* ptr)
 		{
 			return (OdDbPolygonMeshVertex*)(*(long*)(ptr));
 		}
@@ -1049,7 +1049,7 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbRadialDimension* GetRadialDimension(aqy* ptr)
+		internal unsafe static OdDbRadialDimension* GetRadialDimension(DbRadialDimensionPtr* ptr)
 		{
 			return (OdDbRadialDimension*)(*(long*)(ptr));
 		}
@@ -1063,17 +1063,17 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbRadialDimensionLarge* GetRadialDimensionLarge(dcp* ptr)
+		internal unsafe static OdDbRadialDimensionLarge* GetRadialDimensionLarge(DbRadialDimensionLargePtr* ptr)
 		{
 			return (OdDbRadialDimensionLarge*)(*(long*)(ptr));
 		}
 
-		internal unsafe static OdDbRadialDimensionLarge* GetRadialDimensionLargeAlt(dcp* ptr)
+		internal unsafe static OdDbRadialDimensionLarge* GetRadialDimensionLargeAlt(DbRadialDimensionLargePtr* ptr)
 		{
 			return (OdDbRadialDimensionLarge*)(*(long*)(ptr));
 		}
 
-		internal unsafe static dcp* AssignRadialDimension(dcp* ptr, OdRxObjectPtr* source)
+		internal unsafe static DbRadialDimensionLargePtr* AssignRadialDimension(DbRadialDimensionLargePtr* ptr, OdRxObjectPtr* source)
 		{
 			*(long*)(ptr) = 0L;
 			amyo(ptr, (OdRxObject*)(*(long*)(source)));
@@ -1089,12 +1089,12 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbRasterImage* GetRasterImage(ata* ptr)
+		internal unsafe static OdDbRasterImage* GetRasterImage(DbRasterImagePtr* ptr)
 		{
 			return (OdDbRasterImage*)(*(long*)(ptr));
 		}
 
-		internal unsafe static asz* AssignRasterImageDef(asz* ptr, OdBaseObjectPtr* source)
+		internal unsafe static DbRasterImageDefPtr* AssignRasterImageDef(DbRasterImageDefPtr* ptr, OdBaseObjectPtr* source)
 		{
 			*(long*)(ptr) = 0L;
 			afez(ptr, (OdRxObject*)(*(long*)(source)));
@@ -1110,7 +1110,7 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbRasterImageDef* GetRasterImageDef(asz* ptr)
+		internal unsafe static OdDbRasterImageDef* GetRasterImageDef(DbRasterImageDefPtr* ptr)
 		{
 			return (OdDbRasterImageDef*)(*(long*)(ptr));
 		}
@@ -1131,7 +1131,7 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbRasterVariables* GetRasterVariables(atc* ptr)
+		internal unsafe static OdDbRasterVariables* GetRasterVariables(DbRasterVariablesPtr* ptr)
 		{
 			return (OdDbRasterVariables*)(*(long*)(ptr));
 		}
@@ -1145,12 +1145,12 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbRay* GetRay(aqr* ptr)
+		internal unsafe static OdDbRay* GetRay(DbRayPtr* ptr)
 		{
 			return (OdDbRay*)(*(long*)(ptr));
 		}
 
-		internal unsafe static OdDbRay* GetRayAlt(aqr* ptr)
+		internal unsafe static OdDbRay* GetRayAlt(DbRayPtr* ptr)
 		{
 			return (OdDbRay*)(*(long*)(ptr));
 		}
@@ -1173,12 +1173,12 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbRegAppTableRecord* GetRegAppRecord(bhz* ptr)
+		internal unsafe static OdDbRegAppTableRecord* GetRegAppRecord(DbRegAppTableRecordPtr* ptr)
 		{
 			return (OdDbRegAppTableRecord*)(*(long*)(ptr));
 		}
 
-		internal unsafe static bhz* AssignRegAppRecord(bhz* ptr, OdRxObjectPtr* source)
+		internal unsafe static DbRegAppTableRecordPtr* AssignRegAppRecord(DbRegAppTableRecordPtr* ptr, OdRxObjectPtr* source)
 		{
 			*(long*)(ptr) = 0L;
 			amzg(ptr, (OdRxObject*)(*(long*)(source)));

@@ -689,37 +689,37 @@ public partial struct abl { }
 public unsafe partial struct an {
  public partial struct __clr_placement_new_t { }
 }
-public partial struct anj { }
-public partial struct aoa { }
-public partial struct aog { }
+public partial struct DbNurbSurfacePtr { }
+public partial struct DbRegionPtr { }
+public partial struct DbPlotSettingsPtr { }
 public unsafe partial struct ap {
  public partial struct __clr_placement_new_t { }
 }
-public partial struct aqr { }
-public partial struct aqy { }
-public partial struct arf { }
-public partial struct ary { }
-public partial struct asr { }
-public partial struct asz { }
-public partial struct ata { }
-public partial struct atc { }
-public partial struct atu { }
+public partial struct DbRayPtr { }
+public partial struct DbRadialDimensionPtr { }
+public partial struct DbOrdinateDimensionPtr { }
+public partial struct DbPlaneSurfacePtr { }
+public partial struct DbPolygonMeshVertexPtr { }
+public partial struct DbRasterImageDefPtr { }
+public partial struct DbRasterImagePtr { }
+public partial struct DbRasterVariablesPtr { }
+public partial struct DbPolyFaceMeshVertexPtr { }
 public unsafe partial struct au {
  public partial struct __clr_placement_new_t { }
 }
-public partial struct aua { }
-public partial struct aus { }
-public partial struct auv { }
+public partial struct DbHatchPtr { }
+public partial struct DbMPolygonPtr { }
+public partial struct DbPointCloudExPtr { }
 public unsafe partial struct ay {
  public partial struct __clr_placement_new_t { }
 }
 public unsafe partial struct bd {
  public partial struct __clr_placement_new_t { }
 }
-public partial struct bds { }
+public partial struct DbObjectContextCollectionIteratorPtr { }
 public partial struct bdu { }
-public partial struct bev { }
-public partial struct bhz { }
+public partial struct DbPointCloudDefExPtr { }
+public partial struct DbRegAppTableRecordPtr { }
 public unsafe partial struct bn {
  public partial struct __clr_placement_new_t { }
 }
@@ -774,12 +774,12 @@ public partial struct NativeObjectOverrule { }
 public partial struct dak { }
 public partial struct dal { }
 public partial struct dam { }
-public partial struct dan { }
+public partial struct UnknownPtr { }
 public partial struct MgOsnapOverrulePtr { }
 public partial struct MgOsnapOverruleBase { }
 public partial struct OsnapOverruleHandle { }
 public partial struct NativeOsnapOverrule { }
-public partial struct dcp { }
+public partial struct DbRadialDimensionLargePtr { }
 public unsafe partial struct de {
  public partial struct __clr_placement_new_t { }
 }
@@ -989,7 +989,7 @@ public unsafe partial struct tc {
  public partial struct __clr_placement_new_t { }
 }
 public partial struct wrTriangulationParams { }
-public partial struct zh { }
+public partial struct DbObjectContextPtr { }
 namespace TD_DWF_EXPORT {
 public partial struct DwExportParams { }
 public partial struct Dwf3dExportParams { }
@@ -1541,7 +1541,7 @@ internal static bool OdGiMapper_isEqual(OdGiMapper* a0, OdGiMapper* a1) => defau
 internal static void acsl(abl* a0, OdRxObject* a1) { }
 internal static void OdCmEntityColor_setColorMethod(uint* a0, OdCmEntityColor.ColorMethod a1) { }
 internal static void OdCmEntityColor_setRGB(uint* a0, byte a1, byte a2, byte a3) { }
-internal static void afez(asz* a0, OdRxObject* a1) { }
+internal static void afez(DbRasterImageDefPtr* a0, OdRxObject* a1) { }
 internal static bzm* aima(bzm* a0, OdGeCurveCurveInt2d* a1, bool a2) => a0;
 internal static bzq* aimm(bzq* a0, OdGeCurveCurveInt3d* a1, bool a2) => a0;
 internal static CylinderImp* aimy(CylinderImp* a0, OdGeCylinder* a1, bool a2) => a0;
@@ -1576,8 +1576,8 @@ internal static void amvp(NativeBlockHeader* a0, uint a1) { }
 internal static void amvq(NativeBlockHeader* a0) { }
 internal static void amwt(MovableToken* a0, MovableToken* a1, uint a2) { }
 internal static void amxv(NativeRecord025* a0, OdDb2dVertex* a1) { }
-internal static void amyo(dcp* a0, OdRxObject* a1) { }
-internal static void amzg(bhz* a0, OdRxObject* a1) { }
+internal static void amyo(DbRadialDimensionLargePtr* a0, OdRxObject* a1) { }
+internal static void amzg(DbRegAppTableRecordPtr* a0, OdRxObject* a1) { }
 internal static void SubentityOverrule_setIdFilter(NativeSubentityOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
 internal static void TransformOverrule_setIdFilter(NativeTransformOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
 internal static void PageParamsArray_append(NativeBlockLima* a0, OdGsPageParams* a1) { }

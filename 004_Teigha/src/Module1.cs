@@ -110,12 +110,12 @@ internal partial class Module1
 
 	internal static unsafe nint CreateLineSeg2dHandle(OdGeLineSeg2d* pT, [MarshalAs(UnmanagedType.U1)] bool bOwner)
 	{
-		NativeSlot06* ptr = null;
-		NativeSlot06* ptr2;
+		LineSeg2dSlot* ptr = null;
+		LineSeg2dSlot* ptr2;
 		try
 		{
 			// The size here must also match the delete size in the catch block.
-			ptr = (NativeSlot06*)@new(32uL);
+			ptr = (LineSeg2dSlot*)@new(32uL);
 			if (ptr != null)
 			{
 				ptr2 = ConstructLineSeg2dHandle(ptr, pT, bOwner);

@@ -63,7 +63,7 @@ internal unsafe partial class Module1
   /// Reads the first pointer-sized field of the holder as the wrapped entity; this depends on the
   /// entity pointer sitting at offset 0 of the holder.
   /// </summary>
-  internal static unsafe OdGeCurveCurveInt2d* ReadCurveCurveInt2dPointer(bzl* holder)
+  internal static unsafe OdGeCurveCurveInt2d* ReadCurveCurveInt2dPointer(CurveCurveInt2dHolder* holder)
   {
     return *(OdGeCurveCurveInt2d**) holder;
   }
@@ -105,11 +105,11 @@ internal unsafe partial class Module1
     OdGeCurveCurveInt2d* pT,
     [MarshalAs(UnmanagedType.U1)] bool bOwner)
   {
-    bzm* nativeObjectBase = (bzm*) @new(32UL);
+    CurveCurveInt2dWrapper* nativeObjectBase = (CurveCurveInt2dWrapper*) @new(32UL);
     // flag1 is set only after aima returns, so if aima throws, the finally block frees the 32-byte
     // block and no half-built holder leaks; the exception still propagates.
     bool flag1 = false;
-    bzm* nativeObjectBase1;
+    CurveCurveInt2dWrapper* nativeObjectBase1;
     try
     {
       if (nativeObjectBase != null)
@@ -142,7 +142,7 @@ internal unsafe partial class Module1
     return _Where;
   }
 
-  internal static unsafe OdGeCurveCurveInt3d* ReadCurveCurveInt3dPointer(bzp* holder)
+  internal static unsafe OdGeCurveCurveInt3d* ReadCurveCurveInt3dPointer(CurveCurveInt3dHolder* holder)
   {
     return *(OdGeCurveCurveInt3d**) holder;
   }
@@ -176,9 +176,9 @@ internal unsafe partial class Module1
     OdGeCurveCurveInt3d* pT,
     [MarshalAs(UnmanagedType.U1)] bool bOwner)
   {
-    bzq* nativeObjectBase = (bzq*) @new(32UL);
+    CurveCurveInt3dWrapper* nativeObjectBase = (CurveCurveInt3dWrapper*) @new(32UL);
     bool flag1 = false;
-    bzq* nativeObjectBase1;
+    CurveCurveInt3dWrapper* nativeObjectBase1;
     try
     {
       if (nativeObjectBase != null)
@@ -209,7 +209,7 @@ internal unsafe partial class Module1
     return _Where;
   }
 
-  internal static unsafe OdGeCylinder* ReadCylinderPointer(bzs* holder)
+  internal static unsafe OdGeCylinder* ReadCylinderPointer(CylinderHolder* holder)
   {
     return *(OdGeCylinder**) holder;
   }
@@ -305,9 +305,9 @@ internal unsafe partial class Module1
     OdGeEllipArc2d* pT,
     [MarshalAs(UnmanagedType.U1)] bool bOwner)
   {
-    byd* nativeObjectBase = (byd*) @new(32UL);
+    EllipArc2dWrapper* nativeObjectBase = (EllipArc2dWrapper*) @new(32UL);
     bool flag1 = false;
-    byd* nativeObjectBase1;
+    EllipArc2dWrapper* nativeObjectBase1;
     try
     {
       if (nativeObjectBase != null)
@@ -355,9 +355,9 @@ internal unsafe partial class Module1
     OdGeEllipArc3d* pT,
     [MarshalAs(UnmanagedType.U1)] bool bOwner)
   {
-    byu* nativeObjectBase = (byu*) @new(32UL);
+    EllipArc3dWrapper* nativeObjectBase = (EllipArc3dWrapper*) @new(32UL);
     bool flag1 = false;
-    byu* nativeObjectBase1;
+    EllipArc3dWrapper* nativeObjectBase1;
     try
     {
       if (nativeObjectBase != null)
@@ -388,7 +388,7 @@ internal unsafe partial class Module1
     return _Where;
   }
 
-  internal static unsafe OdGeEllipCone* ReadEllipConePointer(bzy* holder)
+  internal static unsafe OdGeEllipCone* ReadEllipConePointer(EllipConeHolder* holder)
   {
     return *(OdGeEllipCone**) holder;
   }
@@ -448,7 +448,7 @@ internal unsafe partial class Module1
     return _Where;
   }
 
-  internal static unsafe OdGeEllipCylinder* ReadEllipCylinderPointer(cab* holder)
+  internal static unsafe OdGeEllipCylinder* ReadEllipCylinderPointer(EllipCylinderHolder* holder)
   {
     return *(OdGeEllipCylinder**) holder;
   }
@@ -533,7 +533,7 @@ internal unsafe partial class Module1
     aqkm((OdGeEntity3d*) entity);
   }
 
-  internal static unsafe OdGeExternalBoundedSurface* ReadExternalBoundedSurfacePointer(cag* holder)
+  internal static unsafe OdGeExternalBoundedSurface* ReadExternalBoundedSurfacePointer(ExternalBoundedSurfaceHolder* holder)
   {
     return *(OdGeExternalBoundedSurface**) holder;
   }
@@ -717,9 +717,9 @@ internal unsafe partial class Module1
     OdGeNurbCurve2d* pT,
     [MarshalAs(UnmanagedType.U1)] bool bOwner)
   {
-    NativeSlot10* nativeObjectBase1 = (NativeSlot10*) @new(32UL);
+    NurbCurve2dWrapper* nativeObjectBase1 = (NurbCurve2dWrapper*) @new(32UL);
     bool flag1 = false;
-    NativeSlot10* nativeObjectBase2;
+    NurbCurve2dWrapper* nativeObjectBase2;
     try
     {
       if (nativeObjectBase1 != null)
@@ -807,7 +807,7 @@ internal unsafe partial class Module1
     return _Where;
   }
 
-  internal static unsafe OdGeExternalSurface* ReadExternalSurfacePointer(cak* holder)
+  internal static unsafe OdGeExternalSurface* ReadExternalSurfacePointer(ExternalSurfaceHolder* holder)
   {
     return *(OdGeExternalSurface**) holder;
   }
@@ -929,7 +929,7 @@ internal unsafe partial class Module1
     return _Where;
   }
 
-  internal static unsafe OdGeRay2d* ReadRay2dPointer(caw* holder)
+  internal static unsafe OdGeRay2d* ReadRay2dPointer(Ray2dHolder* holder)
   {
     return *(OdGeRay2d**) holder;
   }
@@ -953,9 +953,9 @@ internal unsafe partial class Module1
     OdGeLinearEnt2d* pT,
     [MarshalAs(UnmanagedType.U1)] bool bOwner)
   {
-    NativeSlot08* nativeObjectBase1 = (NativeSlot08*) @new(32UL);
+    LinearEnt2dWrapper* nativeObjectBase1 = (LinearEnt2dWrapper*) @new(32UL);
     bool flag1 = false;
-    NativeSlot08* nativeObjectBase2;
+    LinearEnt2dWrapper* nativeObjectBase2;
     try
     {
       if (nativeObjectBase1 != null)
@@ -985,7 +985,7 @@ internal unsafe partial class Module1
     return _Where;
   }
 
-  internal static unsafe OdGeRay3d* ReadRay3dPointer(caz* holder)
+  internal static unsafe OdGeRay3d* ReadRay3dPointer(Ray3dHolder* holder)
   {
     return *(OdGeRay3d**) holder;
   }
@@ -1182,7 +1182,7 @@ internal unsafe partial class Module1
     return _Where;
   }
 
-  internal static unsafe OdGePolyline2d* ReadPolyline2dPointer(cbg* holder)
+  internal static unsafe OdGePolyline2d* ReadPolyline2dPointer(Polyline2dHolder* holder)
   {
     return *(OdGePolyline2d**) holder;
   }
@@ -1204,9 +1204,9 @@ internal unsafe partial class Module1
     OdGeNurbCurve2d* pT,
     [MarshalAs(UnmanagedType.U1)] bool bOwner)
   {
-    NativeSlot10* nativeObjectBase1 = (NativeSlot10*) @new(32UL);
+    NurbCurve2dWrapper* nativeObjectBase1 = (NurbCurve2dWrapper*) @new(32UL);
     bool flag1 = false;
-    NativeSlot10* nativeObjectBase2;
+    NurbCurve2dWrapper* nativeObjectBase2;
     try
     {
       if (nativeObjectBase1 != null)
@@ -1298,9 +1298,9 @@ internal unsafe partial class Module1
     OdGeNurbCurve3d* pT,
     [MarshalAs(UnmanagedType.U1)] bool bOwner)
   {
-    NativeSlot11* nativeObjectBase = (NativeSlot11*) @new(32UL);
+    NurbCurve3dWrapper* nativeObjectBase = (NurbCurve3dWrapper*) @new(32UL);
     bool flag1 = false;
-    NativeSlot11* nativeObjectBase1;
+    NurbCurve3dWrapper* nativeObjectBase1;
     try
     {
       if (nativeObjectBase != null)
@@ -1365,9 +1365,9 @@ internal unsafe partial class Module1
     OdGeNurbSurface* pT,
     [MarshalAs(UnmanagedType.U1)] bool bOwner)
   {
-    NativeSlot12* nativeObjectBase = (NativeSlot12*) @new(32UL);
+    NurbSurfaceWrapper* nativeObjectBase = (NurbSurfaceWrapper*) @new(32UL);
     bool flag1 = false;
-    NativeSlot12* nativeObjectBase1;
+    NurbSurfaceWrapper* nativeObjectBase1;
     try
     {
       if (nativeObjectBase != null)
@@ -1521,9 +1521,9 @@ internal unsafe partial class Module1
   }
 
   /// <summary>
-  /// Assumes the surface pointer is the first field of the cbq holder.
+  /// Assumes the surface pointer is the first field of the OffsetSurfaceHolder holder.
   /// </summary>
-  internal static unsafe OdGeOffsetSurface* ReadOffsetSurfacePointer(cbq* holder)
+  internal static unsafe OdGeOffsetSurface* ReadOffsetSurfacePointer(OffsetSurfaceHolder* holder)
   {
     return *(OdGeOffsetSurface**) holder;
   }

@@ -194,13 +194,13 @@ public partial struct NativeSlot01 { }
 public partial struct NativeSlot02 { }
 public partial struct NativeSlot03 { }
 public partial struct NativeSlot05 { }
-public partial struct NativeSlot06 { }
+public partial struct LineSeg2dSlot { }
 public partial struct NativeSlot07 { }
-public partial struct NativeSlot08 { }
+public partial struct LinearEnt2dWrapper { }
 public partial struct NativeSlot09 { }
-public partial struct NativeSlot10 { }
-public partial struct NativeSlot11 { }
-public partial struct NativeSlot12 { }
+public partial struct NurbCurve2dWrapper { }
+public partial struct NurbCurve3dWrapper { }
+public partial struct NurbSurfaceWrapper { }
 public partial struct NativeSlot13 { }
 public partial struct NativeSlot14 { }
 public partial struct NativeSlot15 { }
@@ -736,24 +736,24 @@ public partial struct bux { }
 public unsafe partial struct bw {
  public partial struct __clr_placement_new_t { }
 }
-public partial struct byd { }
-public partial struct byu { }
-public partial struct bzl { }
-public partial struct bzm { }
-public partial struct bzp { }
-public partial struct bzq { }
-public partial struct bzs { }
-public partial struct bzy { }
+public partial struct EllipArc2dWrapper { }
+public partial struct EllipArc3dWrapper { }
+public partial struct CurveCurveInt2dHolder { }
+public partial struct CurveCurveInt2dWrapper { }
+public partial struct CurveCurveInt3dHolder { }
+public partial struct CurveCurveInt3dWrapper { }
+public partial struct CylinderHolder { }
+public partial struct EllipConeHolder { }
 public unsafe partial struct ca {
  public partial struct __clr_placement_new_t { }
 }
-public partial struct cab { }
-public partial struct cag { }
-public partial struct cak { }
-public partial struct caw { }
-public partial struct caz { }
-public partial struct cbg { }
-public partial struct cbq { }
+public partial struct EllipCylinderHolder { }
+public partial struct ExternalBoundedSurfaceHolder { }
+public partial struct ExternalSurfaceHolder { }
+public partial struct Ray2dHolder { }
+public partial struct Ray3dHolder { }
+public partial struct Polyline2dHolder { }
+public partial struct OffsetSurfaceHolder { }
 public unsafe partial struct ck {
  public partial struct __clr_placement_new_t { }
 }
@@ -1127,7 +1127,7 @@ internal static NativeBoundedPlaneStorage* ConstructBoundedPlaneWrapper(NativeBo
 internal static CircArc2dSlot* ConstructCircArc2dHandle(CircArc2dSlot* a0, OdGeCircArc2d* a1, bool a2) => a0;
 internal static CircArc3dSlot* ConstructCircArc3dHandle(CircArc3dSlot* a0, OdGeCircArc3d* a1, bool a2) => a0;
 internal static ClipBoundary2dWrapper* ConstructClipBoundary2dWrapper(ClipBoundary2dWrapper* a0, OdGeClipBoundary2d* a1, bool a2) => a0;
-internal static NativeSlot06* ConstructLineSeg2dHandle(NativeSlot06* a0, OdGeLineSeg2d* a1, bool a2) => a0;
+internal static LineSeg2dSlot* ConstructLineSeg2dHandle(LineSeg2dSlot* a0, OdGeLineSeg2d* a1, bool a2) => a0;
 internal static void CopyBeforeWriteHandle07(NativeHandle07* a0) { }
 internal static void CopyBeforeWriteHandle08(NativeHandle08* a0) { }
 internal static void CopyBeforeWriteVector3dArray(NativeVector3dArray* a0) { }
@@ -1542,23 +1542,23 @@ internal static void acsl(abl* a0, OdRxObject* a1) { }
 internal static void OdCmEntityColor_setColorMethod(uint* a0, OdCmEntityColor.ColorMethod a1) { }
 internal static void OdCmEntityColor_setRGB(uint* a0, byte a1, byte a2, byte a3) { }
 internal static void afez(DbRasterImageDefPtr* a0, OdRxObject* a1) { }
-internal static bzm* aima(bzm* a0, OdGeCurveCurveInt2d* a1, bool a2) => a0;
-internal static bzq* aimm(bzq* a0, OdGeCurveCurveInt3d* a1, bool a2) => a0;
+internal static CurveCurveInt2dWrapper* aima(CurveCurveInt2dWrapper* a0, OdGeCurveCurveInt2d* a1, bool a2) => a0;
+internal static CurveCurveInt3dWrapper* aimm(CurveCurveInt3dWrapper* a0, OdGeCurveCurveInt3d* a1, bool a2) => a0;
 internal static CylinderImp* aimy(CylinderImp* a0, OdGeCylinder* a1, bool a2) => a0;
-internal static byd* ainh(byd* a0, OdGeEllipArc2d* a1, bool a2) => a0;
-internal static byu* ainp(byu* a0, OdGeEllipArc3d* a1, bool a2) => a0;
+internal static EllipArc2dWrapper* ainh(EllipArc2dWrapper* a0, OdGeEllipArc2d* a1, bool a2) => a0;
+internal static EllipArc3dWrapper* ainp(EllipArc3dWrapper* a0, OdGeEllipArc3d* a1, bool a2) => a0;
 internal static EllipticalConeImp* aiob(EllipticalConeImp* a0, OdGeEllipCone* a1, bool a2) => a0;
 internal static EllipticalCylinderImp* aion(EllipticalCylinderImp* a0, OdGeEllipCylinder* a1, bool a2) => a0;
 internal static NativeSlot03* aipe(NativeSlot03* a0, OdGeExternalSurface* a1, bool a2) => a0;
 internal static ExternalBoundedSurfaceImp* aipf(ExternalBoundedSurfaceImp* a0, OdGeExternalBoundedSurface* a1, bool a2) => a0;
 internal static NativeSlot01* aiqa(NativeSlot01* a0, OdGeExternalCurve2d* a1, bool a2) => a0;
-internal static NativeSlot10* aiqb(NativeSlot10* a0, OdGeNurbCurve2d* a1, bool a2) => a0;
+internal static NurbCurve2dWrapper* aiqb(NurbCurve2dWrapper* a0, OdGeNurbCurve2d* a1, bool a2) => a0;
 internal static NativeSlot02* aiql(NativeSlot02* a0, OdGeExternalCurve3d* a1, bool a2) => a0;
-internal static NativeSlot08* aire(NativeSlot08* a0, OdGeLinearEnt2d* a1, bool a2) => a0;
+internal static LinearEnt2dWrapper* aire(LinearEnt2dWrapper* a0, OdGeLinearEnt2d* a1, bool a2) => a0;
 internal static NativeSlot28* airw(NativeSlot28* a0, OdGeRay3d* a1, bool a2) => a0;
 internal static NativeSlot09* airx(NativeSlot09* a0, OdGeLinearEnt3d* a1, bool a2) => a0;
-internal static NativeSlot11* aitb(NativeSlot11* a0, OdGeNurbCurve3d* a1, bool a2) => a0;
-internal static NativeSlot12* aitk(NativeSlot12* a0, OdGeNurbSurface* a1, bool a2) => a0;
+internal static NurbCurve3dWrapper* aitb(NurbCurve3dWrapper* a0, OdGeNurbCurve3d* a1, bool a2) => a0;
+internal static NurbSurfaceWrapper* aitk(NurbSurfaceWrapper* a0, OdGeNurbSurface* a1, bool a2) => a0;
 internal static NativeSlot13* aitt(NativeSlot13* a0, OdGeOffsetCurve2d* a1, bool a2) => a0;
 internal static NativeSlot14* aiuc(NativeSlot14* a0, OdGeOffsetCurve3d* a1, bool a2) => a0;
 internal static void amld(NativeBlockWhiskey.Buffer* a0) { }

@@ -592,9 +592,9 @@ internal unsafe partial class Module1
     OdGeExternalSurface* pT,
     [MarshalAs(UnmanagedType.U1)] bool bOwner)
   {
-    NativeSlot03* nativeObjectBase1 = (NativeSlot03*) @new(32UL);
+    ExternalSurfaceStorage* nativeObjectBase1 = (ExternalSurfaceStorage*) @new(32UL);
     bool flag1 = false;
-    NativeSlot03* nativeObjectBase2;
+    ExternalSurfaceStorage* nativeObjectBase2;
     try
     {
       if (nativeObjectBase1 != null)
@@ -688,9 +688,9 @@ internal unsafe partial class Module1
     OdGeExternalCurve2d* pT,
     [MarshalAs(UnmanagedType.U1)] bool bOwner)
   {
-    NativeSlot01* nativeObjectBase = (NativeSlot01*) @new(32UL);
+    ExternalCurve2dStorage* nativeObjectBase = (ExternalCurve2dStorage*) @new(32UL);
     bool flag1 = false;
-    NativeSlot01* nativeObjectBase1;
+    ExternalCurve2dStorage* nativeObjectBase1;
     try
     {
       if (nativeObjectBase != null)
@@ -774,9 +774,9 @@ internal unsafe partial class Module1
     OdGeExternalCurve3d* pT,
     [MarshalAs(UnmanagedType.U1)] bool bOwner)
   {
-    NativeSlot02* nativeObjectBase = (NativeSlot02*) @new(32UL);
+    ExternalCurve3dStorage* nativeObjectBase = (ExternalCurve3dStorage*) @new(32UL);
     bool flag1 = false;
-    NativeSlot02* nativeObjectBase1;
+    ExternalCurve3dStorage* nativeObjectBase1;
     try
     {
       if (nativeObjectBase != null)
@@ -820,9 +820,9 @@ internal unsafe partial class Module1
     OdGeExternalSurface* pT,
     [MarshalAs(UnmanagedType.U1)] bool bOwner)
   {
-    NativeSlot03* nativeObjectBase = (NativeSlot03*) @new(32UL);
+    ExternalSurfaceStorage* nativeObjectBase = (ExternalSurfaceStorage*) @new(32UL);
     bool flag1 = false;
-    NativeSlot03* nativeObjectBase1;
+    ExternalSurfaceStorage* nativeObjectBase1;
     try
     {
       if (nativeObjectBase != null)
@@ -1025,9 +1025,9 @@ internal unsafe partial class Module1
     OdGeRay3d* pT,
     [MarshalAs(UnmanagedType.U1)] bool bOwner)
   {
-    NativeSlot28* nativeObjectBase = (NativeSlot28*) @new(32UL);
+    Ray3dStorage* nativeObjectBase = (Ray3dStorage*) @new(32UL);
     bool flag1 = false;
-    NativeSlot28* nativeObjectBase1;
+    Ray3dStorage* nativeObjectBase1;
     try
     {
       if (nativeObjectBase != null)
@@ -1054,9 +1054,9 @@ internal unsafe partial class Module1
     OdGeLinearEnt3d* pT,
     [MarshalAs(UnmanagedType.U1)] bool bOwner)
   {
-    NativeSlot09* nativeObjectBase1 = (NativeSlot09*) @new(32UL);
+    LinearEntity3dStorage* nativeObjectBase1 = (LinearEntity3dStorage*) @new(32UL);
     bool flag1 = false;
-    NativeSlot09* nativeObjectBase2;
+    LinearEntity3dStorage* nativeObjectBase2;
     try
     {
       if (nativeObjectBase1 != null)
@@ -1430,9 +1430,9 @@ internal unsafe partial class Module1
     OdGeOffsetCurve2d* pT,
     [MarshalAs(UnmanagedType.U1)] bool bOwner)
   {
-    NativeSlot13* nativeObjectBase = (NativeSlot13*) @new(32UL);
+    OffsetCurve2dStorage* nativeObjectBase = (OffsetCurve2dStorage*) @new(32UL);
     bool flag1 = false;
-    NativeSlot13* nativeObjectBase1;
+    OffsetCurve2dStorage* nativeObjectBase1;
     try
     {
       if (nativeObjectBase != null)
@@ -1487,9 +1487,9 @@ internal unsafe partial class Module1
     OdGeOffsetCurve3d* pT,
     [MarshalAs(UnmanagedType.U1)] bool bOwner)
   {
-    NativeSlot14* nativeObjectBase = (NativeSlot14*) @new(32UL);
+    OffsetCurve3dStorage* nativeObjectBase = (OffsetCurve3dStorage*) @new(32UL);
     bool flag1 = false;
-    NativeSlot14* nativeObjectBase1;
+    OffsetCurve3dStorage* nativeObjectBase1;
     try
     {
       if (nativeObjectBase != null)

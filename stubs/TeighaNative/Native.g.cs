@@ -190,37 +190,37 @@ public partial struct NativeRecord131 { }
 public partial struct NativeRecord132 { }
 public partial struct NativeRecord134 { }
 public partial struct NativeRecord135 { }
-public partial struct NativeSlot01 { }
-public partial struct NativeSlot02 { }
-public partial struct NativeSlot03 { }
-public partial struct NativeSlot05 { }
+public partial struct ExternalCurve2dStorage { }
+public partial struct ExternalCurve3dStorage { }
+public partial struct ExternalSurfaceStorage { }
+public partial struct Line3dStorage { }
 public partial struct LineSeg2dSlot { }
-public partial struct NativeSlot07 { }
+public partial struct LineSegment3dStorage { }
 public partial struct LinearEnt2dWrapper { }
-public partial struct NativeSlot09 { }
+public partial struct LinearEntity3dStorage { }
 public partial struct NurbCurve2dWrapper { }
 public partial struct NurbCurve3dWrapper { }
 public partial struct NurbSurfaceWrapper { }
-public partial struct NativeSlot13 { }
-public partial struct NativeSlot14 { }
-public partial struct NativeSlot15 { }
-public partial struct NativeSlot16 { }
-public partial struct NativeSlot17 { }
-public partial struct NativeSlot18 { }
-public partial struct NativeSlot19 { }
-public partial struct NativeSlot20 { }
-public partial struct NativeSlot21 { }
-public partial struct NativeSlot22 { }
-public partial struct NativeSlot23 { }
-public partial struct NativeSlot25 { }
-public partial struct NativeSlot26 { }
-public partial struct NativeSlot27 { }
-public partial struct NativeSlot28 { }
-public partial struct NativeSlot29 { }
-public partial struct NativeSlot32 { }
-public partial struct NativeSlot33 { }
-public partial struct NativeSlot34 { }
-public partial struct NativeSlot35 { }
+public partial struct OffsetCurve2dStorage { }
+public partial struct OffsetCurve3dStorage { }
+public partial struct OffsetSurfaceStorage { }
+public partial struct PlanarEntityStorage { }
+public partial struct PlaneStorage { }
+public partial struct PointEntity2dStorage { }
+public partial struct PointEntity3dStorage { }
+public partial struct PointOnCurve2dStorage { }
+public partial struct PointOnCurve3dStorage { }
+public partial struct PointOnSurfaceStorage { }
+public partial struct PolylineCurve2dStorage { }
+public partial struct Position2dStorage { }
+public partial struct Position3dStorage { }
+public partial struct Ray2dStorage { }
+public partial struct Ray3dStorage { }
+public partial struct SphereStorage { }
+public partial struct SurfaceSurfaceIntersectorStorage { }
+public partial struct SurfaceStorage { }
+public partial struct SurfaceCurve2dTo3dStorage { }
+public partial struct TorusStorage { }
 public partial struct NativeSubentityOverrule { }
 public unsafe partial struct NativeVector3dArray {
  public partial struct Buffer { }
@@ -1368,16 +1368,16 @@ internal static object OdGeEntity3d_copy(Entity3dWrapper* a0) => default;
 internal static void OdGeInterval_delete(OdGeInterval* a0) { Module1.delete(a0); }
 internal static System.IntPtr OdGeInterval_new() => (System.IntPtr)Module1.@new(64);
 internal static double OdGeLineSeg2d_getSegmentLength(LineSegmentStorage2d* a0, double a1, double a2, Teigha.Geometry.Tolerance a3) => default;
-internal static Teigha.Geometry.Point3d[] OdGeLinearEnt3d_intersectWith(NativeSlot09* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static Teigha.Geometry.Point3d[] OdGeLinearEnt3d_intersectWith(NativeSlot09* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGeLinearEnt3d_isColinearTo(NativeSlot09* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGeLinearEnt3d_isOn(NativeSlot09* a0, Teigha.Geometry.Plane a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGeLinearEnt3d_isParallelTo(NativeSlot09* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGeLinearEnt3d_isParallelTo(NativeSlot09* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGeLinearEnt3d_isPerpendicularTo(NativeSlot09* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGeLinearEnt3d_isPerpendicularTo(NativeSlot09* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
-internal static Teigha.Geometry.LinearEntity3d OdGeLinearEnt3d_overlap(NativeSlot09* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static Teigha.Geometry.Point3d[] OdGeLinearEnt3d_projectedIntersectWith(NativeSlot09* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Vector3d a2, Teigha.Geometry.Tolerance a3) => default;
+internal static Teigha.Geometry.Point3d[] OdGeLinearEnt3d_intersectWith(LinearEntity3dStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.Geometry.Point3d[] OdGeLinearEnt3d_intersectWith(LinearEntity3dStorage* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGeLinearEnt3d_isColinearTo(LinearEntity3dStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGeLinearEnt3d_isOn(LinearEntity3dStorage* a0, Teigha.Geometry.Plane a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGeLinearEnt3d_isParallelTo(LinearEntity3dStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGeLinearEnt3d_isParallelTo(LinearEntity3dStorage* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGeLinearEnt3d_isPerpendicularTo(LinearEntity3dStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGeLinearEnt3d_isPerpendicularTo(LinearEntity3dStorage* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.Geometry.LinearEntity3d OdGeLinearEnt3d_overlap(LinearEntity3dStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.Geometry.Point3d[] OdGeLinearEnt3d_projectedIntersectWith(LinearEntity3dStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Vector3d a2, Teigha.Geometry.Tolerance a3) => default;
 internal static Teigha.Geometry.DoubleCollection OdGeNurbCurve2d_getParametersOfC1Discontinuity(NurbCurve2dStorage* a0, Teigha.Geometry.Tolerance a1) => default;
 internal static Teigha.Geometry.DoubleCollection OdGeNurbCurve2d_getParametersOfG1Discontinuity(NurbCurve2dStorage* a0, Teigha.Geometry.Tolerance a1) => default;
 internal static void OdGeNurbCurve2d_setFitData(NurbCurve2dStorage* a0, Teigha.Geometry.Point2dCollection a1, Teigha.Geometry.Vector2d a2, Teigha.Geometry.Vector2d a3, Teigha.Geometry.Tolerance a4) { }
@@ -1387,33 +1387,33 @@ internal static void OdGeNurbCurve3d_setFitData(NurbCurve3dStorage* a0, int a1, 
 internal static void OdGeNurbCurve3d_setFitData(NurbCurve3dStorage* a0, Teigha.Geometry.KnotCollection a1, Teigha.Geometry.Point3dCollection a2, Teigha.Geometry.Vector3d a3, Teigha.Geometry.Vector3d a4, Teigha.Geometry.Tolerance a5, bool a6) { }
 internal static void OdGeNurbCurve3d_setFitData(NurbCurve3dStorage* a0, Teigha.Geometry.Point3dCollection a1, Teigha.Geometry.Vector3d a2, Teigha.Geometry.Vector3d a3, Teigha.Geometry.Tolerance a4) { }
 internal static void OdGeNurbSurface_set(NurbSurfaceStorage* a0, int a1, int a2, int a3, int a4, int a5, int a6, Teigha.Geometry.Point3dCollection a7, Teigha.Geometry.DoubleCollection a8, Teigha.Geometry.KnotCollection a9, Teigha.Geometry.KnotCollection a10, Teigha.Geometry.Tolerance a11) { }
-internal static void* OdGeOffsetCurve3d_getImpObj(NativeSlot14* a0) => default;
-internal static Teigha.Geometry.Point3d[] OdGePlanarEnt_closestPointToLinearEntity(NativeSlot16* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static Teigha.Geometry.Point3d[] OdGePlanarEnt_closestPointToPlanarEntity(NativeSlot16* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
-internal static Teigha.Geometry.Point3d[] OdGePlanarEnt_intersectWith(NativeSlot16* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGePlanarEnt_isCoplanarTo(NativeSlot16* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGePlanarEnt_isParallelTo(NativeSlot16* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGePlanarEnt_isParallelTo(NativeSlot16* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGePlanarEnt_isPerpendicularTo(NativeSlot16* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGePlanarEnt_isPerpendicularTo(NativeSlot16* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
-internal static void* OdGePlane_getImpObj(NativeSlot17* a0) => default;
-internal static Teigha.Geometry.LineSegment3d OdGePlane_intersectWith(NativeSlot17* a0, Teigha.Geometry.BoundedPlane a1, Teigha.Geometry.Tolerance a2) => default;
-internal static Teigha.Geometry.Line3d OdGePlane_intersectWith(NativeSlot17* a0, Teigha.Geometry.Plane a1, Teigha.Geometry.Tolerance a2) => default;
-internal static void* OdGePointOnCurve2d_getImpObj(NativeSlot20* a0) => default;
-internal static void* OdGePointOnCurve3d_getImpObj(NativeSlot21* a0) => default;
-internal static bool OdGePointOnCurve3d_isSingular(NativeSlot21* a0, Teigha.Geometry.Tolerance a1) => default;
-internal static Teigha.Geometry.Point3d[] OdGeSphere_intersectWith(NativeSlot29* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGeSphere_isClosed(NativeSlot29* a0, Teigha.Geometry.Tolerance a1) => default;
+internal static void* OdGeOffsetCurve3d_getImpObj(OffsetCurve3dStorage* a0) => default;
+internal static Teigha.Geometry.Point3d[] OdGePlanarEnt_closestPointToLinearEntity(PlanarEntityStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.Geometry.Point3d[] OdGePlanarEnt_closestPointToPlanarEntity(PlanarEntityStorage* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.Geometry.Point3d[] OdGePlanarEnt_intersectWith(PlanarEntityStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGePlanarEnt_isCoplanarTo(PlanarEntityStorage* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGePlanarEnt_isParallelTo(PlanarEntityStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGePlanarEnt_isParallelTo(PlanarEntityStorage* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGePlanarEnt_isPerpendicularTo(PlanarEntityStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGePlanarEnt_isPerpendicularTo(PlanarEntityStorage* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
+internal static void* OdGePlane_getImpObj(PlaneStorage* a0) => default;
+internal static Teigha.Geometry.LineSegment3d OdGePlane_intersectWith(PlaneStorage* a0, Teigha.Geometry.BoundedPlane a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.Geometry.Line3d OdGePlane_intersectWith(PlaneStorage* a0, Teigha.Geometry.Plane a1, Teigha.Geometry.Tolerance a2) => default;
+internal static void* OdGePointOnCurve2d_getImpObj(PointOnCurve2dStorage* a0) => default;
+internal static void* OdGePointOnCurve3d_getImpObj(PointOnCurve3dStorage* a0) => default;
+internal static bool OdGePointOnCurve3d_isSingular(PointOnCurve3dStorage* a0, Teigha.Geometry.Tolerance a1) => default;
+internal static Teigha.Geometry.Point3d[] OdGeSphere_intersectWith(SphereStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGeSphere_isClosed(SphereStorage* a0, Teigha.Geometry.Tolerance a1) => default;
 internal static int OdGeSplineEnt2d_getContinuityAtKnot(SplineEntity2dStorage* a0, int a1, Teigha.Geometry.Tolerance a2) => default;
 internal static int OdGeSplineEnt3d_getContinuityAtKnot(SplineEntity3dStorage* a0, int a1, Teigha.Geometry.Tolerance a2) => default;
-internal static Teigha.Geometry.Point3d OdGeSurface_closestPointTo(NativeSlot33* a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static double OdGeSurface_distanceTo(NativeSlot33* a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static Teigha.Geometry.PointOnSurface OdGeSurface_getClosestPointTo(NativeSlot33* a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGeSurface_isClosedInU(NativeSlot33* a0, Teigha.Geometry.Tolerance a1) => default;
-internal static bool OdGeSurface_isClosedInV(NativeSlot33* a0, Teigha.Geometry.Tolerance a1) => default;
-internal static bool OdGeSurface_isOn(NativeSlot33* a0, Teigha.Geometry.Point3d a1, out Teigha.Geometry.Point2d a2, Teigha.Geometry.Tolerance a3) { a2 = default; return default; }
-internal static Teigha.Geometry.Point2d OdGeSurface_parameterOf(NativeSlot33* a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static Teigha.Geometry.Point3d[] OdGeTorus_intersectWith(NativeSlot35* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.Geometry.Point3d OdGeSurface_closestPointTo(SurfaceStorage* a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static double OdGeSurface_distanceTo(SurfaceStorage* a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.Geometry.PointOnSurface OdGeSurface_getClosestPointTo(SurfaceStorage* a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGeSurface_isClosedInU(SurfaceStorage* a0, Teigha.Geometry.Tolerance a1) => default;
+internal static bool OdGeSurface_isClosedInV(SurfaceStorage* a0, Teigha.Geometry.Tolerance a1) => default;
+internal static bool OdGeSurface_isOn(SurfaceStorage* a0, Teigha.Geometry.Point3d a1, out Teigha.Geometry.Point2d a2, Teigha.Geometry.Tolerance a3) { a2 = default; return default; }
+internal static Teigha.Geometry.Point2d OdGeSurface_parameterOf(SurfaceStorage* a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.Geometry.Point3d[] OdGeTorus_intersectWith(TorusStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
 internal static Teigha.DatabaseServices.Database OdGiContext_database(OdGiContextForDbDatabase* a0) => default;
 internal static bool OdGiContext_isPlotGeneration(OdGiContextForDbDatabase* a0) => default;
 internal static Teigha.GraphicsInterface.Context OdGiViewportDraw_context(OdGiViewportDraw* a0) => default;
@@ -1549,18 +1549,18 @@ internal static EllipArc2dWrapper* ainh(EllipArc2dWrapper* a0, OdGeEllipArc2d* a
 internal static EllipArc3dWrapper* ainp(EllipArc3dWrapper* a0, OdGeEllipArc3d* a1, bool a2) => a0;
 internal static EllipticalConeImp* aiob(EllipticalConeImp* a0, OdGeEllipCone* a1, bool a2) => a0;
 internal static EllipticalCylinderImp* aion(EllipticalCylinderImp* a0, OdGeEllipCylinder* a1, bool a2) => a0;
-internal static NativeSlot03* aipe(NativeSlot03* a0, OdGeExternalSurface* a1, bool a2) => a0;
+internal static ExternalSurfaceStorage* aipe(ExternalSurfaceStorage* a0, OdGeExternalSurface* a1, bool a2) => a0;
 internal static ExternalBoundedSurfaceImp* aipf(ExternalBoundedSurfaceImp* a0, OdGeExternalBoundedSurface* a1, bool a2) => a0;
-internal static NativeSlot01* aiqa(NativeSlot01* a0, OdGeExternalCurve2d* a1, bool a2) => a0;
+internal static ExternalCurve2dStorage* aiqa(ExternalCurve2dStorage* a0, OdGeExternalCurve2d* a1, bool a2) => a0;
 internal static NurbCurve2dWrapper* aiqb(NurbCurve2dWrapper* a0, OdGeNurbCurve2d* a1, bool a2) => a0;
-internal static NativeSlot02* aiql(NativeSlot02* a0, OdGeExternalCurve3d* a1, bool a2) => a0;
+internal static ExternalCurve3dStorage* aiql(ExternalCurve3dStorage* a0, OdGeExternalCurve3d* a1, bool a2) => a0;
 internal static LinearEnt2dWrapper* aire(LinearEnt2dWrapper* a0, OdGeLinearEnt2d* a1, bool a2) => a0;
-internal static NativeSlot28* airw(NativeSlot28* a0, OdGeRay3d* a1, bool a2) => a0;
-internal static NativeSlot09* airx(NativeSlot09* a0, OdGeLinearEnt3d* a1, bool a2) => a0;
+internal static Ray3dStorage* airw(Ray3dStorage* a0, OdGeRay3d* a1, bool a2) => a0;
+internal static LinearEntity3dStorage* airx(LinearEntity3dStorage* a0, OdGeLinearEnt3d* a1, bool a2) => a0;
 internal static NurbCurve3dWrapper* aitb(NurbCurve3dWrapper* a0, OdGeNurbCurve3d* a1, bool a2) => a0;
 internal static NurbSurfaceWrapper* aitk(NurbSurfaceWrapper* a0, OdGeNurbSurface* a1, bool a2) => a0;
-internal static NativeSlot13* aitt(NativeSlot13* a0, OdGeOffsetCurve2d* a1, bool a2) => a0;
-internal static NativeSlot14* aiuc(NativeSlot14* a0, OdGeOffsetCurve3d* a1, bool a2) => a0;
+internal static OffsetCurve2dStorage* aitt(OffsetCurve2dStorage* a0, OdGeOffsetCurve2d* a1, bool a2) => a0;
+internal static OffsetCurve3dStorage* aiuc(OffsetCurve3dStorage* a0, OdGeOffsetCurve3d* a1, bool a2) => a0;
 internal static void amld(NativeBlockWhiskey.Buffer* a0) { }
 internal static void amly(NativeRecord094* a0, NativeRecord094* a1, uint a2) { }
 internal static void ammh(bdu* a0, OdRxObject* a1) { }

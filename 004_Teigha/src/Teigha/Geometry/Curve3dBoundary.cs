@@ -74,12 +74,12 @@ namespace Teigha.Geometry
   [Wrapper("OdGePosition3d")]
   public sealed class Position3d : PointEntity3d
   {
-    internal unsafe NativeSlot26* GetImpStoragePtr()
+    internal unsafe Position3dStorage* GetImpStoragePtr()
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot26*) pointer;
+      return (Position3dStorage*) pointer;
     }
 
     private Position3d(IntPtr unmanagedPointer)

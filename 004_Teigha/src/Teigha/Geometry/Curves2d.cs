@@ -66,12 +66,12 @@ namespace Teigha.Geometry
   [Wrapper("OdGeExternalCurve2d")]
   public sealed class ExternalCurve2d : Curve2d
   {
-    internal unsafe NativeSlot01* GetImpStoragePtr()
+    internal unsafe ExternalCurve2dStorage* GetImpStoragePtr()
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot01*) pointer;
+      return (ExternalCurve2dStorage*) pointer;
     }
 
     private protected ExternalCurve2d(IntPtr unmanagedPointer)
@@ -88,12 +88,12 @@ namespace Teigha.Geometry
   [Wrapper("OdGeOffsetCurve2d")]
   public sealed class OffsetCurve2d : Curve2d
   {
-    internal unsafe NativeSlot13* GetImpStoragePtr()
+    internal unsafe OffsetCurve2dStorage* GetImpStoragePtr()
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot13*) pointer;
+      return (OffsetCurve2dStorage*) pointer;
     }
 
     protected internal OffsetCurve2d(IntPtr unmanagedPointer)
@@ -119,12 +119,12 @@ namespace Teigha.Geometry
   [Wrapper("OdGePointEnt2d")]
   public abstract class PointEntity2d : Entity2d
   {
-    internal unsafe NativeSlot18* GetImpStoragePtr()
+    internal unsafe PointEntity2dStorage* GetImpStoragePtr()
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot18*) pointer;
+      return (PointEntity2dStorage*) pointer;
     }
 
     internal PointEntity2d(IntPtr unmanagedPointer)
@@ -135,12 +135,12 @@ namespace Teigha.Geometry
   [Wrapper("OdGePointOnCurve2d")]
   public sealed partial class PointOnCurve2d : PointEntity2d
   {
-    internal unsafe NativeSlot20* GetImpStoragePtr()
+    internal unsafe PointOnCurve2dStorage* GetImpStoragePtr()
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot20*) pointer;
+      return (PointOnCurve2dStorage*) pointer;
     }
 
     protected internal PointOnCurve2d(IntPtr unmanagedPointer)

@@ -7,12 +7,12 @@ namespace Teigha.Geometry
   [Wrapper("OdGeOffsetCurve3d")]
   public sealed partial class OffsetCurve3d : Curve3d
   {
-    internal unsafe NativeSlot14* GetImpStoragePtr()
+    internal unsafe OffsetCurve3dStorage* GetImpStoragePtr()
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot14*) pointer;
+      return (OffsetCurve3dStorage*) pointer;
     }
 
     private OffsetCurve3d(IntPtr unmanagedPointer)
@@ -58,12 +58,12 @@ namespace Teigha.Geometry
   [Wrapper("OdGePointEnt3d")]
   public abstract class PointEntity3d : Entity3d
   {
-    internal unsafe NativeSlot19* GetImpStoragePtr()
+    internal unsafe PointEntity3dStorage* GetImpStoragePtr()
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot19*) pointer;
+      return (PointEntity3dStorage*) pointer;
     }
 
     internal PointEntity3d(IntPtr unmanagedPointer)
@@ -74,12 +74,12 @@ namespace Teigha.Geometry
   [Wrapper("OdGePointOnCurve3d")]
   public sealed partial class PointOnCurve3d : PointEntity3d
   {
-    internal unsafe NativeSlot21* GetImpStoragePtr()
+    internal unsafe PointOnCurve3dStorage* GetImpStoragePtr()
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot21*) pointer;
+      return (PointOnCurve3dStorage*) pointer;
     }
 
     internal PointOnCurve3d(IntPtr unmanagedPointer)
@@ -141,12 +141,12 @@ namespace Teigha.Geometry
   [Wrapper("OdGeSurfaceCurve2dTo3d")]
   public sealed class SurfaceCurve2dTo3d : Curve3d
   {
-    internal unsafe NativeSlot34* GetImpStoragePtr()
+    internal unsafe SurfaceCurve2dTo3dStorage* GetImpStoragePtr()
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot34*) pointer;
+      return (SurfaceCurve2dTo3dStorage*) pointer;
     }
 
     private SurfaceCurve2dTo3d(IntPtr unmanagedPointer)
@@ -243,12 +243,12 @@ namespace Teigha.Geometry
   [Wrapper("OdGeExternalCurve3d")]
   public sealed class ExternalCurve3d : Curve3d
   {
-    internal unsafe NativeSlot02* GetImpStoragePtr()
+    internal unsafe ExternalCurve3dStorage* GetImpStoragePtr()
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot02*) pointer;
+      return (ExternalCurve3dStorage*) pointer;
     }
 
     private protected ExternalCurve3d(IntPtr unmanagedPointer)

@@ -12,11 +12,11 @@ namespace Teigha.Geometry
     /// <summary>
     /// Reinterprets the wrapped pointer; KeepAlive holds the wrapper until it has been read.
     /// </summary>
-    internal new unsafe NativeSlot03* GetImpStoragePtr()
+    internal new unsafe ExternalSurfaceStorage* GetImpStoragePtr()
     {
       void* p0 = UnmanagedObject.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot03*)p0;
+      return (ExternalSurfaceStorage*)p0;
     }
 
     protected ExternalSurface(IntPtr unmanagedPointer) : base(unmanagedPointer)

@@ -7,12 +7,12 @@ namespace Teigha.Geometry
   [Wrapper("OdGeLine3d")]
   public sealed class Line3d : LinearEntity3d
   {
-    internal unsafe NativeSlot05* GetImpStoragePtr()
+    internal unsafe Line3dStorage* GetImpStoragePtr()
     {
       IntPtr zero = this.UnmanagedObject;
       void* pointer = zero.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot05*) pointer;
+      return (Line3dStorage*) pointer;
     }
 
     internal Line3d(IntPtr unmanagedPointer)

@@ -7,12 +7,12 @@ namespace Teigha.Geometry
   [Wrapper("OdGeLineSeg3d")]
   public sealed class LineSegment3d : LinearEntity3d
   {
-    internal unsafe NativeSlot07* GetImpStoragePtr()
+    internal unsafe LineSegment3dStorage* GetImpStoragePtr()
     {
       IntPtr zero = this.UnmanagedObject;
       void* pointer = zero.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot07*) pointer;
+      return (LineSegment3dStorage*) pointer;
     }
 
     private LineSegment3d(IntPtr unmanagedPointer)

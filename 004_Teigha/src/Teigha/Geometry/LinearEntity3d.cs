@@ -8,12 +8,12 @@ namespace Teigha.Geometry
   [Wrapper("OdGeLinearEnt3d")]
   public abstract partial class LinearEntity3d : Curve3d
   {
-    internal unsafe NativeSlot09* GetImpStoragePtr()
+    internal unsafe LinearEntity3dStorage* GetImpStoragePtr()
     {
       IntPtr zero = this.UnmanagedObject;
       void* pointer = zero.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot09*) pointer;
+      return (LinearEntity3dStorage*) pointer;
     }
 
     internal LinearEntity3d(IntPtr unmanagedPointer)

@@ -9,11 +9,11 @@ namespace Teigha.Geometry
     /// <summary>
     /// KeepAlive prevents the wrapper from being finalized while its pointer is read.
     /// </summary>
-    internal new unsafe NativeSlot15* GetImpStoragePtr()
+    internal new unsafe OffsetSurfaceStorage* GetImpStoragePtr()
     {
       void* p0 = UnmanagedObject.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot15*)p0;
+      return (OffsetSurfaceStorage*)p0;
     }
 
     private OffsetSurface(IntPtr unmanagedPointer) : base(unmanagedPointer)

@@ -8,12 +8,12 @@ namespace Teigha.Geometry
   [Wrapper("OdGePlanarEnt")]
   public abstract partial class PlanarEntity : Surface
   {
-    internal unsafe NativeSlot16* GetImpStoragePtr()
+    internal unsafe PlanarEntityStorage* GetImpStoragePtr()
     {
       IntPtr zero = this.UnmanagedObject;
       void* pointer = zero.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot16*) pointer;
+      return (PlanarEntityStorage*) pointer;
     }
 
     private protected PlanarEntity(IntPtr unmanagedPointer)

@@ -7,12 +7,12 @@ namespace Teigha.Geometry
   [Wrapper("OdGePlane")]
   public sealed partial class Plane : PlanarEntity
   {
-    internal unsafe NativeSlot17* GetImpStoragePtr()
+    internal unsafe PlaneStorage* GetImpStoragePtr()
     {
       IntPtr zero = this.UnmanagedObject;
       void* pointer = zero.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot17*) pointer;
+      return (PlaneStorage*) pointer;
     }
 
     internal Plane(IntPtr unmanagedPointer)

@@ -9,11 +9,11 @@ namespace Teigha.Geometry
     /// <summary>
     /// Reads the native pointer while KeepAlive holds the wrapper.
     /// </summary>
-    internal new unsafe NativeSlot22* GetImpStoragePtr()
+    internal new unsafe PointOnSurfaceStorage* GetImpStoragePtr()
     {
       void* p0 = UnmanagedObject.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot22*)p0;
+      return (PointOnSurfaceStorage*)p0;
     }
 
     internal PointOnSurface(IntPtr unmanagedPointer) : base(unmanagedPointer)

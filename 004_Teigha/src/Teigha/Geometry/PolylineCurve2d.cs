@@ -9,11 +9,11 @@ namespace Teigha.Geometry
     /// <summary>
     /// Gives the native polyline layout for the same pointer.
     /// </summary>
-    internal new unsafe NativeSlot23* GetImpStoragePtr()
+    internal new unsafe PolylineCurve2dStorage* GetImpStoragePtr()
     {
       void* p0 = UnmanagedObject.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot23*)p0;
+      return (PolylineCurve2dStorage*)p0;
     }
 
     internal PolylineCurve2d(IntPtr unmanagedPointer) : base(unmanagedPointer)

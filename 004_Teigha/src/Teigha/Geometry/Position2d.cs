@@ -9,11 +9,11 @@ namespace Teigha.Geometry
     /// <summary>
     /// Reinterprets the wrapped pointer as the native position layout.
     /// </summary>
-    internal new unsafe NativeSlot25* GetImpStoragePtr()
+    internal new unsafe Position2dStorage* GetImpStoragePtr()
     {
       void* p0 = UnmanagedObject.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot25*)p0;
+      return (Position2dStorage*)p0;
     }
 
 #pragma warning disable 1591

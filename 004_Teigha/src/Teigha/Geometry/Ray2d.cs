@@ -9,11 +9,11 @@ namespace Teigha.Geometry
     /// <summary>
     /// Reinterprets the pointer as the ray's native layout; KeepAlive covers the read.
     /// </summary>
-    internal new unsafe NativeSlot27* GetImpStoragePtr()
+    internal new unsafe Ray2dStorage* GetImpStoragePtr()
     {
       void* p0 = UnmanagedObject.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot27*)p0;
+      return (Ray2dStorage*)p0;
     }
 
     protected Ray2d(IntPtr unmanagedPointer) : base(unmanagedPointer)

@@ -9,11 +9,11 @@ namespace Teigha.Geometry
     /// <summary>
     /// Pointer is read before KeepAlive so the wrapper outlives the read.
     /// </summary>
-    internal new unsafe NativeSlot28* GetImpStoragePtr()
+    internal new unsafe Ray3dStorage* GetImpStoragePtr()
     {
       void* p0 = UnmanagedObject.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot28*)p0;
+      return (Ray3dStorage*)p0;
     }
 
     internal Ray3d(IntPtr unmanagedPointer) : base(unmanagedPointer)

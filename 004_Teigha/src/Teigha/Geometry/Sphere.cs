@@ -9,11 +9,11 @@ namespace Teigha.Geometry
     /// <summary>
     /// The cast is unchecked, so the wrapped object must be a native sphere.
     /// </summary>
-    internal new unsafe NativeSlot29* GetImpStoragePtr()
+    internal new unsafe SphereStorage* GetImpStoragePtr()
     {
       void* p0 = UnmanagedObject.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot29*)p0;
+      return (SphereStorage*)p0;
     }
 
     private Sphere(IntPtr unmanagedPointer) : base(unmanagedPointer)

@@ -8,12 +8,12 @@ namespace Teigha.Geometry
   [Wrapper("OdGeSurface")]
   public abstract partial class Surface : Entity3d
   {
-    internal unsafe NativeSlot33* GetImpStoragePtr()
+    internal unsafe SurfaceStorage* GetImpStoragePtr()
     {
       IntPtr zero = this.UnmanagedObject;
       void* pointer = zero.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot33*) pointer;
+      return (SurfaceStorage*) pointer;
     }
 
     internal Surface(IntPtr unmanagedPointer)

@@ -14,14 +14,14 @@ namespace Teigha.Geometry
     #region internal
 
     // Returns pointer to unmanaged instance
-    internal unsafe NativeSlot32* GetImpStoragePtr()
+    internal unsafe SurfaceSurfaceIntersectorStorage* GetImpStoragePtr()
     {
       // KeepAlive comes after the pointer is taken so the wrapper can't be collected mid-read; the
       // returned pointer is valid only while the caller holds this object.
       IntPtr retVal = this.UnmanagedObject;
       void* pRetVal = retVal.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot32*)(pRetVal);
+      return (SurfaceSurfaceIntersectorStorage*)(pRetVal);
     }
 
     #endregion

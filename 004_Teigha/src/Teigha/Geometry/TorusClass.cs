@@ -11,7 +11,7 @@ namespace Teigha.Geometry
     #region internal
 
     // Returns pointer to unmanaged instance
-    internal unsafe NativeSlot35* GetImpStoragePtr()
+    internal unsafe TorusStorage* GetImpStoragePtr()
     {
       // The pointer is read before GC.KeepAlive so the wrapper stays reachable until the raw
       // address has been taken; callers must keep this object alive themselves while they use the
@@ -19,7 +19,7 @@ namespace Teigha.Geometry
       IntPtr retVal = this.UnmanagedObject;
       void* pRetVal = retVal.ToPointer();
       GC.KeepAlive(this);
-      return (NativeSlot35*)(pRetVal);
+      return (TorusStorage*)(pRetVal);
     }
     #endregion
 

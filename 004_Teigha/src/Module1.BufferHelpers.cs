@@ -47,7 +47,7 @@ internal partial class Module1
 		return *(OdMgViewportGeometry**)a;
 	}
 
-	internal unsafe static void NoOpBindHandle(NativeViewportGeometryStub* a, NativeHandle37* A_0)
+	internal unsafe static void NoOpBindHandle(NativeViewportGeometryStub* a, NativeCurve2dArray* A_0)
 	{
 	}
 
@@ -122,7 +122,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static NativeHandle44* CopyRefCountedHandle(NativeHandle44* a, NativeHandle44* source)
+	internal unsafe static NativePoint3dArray* CopyRefCountedHandle(NativePoint3dArray* a, NativePoint3dArray* source)
 	{
 		void* ptr = *(void**)source;
 		*(void**)a = ptr;
@@ -155,7 +155,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void ReleaseBufferApx(NativeHandle44.Buffer* a)
+	internal unsafe static void ReleaseBufferApx(NativePoint3dArray.Buffer* a)
 	{
 		IncrementRefCounter((OdRefCounter*)a);
 	}
@@ -364,14 +364,14 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsApxShared(NativeHandle44* a)
+	internal unsafe static bool IsApxShared(NativePoint3dArray* a)
 	{
 		return GetRefCount((OdRefCounter*)(*(byte**)a - 16L)) > 1;
 	}
 
-	internal unsafe static NativeHandle44.Buffer* GetApxBufferHeader(NativeHandle44* a)
+	internal unsafe static NativePoint3dArray.Buffer* GetApxBufferHeader(NativePoint3dArray* a)
 	{
-		return (NativeHandle44.Buffer*)(*(byte**)a - 16L);
+		return (NativePoint3dArray.Buffer*)(*(byte**)a - 16L);
 	}
 
 	internal unsafe static void NoOpDestroyPointRange(OdGePoint3d* A_0, uint A_1)
@@ -506,9 +506,9 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static NativeHandle44.Buffer* GetApxBufferHeaderAlt(NativeHandle44* a)
+	internal unsafe static NativePoint3dArray.Buffer* GetApxBufferHeaderAlt(NativePoint3dArray* a)
 	{
-		return (NativeHandle44.Buffer*)(*(byte**)a - 16L);
+		return (NativePoint3dArray.Buffer*)(*(byte**)a - 16L);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -903,7 +903,7 @@ internal partial class Module1
 		return *(OdMgWorldGeometry**)a;
 	}
 
-	internal unsafe static void NoOpBindWorldGeometry(NativeWorldGeometryStub* a, NativeHandle37* A_0)
+	internal unsafe static void NoOpBindWorldGeometry(NativeWorldGeometryStub* a, NativeCurve2dArray* A_0)
 	{
 	}
 

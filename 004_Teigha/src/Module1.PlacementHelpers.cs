@@ -481,7 +481,7 @@ internal partial class Module1
 		/// Forwards the snap request to the native default so a managed hook can fall back to
 		/// standard snap points.
 		/// </summary>
-		internal unsafe static OdResult CallOsnapOverrule(MgOsnapOverrule* overrule, OdDbEntity* subject, OdDb.OsnapMode osnapMode, long gsSelectionMark, OdGePoint3d* pickPoint, OdGePoint3d* lastPoint, OdGeMatrix3d* worldToEye, NativeHandle44* snapPoints)
+		internal unsafe static OdResult CallOsnapOverrule(MgOsnapOverrule* overrule, OdDbEntity* subject, OdDb.OsnapMode osnapMode, long gsSelectionMark, OdGePoint3d* pickPoint, OdGePoint3d* lastPoint, OdGeMatrix3d* worldToEye, NativePoint3dArray* snapPoints)
 		{
 			return avcg((OdDbOsnapOverrule*)(overrule), subject, osnapMode, gsSelectionMark, pickPoint, lastPoint, worldToEye, snapPoints);
 		}
@@ -490,7 +490,7 @@ internal partial class Module1
 		/// Same as CallOsnapOverrule but also passes the insertion transform used for entities
 		/// nested in blocks.
 		/// </summary>
-		internal unsafe static OdResult CallOsnapOverruleWithInsertion(MgOsnapOverrule* overrule, OdDbEntity* subject, OdDb.OsnapMode osnapMode, long gsSelectionMark, OdGePoint3d* pickPoint, OdGePoint3d* lastPoint, OdGeMatrix3d* worldToEye, NativeHandle44* snapPoints, OdGeMatrix3d* insertionMatrix)
+		internal unsafe static OdResult CallOsnapOverruleWithInsertion(MgOsnapOverrule* overrule, OdDbEntity* subject, OdDb.OsnapMode osnapMode, long gsSelectionMark, OdGePoint3d* pickPoint, OdGePoint3d* lastPoint, OdGeMatrix3d* worldToEye, NativePoint3dArray* snapPoints, OdGeMatrix3d* insertionMatrix)
 		{
 			return avcg((OdDbOsnapOverrule*)(overrule), subject, osnapMode, gsSelectionMark, pickPoint, lastPoint, worldToEye, snapPoints, insertionMatrix);
 		}

@@ -915,12 +915,12 @@ internal partial class Module1
     /// <summary>
     /// Forwards to the base geometry overrule, so the default intersection behaviour applies.
     /// </summary>
-    internal static unsafe OdResult IntersectWithOverrule(Teigha.DatabaseServices.MgGeometryOverrule* self, OdDbEntity* pThisEnt, OdDbEntity* pEnt, OdDb.Intersect intType, NativeHandle44* points, long thisGsMarker, long otherGsMarker)
+    internal static unsafe OdResult IntersectWithOverrule(Teigha.DatabaseServices.MgGeometryOverrule* self, OdDbEntity* pThisEnt, OdDbEntity* pEnt, OdDb.Intersect intType, NativePoint3dArray* points, long thisGsMarker, long otherGsMarker)
     {
         return BaseIntersectWith((OdDbGeometryOverrule*)self, pThisEnt, pEnt, intType, points, thisGsMarker, otherGsMarker);
     }
 
-    internal static unsafe OdResult IntersectWithPlaneOverrule(Teigha.DatabaseServices.MgGeometryOverrule* self, OdDbEntity* pThisEnt, OdDbEntity* pEnt, OdDb.Intersect intType, OdGePlane* projPlane, NativeHandle44* points, long thisGsMarker, long otherGsMarker)
+    internal static unsafe OdResult IntersectWithPlaneOverrule(Teigha.DatabaseServices.MgGeometryOverrule* self, OdDbEntity* pThisEnt, OdDbEntity* pEnt, OdDb.Intersect intType, OdGePlane* projPlane, NativePoint3dArray* points, long thisGsMarker, long otherGsMarker)
     {
         return BaseIntersectWith((OdDbGeometryOverrule*)self, pThisEnt, pEnt, intType, projPlane, points, thisGsMarker, otherGsMarker);
     }

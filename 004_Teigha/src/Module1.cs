@@ -688,7 +688,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static NativeHandle43* CopyAssignAil(NativeHandle43* target, NativeHandle43* source)
+	internal unsafe static NativePoint2dArray* CopyAssignAil(NativePoint2dArray* target, NativePoint2dArray* source)
 	{
 		long num = *(long*)source;
 		*(long*)target = num;

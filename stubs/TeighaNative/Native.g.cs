@@ -100,22 +100,22 @@ public unsafe partial struct NativeBlockHazel {
 public unsafe partial struct NativeBlockIsland {
  public partial struct Buffer { }
 }
-public partial struct NativeBlockLima { }
-public partial struct NativeBlockLotus { }
+public partial struct PageParamsArray { }
+public partial struct DwfPageDataArray { }
 public unsafe partial struct NativeBlockPearl {
  public partial struct Buffer { }
 }
 public unsafe partial struct NativeBlockQuartz {
  public partial struct Buffer { }
 }
-public unsafe partial struct NativeBlockRomeo {
+public unsafe partial struct NativeGripDataPtrArray {
  internal static void free(System.IntPtr a0) { }
 }
-public partial struct NativeBlockSage { }
+public partial struct NativeDoubleArray { }
 public unsafe partial struct NativeBlockSierra {
  public partial struct Buffer { }
 }
-public partial struct NativeBlockTopaz { }
+public partial struct NativeLineTypeArray { }
 public unsafe partial struct NativeBlockVelvet {
  public partial struct Buffer { }
 }
@@ -125,7 +125,7 @@ public unsafe partial struct NativeBlockWhiskey {
 public unsafe partial struct NativeBlockXenon {
  public partial struct Buffer { }
 }
-public partial struct NativeBlockYankee { }
+public partial struct NativeDataCellArray { }
 public unsafe partial struct NativeBlockZulu {
  public partial struct Buffer { }
 }
@@ -138,7 +138,7 @@ public unsafe partial struct NativeHandle07 {
 public unsafe partial struct NativeHandle08 {
  public partial struct Buffer { }
 }
-public partial struct NativeHandle10 { }
+public partial struct NativeBlkParamPropDescArray { }
 public unsafe partial struct NativeHandle12 {
  public partial struct Buffer { }
 }
@@ -151,10 +151,10 @@ public unsafe partial struct NativeHandle14 {
 public unsafe partial struct NativeHandle23 {
  public partial struct Buffer { }
 }
-public partial struct NativeHandle37 { }
-public partial struct NativeHandle39 { }
-public partial struct NativeHandle43 { }
-public unsafe partial struct NativeHandle44 {
+public partial struct NativeCurve2dArray { }
+public partial struct NativeCurve3dArray { }
+public partial struct NativePoint2dArray { }
+public unsafe partial struct NativePoint3dArray {
  public partial struct Buffer { }
 }
 public unsafe partial class NativeModule {
@@ -997,10 +997,10 @@ public partial struct DwfPageData { }
 }
 namespace Teigha {
 public unsafe partial struct Globals {
- internal static void aghn(NativeBlockTopaz* a0) { }
- internal static void aghs(NativeBlockTopaz* a0) { }
+ internal static void aghn(NativeLineTypeArray* a0) { }
+ internal static void aghs(NativeLineTypeArray* a0) { }
  internal static void asop(OdGiTextStyle* a0, double a1) { }
- internal static void delete(NativeBlockTopaz* a0, int a1) { }
+ internal static void delete(NativeLineTypeArray* a0, int a1) { }
  internal static void delete(OdGiImageBGRA32* a0, int a1) { }
 }
 }
@@ -1024,8 +1024,8 @@ internal static void AcDb3dSolid_slice(OdDbEntity* a0, Teigha.Geometry.Plane a1,
 internal static void AcDb3dSolid_slice(OdDbEntity* a0, Teigha.DatabaseServices.Surface a1, bool a2) { }
 internal static double AcDbArc_radius(OdDbEntity* a0) => default;
 internal static double AcDbArc_totalAngle(OdDbEntity* a0) => default;
-internal static int AcDbBlkParamPropDescArray_count(NativeHandle10* a0) => default;
-internal static void AcDbBlkParamPropDescArray_delete(NativeHandle10* a0) { Module1.delete(a0); }
+internal static int AcDbBlkParamPropDescArray_count(NativeBlkParamPropDescArray* a0) => default;
+internal static void AcDbBlkParamPropDescArray_delete(NativeBlkParamPropDescArray* a0) { Module1.delete(a0); }
 internal static void AcDbBlockTableRecord_decrementInsPtHandlerCount() { }
 internal static System.Collections.IEnumerator AcDbBlockTableRecord_getEnumerator(OdDbObject* a0) => default;
 internal static void AcDbBlockTableRecord_incrementInsPtHandlerCount() { }
@@ -1112,8 +1112,8 @@ internal static void AttachRxClass(NativeRecord097* a0, OdRxObject* a1) { }
 internal static void AttachRxDictionary(NativeRecord1042* a0, OdRxObject* a1) { }
 internal static void AttachSystemServicesImpl(SystemServicesPtr* a0, RxSystemServicesImpl* a1) { }
 internal static OdResult BaseGetGeomExtents(OdDbGeometryOverrule* a0, OdDbEntity* a1, OdGeExtents3d* a2) => default;
-internal static OdResult BaseIntersectWith(OdDbGeometryOverrule* a0, OdDbEntity* a1, OdDbEntity* a2, OdDb.Intersect a3, NativeHandle44* a4, long a5, long a6) => default;
-internal static OdResult BaseIntersectWith(OdDbGeometryOverrule* a0, OdDbEntity* a1, OdDbEntity* a2, OdDb.Intersect a3, OdGePlane* a4, NativeHandle44* a5, long a6, long a7) => default;
+internal static OdResult BaseIntersectWith(OdDbGeometryOverrule* a0, OdDbEntity* a1, OdDbEntity* a2, OdDb.Intersect a3, NativePoint3dArray* a4, long a5, long a6) => default;
+internal static OdResult BaseIntersectWith(OdDbGeometryOverrule* a0, OdDbEntity* a1, OdDbEntity* a2, OdDb.Intersect a3, OdGePlane* a4, NativePoint3dArray* a5, long a6, long a7) => default;
 internal static uint BaseSetAttributes(OdGiDrawableOverrule* a0, OdGiDrawable* a1, OdGiDrawableTraits* a2) => default;
 internal static int BaseSupportFlags(OdGiDrawableOverrule* a0, OdGiDrawable* a1) => default;
 internal static void BaseViewportDraw(OdGiDrawableOverrule* a0, OdGiDrawable* a1, OdGiViewportDraw* a2) { }
@@ -1580,8 +1580,8 @@ internal static void amyo(DbRadialDimensionLargePtr* a0, OdRxObject* a1) { }
 internal static void amzg(DbRegAppTableRecordPtr* a0, OdRxObject* a1) { }
 internal static void SubentityOverrule_setIdFilter(NativeSubentityOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
 internal static void TransformOverrule_setIdFilter(NativeTransformOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
-internal static void PageParamsArray_append(NativeBlockLima* a0, OdGsPageParams* a1) { }
-internal static void DwfPageDataArray_append(NativeBlockLotus* a0, TD_DWF_EXPORT.DwfPageData* a1) { }
+internal static void PageParamsArray_append(PageParamsArray* a0, OdGsPageParams* a1) { }
+internal static void DwfPageDataArray_append(DwfPageDataArray* a0, TD_DWF_EXPORT.DwfPageData* a1) { }
 internal static void aqas(OdRefCounter* a0) { }
 internal static void OdString_destruct(OdString* a0) { }
 internal static int aqbz(OdRefCounter* a0) => default;
@@ -1600,8 +1600,8 @@ internal static void avbr(OdDbPropertiesOverrule* a0, OdDbEntity* a1) { }
 internal static OdResult avbt(OdDbObjectOverrule* a0, OdDbObject* a1, OdDb.OpenMode a2) => default;
 internal static OdResult avbu(OdDbObjectOverrule* a0, OdDbObject* a1) => default;
 internal static OdResult avbv(OdDbObjectOverrule* a0, OdDbObject* a1, bool a2) => default;
-internal static OdResult avcg(OdDbOsnapOverrule* a0, OdDbEntity* a1, OdDb.OsnapMode a2, long a3, OdGePoint3d* a4, OdGePoint3d* a5, OdGeMatrix3d* a6, NativeHandle44* a7) => default;
-internal static OdResult avcg(OdDbOsnapOverrule* a0, OdDbEntity* a1, OdDb.OsnapMode a2, long a3, OdGePoint3d* a4, OdGePoint3d* a5, OdGeMatrix3d* a6, NativeHandle44* a7, OdGeMatrix3d* a8) => default;
+internal static OdResult avcg(OdDbOsnapOverrule* a0, OdDbEntity* a1, OdDb.OsnapMode a2, long a3, OdGePoint3d* a4, OdGePoint3d* a5, OdGeMatrix3d* a6, NativePoint3dArray* a7) => default;
+internal static OdResult avcg(OdDbOsnapOverrule* a0, OdDbEntity* a1, OdDb.OsnapMode a2, long a3, OdGePoint3d* a4, OdGePoint3d* a5, OdGeMatrix3d* a6, NativePoint3dArray* a7, OdGeMatrix3d* a8) => default;
 internal static bool avch(OdDbOsnapOverrule* a0, OdDbEntity* a1) => default;
 internal static void OdDbSectionManagerIterator_start(OdDbSectionManagerIterator* a0) { }
 internal static void OdDbSectionManagerIterator_step(OdDbSectionManagerIterator* a0) { }

@@ -95,7 +95,7 @@ internal static unsafe class KnotVectorNative
 internal unsafe partial class Module1
 {
   internal static OdGeCurve2d** Curve2dArrayAt(void* array, uint index) => (OdGeCurve2d**)OdArray.At<IntPtr>(array, (int)index);
-  internal static void Curve3dArrayDestruct(NativeHandle39* array) => OdArray.Delete(array);
-  internal static void Curve2dArray_release(NativeHandle37* array) => OdArray.Delete(array);
-  internal static OdGeCurve3d** Curve3dArrayAt(NativeHandle39* array, uint index) => (OdGeCurve3d**)OdArray.At<IntPtr>(array, (int)index);
+  internal static void Curve3dArrayDestruct(NativeCurve3dArray* array) => OdArray.Delete(array);
+  internal static void Curve2dArray_release(NativeCurve2dArray* array) => OdArray.Delete(array);
+  internal static OdGeCurve3d** Curve3dArrayAt(NativeCurve3dArray* array, uint index) => (OdGeCurve3d**)OdArray.At<IntPtr>(array, (int)index);
 }

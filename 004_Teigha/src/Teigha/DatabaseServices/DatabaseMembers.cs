@@ -206,7 +206,7 @@ namespace Teigha.DatabaseServices
   public partial class BulgeVertexCollection
   {
     // Pairs each vertex of a native polyline loop with its bulge; a loop without bulges is straight.
-    internal unsafe BulgeVertexCollection(NativeHandle43* vertices, NativeBlockSage* bulges)
+    internal unsafe BulgeVertexCollection(NativePoint2dArray* vertices, NativeDoubleArray* bulges)
     {
       for (int i = 0; i < OdArray.Size(vertices); i++)
         Add(new BulgeVertex(*OdArray.At<Point2d>(vertices, i), bulges == null || i >= OdArray.Size(bulges) ? 0.0 : *OdArray.At<double>(bulges, i)));

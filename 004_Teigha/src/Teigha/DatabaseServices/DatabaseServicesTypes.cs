@@ -505,8 +505,8 @@ namespace Teigha.Geometry {
 
     public sealed partial class Curve2dCollection : DisposableWrapper, IList
     {
-        internal unsafe NativeHandle37* GetImpObj() => (NativeHandle37*) UnmanagedObject.ToPointer();
-        internal unsafe NativeHandle37* GetImpObj2() => GetImpObj();
+        internal unsafe NativeCurve2dArray* GetImpObj() => (NativeCurve2dArray*) UnmanagedObject.ToPointer();
+        internal unsafe NativeCurve2dArray* GetImpObj2() => GetImpObj();
 
         internal Curve2dCollection(IntPtr unamanagedPointer, bool autoDelete) : base(unamanagedPointer, autoDelete)
         {
@@ -522,7 +522,7 @@ namespace Teigha.Geometry {
             Clear();
             unsafe
             {
-                NativeHandle37* unmanagedObject = this.GetImpObj();
+                NativeCurve2dArray* unmanagedObject = this.GetImpObj();
                 if (unmanagedObject != null)
                 {
                     Module1.Curve2dArray_release(unmanagedObject);
@@ -788,8 +788,8 @@ namespace Teigha.DatabaseServices {
     [Wrapper("OdDbDataCellArray")]
     public sealed partial class DataCellCollection : DisposableWrapper, IList
     {
-        internal unsafe NativeBlockYankee* GetImpObj() => (NativeBlockYankee*)UnmanagedObject.ToPointer();
-        internal unsafe NativeBlockYankee* GetImpObj2() => GetImpObj();
+        internal unsafe NativeDataCellArray* GetImpObj() => (NativeDataCellArray*)UnmanagedObject.ToPointer();
+        internal unsafe NativeDataCellArray* GetImpObj2() => GetImpObj();
 
         protected DataCellCollection(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
             : base(unmanagedPointer, autoDelete)

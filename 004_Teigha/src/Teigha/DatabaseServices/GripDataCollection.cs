@@ -23,14 +23,14 @@ namespace Teigha.DatabaseServices
     /// GC.KeepAlive keeps the wrapper alive until the raw pointer has been read, so the finalizer
     /// cannot free it while the pointer is still in use.
     /// </summary>
-    internal unsafe NativeBlockRomeo* GetImpObj()
+    internal unsafe NativeGripDataPtrArray* GetImpObj()
     {
       void* ret = UnmanagedObject.ToPointer();
       GC.KeepAlive(this);
-      return (NativeBlockRomeo*)ret;
+      return (NativeGripDataPtrArray*)ret;
     }
 
-    internal unsafe NativeBlockRomeo* GetImpObj2()
+    internal unsafe NativeGripDataPtrArray* GetImpObj2()
     {
       return GetImpObj();
     }
@@ -41,7 +41,7 @@ namespace Teigha.DatabaseServices
     /// </summary>
     protected sealed override unsafe void DeleteUnmanagedObject()
     {
-      NativeBlockRomeo* pObj = GetImpObj();
+      NativeGripDataPtrArray* pObj = GetImpObj();
       if (pObj != null)
       {
         // Reads the buffer pointer stored at the start of the object and steps back 16 bytes to
@@ -50,7 +50,7 @@ namespace Teigha.DatabaseServices
 
         // The buffer has to be freed before the object, because the address comes from the
         // object's own memory.
-        NativeBlockRomeo.free(new IntPtr(pobjBak));    
+        NativeGripDataPtrArray.free(new IntPtr(pobjBak));    
         OdRxObject.odrxFree((IntPtr) pObj);                
       }
       GC.KeepAlive(this);

@@ -39,7 +39,7 @@ namespace Teigha.DatabaseServices
         /// Always builds the curve form and does not check the polyline bit, so the caller has to
         /// pass a matching type.
         /// </summary>
-        internal unsafe HatchLoop(int loopType, NativeHandle37* edgePtrs)
+        internal unsafe HatchLoop(int loopType, NativeCurve2dArray* edgePtrs)
         {
             this.m_loopType = (HatchLoopTypes)loopType;
             this.m_curves = new Curve2dCollection(edgePtrs);
@@ -49,7 +49,7 @@ namespace Teigha.DatabaseServices
         /// Always builds the polyline form, so the type passed in should have bit value 2 set, or
         /// IsPolyline will disagree with which collection is filled.
         /// </summary>
-        internal unsafe HatchLoop(int loopType, NativeHandle43* verts, NativeBlockSage* bulges)
+        internal unsafe HatchLoop(int loopType, NativePoint2dArray* verts, NativeDoubleArray* bulges)
         {
             this.m_polyline = new BulgeVertexCollection(verts, bulges);
             this.m_loopType = (HatchLoopTypes)loopType;

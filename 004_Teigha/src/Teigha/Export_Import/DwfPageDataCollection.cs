@@ -14,7 +14,7 @@ namespace Teigha.Export_Import
     /// Passes every element's native page data to the native array in list order; an empty
     /// collection adds nothing.
     /// </summary>
-    internal unsafe void GetArray(NativeBlockLotus* verts)
+    internal unsafe void GetArray(DwfPageDataArray* verts)
     {
       int i = 0;
       if (0 < this.InnerList.Count)

@@ -132,7 +132,7 @@ namespace Teigha.Geometry
     public Curve2dCollection() : this((IntPtr)OdArray.New(sizeof(IntPtr)), true) { }
 
     // Takes over the curve pointers of a native array.
-    internal Curve2dCollection(NativeHandle37* curves) : this((IntPtr)curves, true) { }
+    internal Curve2dCollection(NativeCurve2dArray* curves) : this((IntPtr)curves, true) { }
 
     public int Count => OdArray.Size(GetImpObj());
 

@@ -333,15 +333,15 @@ namespace Teigha.Geometry
     /// <summary>
     /// GetImpObj2 returns the same handle; both read it under GC.KeepAlive.
     /// </summary>
-    internal unsafe NativeHandle39* GetImpObj()
+    internal unsafe NativeCurve3dArray* GetImpObj()
     {
       IntPtr unmanagedPointer = this.UnmanagedObject;
       void* pointer = unmanagedPointer.ToPointer();
       GC.KeepAlive(this);
-      return (NativeHandle39*) pointer;
+      return (NativeCurve3dArray*) pointer;
     }
 
-    internal unsafe NativeHandle39* GetImpObj2()
+    internal unsafe NativeCurve3dArray* GetImpObj2()
     {
       return this.GetImpObj();
     }
@@ -358,7 +358,7 @@ namespace Teigha.Geometry
     protected sealed override unsafe void DeleteUnmanagedObject()
     {
       this.Clear();
-      NativeHandle39* array = this.GetImpObj();
+      NativeCurve3dArray* array = this.GetImpObj();
       // A null handle skips destruction; GC.KeepAlive still runs.
       if (array != null)
       {

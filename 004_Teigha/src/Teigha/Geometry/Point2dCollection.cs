@@ -52,17 +52,17 @@ namespace Teigha.Geometry
   [Wrapper("OdGePoint2dArray")]
   public sealed partial class Point2dCollection : DisposableWrapper, System.Collections.IList
   {
-    internal unsafe NativeHandle43* GetImpObj()
+    internal unsafe NativePoint2dArray* GetImpObj()
     {
       var unmanagedPointer = UnmanagedObject;
       void* address = unmanagedPointer.ToPointer();
       // Keeps this wrapper reachable until the raw address has been taken, so it cannot be
       // finalized in between.
       GC.KeepAlive(this);
-      return (NativeHandle43*) address;
+      return (NativePoint2dArray*) address;
     }
 
-    internal unsafe NativeHandle43* GetImpObj2() { return GetImpObj(); }
+    internal unsafe NativePoint2dArray* GetImpObj2() { return GetImpObj(); }
 
     internal Point2dCollection(IntPtr unmanagedPointer, bool autoDelete)
       : base(unmanagedPointer,

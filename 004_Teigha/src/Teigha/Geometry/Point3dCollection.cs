@@ -90,15 +90,15 @@ namespace Teigha.Geometry
     {
     }
 
-    internal unsafe NativeHandle44* GetImpObj()
+    internal unsafe NativePoint3dArray* GetImpObj()
     {
       IntPtr zero = this.UnmanagedObject;
       void* pointer = zero.ToPointer();
       GC.KeepAlive(this);
-      return (NativeHandle44*) pointer;
+      return (NativePoint3dArray*) pointer;
     }
 
-    internal unsafe NativeHandle44* GetImpObj2() => this.GetImpObj();
+    internal unsafe NativePoint3dArray* GetImpObj2() => this.GetImpObj();
 
     public IEnumerator GetEnumerator()
     {

@@ -18,14 +18,14 @@ namespace Teigha.GraphicsInterface
     /// <summary>
     /// Returns the stored pointer. KeepAlive holds the wrapper until the read completes.
     /// </summary>
-    internal unsafe NativeBlockTopaz * GetImpObj()
+    internal unsafe NativeLineTypeArray * GetImpObj()
     {
       System.IntPtr ptr = UnmanagedObject;
       void * ret = ptr.ToPointer();
       System.GC.KeepAlive(this); 
-      return (NativeBlockTopaz *) ret;
+      return (NativeLineTypeArray *) ret;
     }
-    internal unsafe NativeBlockTopaz * GetImpObj2()
+    internal unsafe NativeLineTypeArray * GetImpObj2()
     {
       return GetImpObj();
     }
@@ -50,7 +50,7 @@ namespace Teigha.GraphicsInterface
     protected sealed override unsafe void DeleteUnmanagedObject()
     {
       Clear();
-      NativeBlockTopaz *p = GetImpObj();
+      NativeLineTypeArray *p = GetImpObj();
       if ( p != null )
       {
         Teigha.Globals.aghn(p);

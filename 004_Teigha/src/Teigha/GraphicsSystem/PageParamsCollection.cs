@@ -12,7 +12,7 @@ namespace Teigha.GraphicsSystem {
     /// Passes every element's native page params to the native array in list order; an empty
     /// collection adds nothing.
     /// </summary>
-    internal unsafe void GetArray(NativeBlockLima* verts)
+    internal unsafe void GetArray(PageParamsArray* verts)
     {
       int i = 0;
       if (0 < this.InnerList.Count)

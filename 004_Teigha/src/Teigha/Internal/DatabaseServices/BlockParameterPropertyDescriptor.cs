@@ -66,14 +66,14 @@ namespace Teigha.Internal.DatabaseServices
   public partial class BlockParameterPropertyDescriptorCollection : DisposableWrapper, System.Collections.ICollection
   {
     #region Common
-    internal unsafe NativeHandle10* GetImpObj()
+    internal unsafe NativeBlkParamPropDescArray* GetImpObj()
     {
-      NativeHandle10* t = (NativeHandle10*)UnmanagedObject.ToPointer();
+      NativeBlkParamPropDescArray* t = (NativeBlkParamPropDescArray*)UnmanagedObject.ToPointer();
       GC.KeepAlive(this);
       return t;
     }
 
-    internal unsafe NativeHandle10* GetImpObj2()
+    internal unsafe NativeBlkParamPropDescArray* GetImpObj2()
     {
       return GetImpObj();
     }

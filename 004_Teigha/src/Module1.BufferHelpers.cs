@@ -30,7 +30,7 @@ internal partial class Module1
 		DestructEntity3d(ptr);
 	}
 
-	internal unsafe static int* GetIntElementRef(NativeBlockXenon* a, uint index)
+	internal unsafe static int* GetIntElementRef(NativeIntArray* a, uint index)
 	{
 		// The index is checked before any copy is made, so a bad index fails without duplicating a
 		// shared buffer.
@@ -69,7 +69,7 @@ internal partial class Module1
 		ReleaseGolfBuffer((NativeBlockGolf.Buffer*)(*(byte**)a - 16L));
 	}
 
-	internal unsafe static OdCmTransparency* GetTransparencyElementRef(NativeHandle08* a, uint index)
+	internal unsafe static OdCmTransparency* GetTransparencyElementRef(NativeTransparencyArray* a, uint index)
 	{
 		AssertIndexHandle08(a, index);
 		CopyBeforeWriteHandle08(a);
@@ -88,7 +88,7 @@ internal partial class Module1
 		ReleaseQuartzBuffer((NativeBlockQuartz.Buffer*)(*(byte**)a - 16L));
 	}
 
-	internal unsafe static OdCmEntityColor* GetEntityColorElementRef(NativeHandle07* a, uint index)
+	internal unsafe static OdCmEntityColor* GetEntityColorElementRef(NativeEntityColorArray* a, uint index)
 	{
 		AssertIndexHandle07(a, index);
 		CopyBeforeWriteHandle07(a);
@@ -165,7 +165,7 @@ internal partial class Module1
 		IncrementRefCounter((OdRefCounter*)a);
 	}
 
-	internal unsafe static void ReleaseBufferAuq(NativeHandle07.Buffer* a)
+	internal unsafe static void ReleaseBufferAuq(NativeEntityColorArray.Buffer* a)
 	{
 		IncrementRefCounter((OdRefCounter*)a);
 	}
@@ -185,7 +185,7 @@ internal partial class Module1
 		IncrementRefCounter((OdRefCounter*)a);
 	}
 
-	internal unsafe static void ReleaseBufferBup(NativeHandle08.Buffer* a)
+	internal unsafe static void ReleaseBufferBup(NativeTransparencyArray.Buffer* a)
 	{
 		IncrementRefCounter((OdRefCounter*)a);
 	}
@@ -195,7 +195,7 @@ internal partial class Module1
 		IncrementRefCounter((OdRefCounter*)a);
 	}
 
-	internal unsafe static void ReleaseBufferBuy(NativeBlockXenon.Buffer* a)
+	internal unsafe static void ReleaseBufferBuy(NativeIntArray.Buffer* a)
 	{
 		IncrementRefCounter((OdRefCounter*)a);
 	}
@@ -213,16 +213,16 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsBuyShared(NativeBlockXenon* a)
+	internal unsafe static bool IsBuyShared(NativeIntArray* a)
 	{
 		// A count above 1 means another array holds the same buffer. A write must then copy first,
 		// or it would show through in the other array.
 		return GetRefCount((OdRefCounter*)(*(byte**)a - 16L)) > 1;
 	}
 
-	internal unsafe static NativeBlockXenon.Buffer* GetBuyBufferHeader(NativeBlockXenon* a)
+	internal unsafe static NativeIntArray.Buffer* GetBuyBufferHeader(NativeIntArray* a)
 	{
-		return (NativeBlockXenon.Buffer*)(*(byte**)a - 16L);
+		return (NativeIntArray.Buffer*)(*(byte**)a - 16L);
 	}
 
 	/// <summary>
@@ -244,14 +244,14 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsBupShared(NativeHandle08* a)
+	internal unsafe static bool IsBupShared(NativeTransparencyArray* a)
 	{
 		return GetRefCount((OdRefCounter*)(*(byte**)a - 16L)) > 1;
 	}
 
-	internal unsafe static NativeHandle08.Buffer* GetBupBufferHeader(NativeHandle08* a)
+	internal unsafe static NativeTransparencyArray.Buffer* GetBupBufferHeader(NativeTransparencyArray* a)
 	{
-		return (NativeHandle08.Buffer*)(*(byte**)a - 16L);
+		return (NativeTransparencyArray.Buffer*)(*(byte**)a - 16L);
 	}
 
 	internal unsafe static void NoOpDestroyTransparencyRange(OdCmTransparency* A_0, uint A_1)
@@ -320,14 +320,14 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsAuqShared(NativeHandle07* a)
+	internal unsafe static bool IsAuqShared(NativeEntityColorArray* a)
 	{
 		return GetRefCount((OdRefCounter*)(*(byte**)a - 16L)) > 1;
 	}
 
-	internal unsafe static NativeHandle07.Buffer* GetAuqBufferHeader(NativeHandle07* a)
+	internal unsafe static NativeEntityColorArray.Buffer* GetAuqBufferHeader(NativeEntityColorArray* a)
 	{
-		return (NativeHandle07.Buffer*)(*(byte**)a - 16L);
+		return (NativeEntityColorArray.Buffer*)(*(byte**)a - 16L);
 	}
 
 	internal unsafe static void NoOpDestroyColorRange(OdCmEntityColor* A_0, uint A_1)
@@ -398,9 +398,9 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static NativeBlockXenon.Buffer* GetBuyBufferHeaderAlt(NativeBlockXenon* a)
+	internal unsafe static NativeIntArray.Buffer* GetBuyBufferHeaderAlt(NativeIntArray* a)
 	{
-		return (NativeBlockXenon.Buffer*)(*(byte**)a - 16L);
+		return (NativeIntArray.Buffer*)(*(byte**)a - 16L);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -424,9 +424,9 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static NativeHandle08.Buffer* GetBupBufferHeaderAlt(NativeHandle08* a)
+	internal unsafe static NativeTransparencyArray.Buffer* GetBupBufferHeaderAlt(NativeTransparencyArray* a)
 	{
-		return (NativeHandle08.Buffer*)(*(byte**)a - 16L);
+		return (NativeTransparencyArray.Buffer*)(*(byte**)a - 16L);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -480,9 +480,9 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static NativeHandle07.Buffer* GetAuqBufferHeaderAlt(NativeHandle07* a)
+	internal unsafe static NativeEntityColorArray.Buffer* GetAuqBufferHeaderAlt(NativeEntityColorArray* a)
 	{
-		return (NativeHandle07.Buffer*)(*(byte**)a - 16L);
+		return (NativeEntityColorArray.Buffer*)(*(byte**)a - 16L);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -549,7 +549,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void ResizeIntVector(NativeBlockXenon* a, uint __unnamed000, uint oldLen, int diff)
+	internal unsafe static void ResizeIntVector(NativeIntArray* a, uint __unnamed000, uint oldLen, int diff)
 	{
 		// diff may be negative. Casting it to uint and adding wraps modulo 2^32, which gives the
 		// right length: oldLen 5 with diff -2 gives 3. The result must not go below zero, or it
@@ -592,7 +592,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ResizeBupVector(NativeHandle08* a, uint __unnamed000, uint oldLen, int diff)
+	internal unsafe static void ResizeBupVector(NativeTransparencyArray* a, uint __unnamed000, uint oldLen, int diff)
 	{
 		// Same wrapping add as ResizeIntVector. The new length is oldLen + diff.
 		ResizeHandle08(a, oldLen + (uint)diff, true);
@@ -652,7 +652,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ResizeAuqVector(NativeHandle07* a, uint __unnamed000, uint oldLen, int diff)
+	internal unsafe static void ResizeAuqVector(NativeEntityColorArray* a, uint __unnamed000, uint oldLen, int diff)
 	{
 		// Same wrapping add as ResizeIntVector. The new length is oldLen + diff.
 		ResizeHandle07(a, oldLen + (uint)diff, true);

@@ -49,11 +49,11 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static void ReleaseBuffer(NativeBlockWhiskey* array)
+		internal unsafe static void ReleaseBuffer(NativeDbCurveArray* array)
 		{
 			// Steps back 16 bytes from the stored data pointer to reach the buffer header before
 			// handing it to amld; passing the data pointer itself would address the wrong memory.
-			amld((NativeBlockWhiskey.Buffer*)(*(long*)(array) - 16L));
+			amld((NativeDbCurveArray.Buffer*)(*(long*)(array) - 16L));
 		}
 
 		[SpecialName]
@@ -78,25 +78,25 @@ internal partial class Module1
 			return (OdDbCurve*)(*(long*)(ptr));
 		}
 
-		internal unsafe static void FreeBuffer(NativeBlockWhiskey.Buffer* buffer)
+		internal unsafe static void FreeBuffer(NativeDbCurveArray.Buffer* buffer)
 		{
 			aqas((OdRefCounter*)(buffer));
 		}
 
-		internal unsafe static NativeBlockWhiskey.Buffer* GetBufferHeader(NativeBlockWhiskey* array)
+		internal unsafe static NativeDbCurveArray.Buffer* GetBufferHeader(NativeDbCurveArray* array)
 		{
 			// The array slot holds a pointer to the first element; the buffer header sits 16 bytes
 			// before it, so a data pointer of 0x1010 gives a header at 0x1000.
-			return (NativeBlockWhiskey.Buffer*)(*(long*)(array) - 16L);
+			return (NativeDbCurveArray.Buffer*)(*(long*)(array) - 16L);
 		}
 
-		internal unsafe static NativeBlockWhiskey.Buffer* GetBufferHeaderAlt(NativeBlockWhiskey* array)
+		internal unsafe static NativeDbCurveArray.Buffer* GetBufferHeaderAlt(NativeDbCurveArray* array)
 		{
-			return (NativeBlockWhiskey.Buffer*)(*(long*)(array) - 16L);
+			return (NativeDbCurveArray.Buffer*)(*(long*)(array) - 16L);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool HasMultipleReferences(NativeBlockWhiskey* array)
+		internal unsafe static bool HasMultipleReferences(NativeDbCurveArray* array)
 		{
 			// A count above one means another array shares this buffer, so writing through it
 			// would be seen by that other holder too.
@@ -116,7 +116,7 @@ internal partial class Module1
 			return target;
 		}
 
-		internal unsafe static void CopyCurves(NativeBlockWhiskey* array, NativeRecord094* dest, NativeRecord094* source, uint length)
+		internal unsafe static void CopyCurves(NativeDbCurveArray* array, NativeRecord094* dest, NativeRecord094* source, uint length)
 		{
 			// The array argument is not used; amly copies length elements from source to dest.
 			amly(dest, source, length);

@@ -14,7 +14,7 @@ internal partial class Module1
     /// the address is formed. The order matters: the address must come from the buffer pointer as
     /// it stands after the copy.
     /// </summary>
-    internal static unsafe NativeRecord119* ObjectAt(NativeBlockZulu* self, uint index)
+    internal static unsafe NativeRecord119* ObjectAt(NativeDynBlockPropertyArray* self, uint index)
     {
         AssertObjectIndex(self, index);
         CopyObjectsIfShared(self);
@@ -23,20 +23,20 @@ internal partial class Module1
         return (NativeRecord119*)((long)(index * 8uL) + *(long*)self);
     }
 
-    internal static unsafe void ReleaseBitBuffer(NativeBlockHazel.Buffer* self)
+    internal static unsafe void ReleaseBitBuffer(NativeResBufArray.Buffer* self)
     {
         ReleaseRefCounter((OdRefCounter*)self);
     }
 
-    internal static unsafe NativeBlockHazel.Buffer* BitBufferOf(NativeBlockHazel* self)
+    internal static unsafe NativeResBufArray.Buffer* BitBufferOf(NativeResBufArray* self)
     {
         // The stored pointer addresses the first element, and the buffer header sits 16 bytes
         // before it. Subtracting 16 recovers the header that owns the reference count.
-        return (NativeBlockHazel.Buffer*)(*(long*)self - 16L);
+        return (NativeResBufArray.Buffer*)(*(long*)self - 16L);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool BitIsShared(NativeBlockHazel* self)
+    internal static unsafe bool BitIsShared(NativeResBufArray* self)
     {
         // The buffer is shared when more than one array references the header. A count of 1 means
         // this array owns it and can write in place.
@@ -44,7 +44,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ObjectIsShared(NativeBlockZulu* self)
+    internal static unsafe bool ObjectIsShared(NativeDynBlockPropertyArray* self)
     {
         return RefCountOf(*(long*)self - 16L) > 1;
     }
@@ -55,9 +55,9 @@ internal partial class Module1
         return false;
     }
 
-    internal static unsafe NativeBlockZulu.Buffer* ObjectBufferOf(NativeBlockZulu* self)
+    internal static unsafe NativeDynBlockPropertyArray.Buffer* ObjectBufferOf(NativeDynBlockPropertyArray* self)
     {
-        return (NativeBlockZulu.Buffer*)(*(long*)self - 16L);
+        return (NativeDynBlockPropertyArray.Buffer*)(*(long*)self - 16L);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -92,12 +92,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void CopyValueRange(NativeBlockHazel* self, ValueSlot* dest, ValueSlot* source, uint len)
+    internal static unsafe void CopyValueRange(NativeResBufArray* self, ValueSlot* dest, ValueSlot* source, uint len)
     {
         CopyValueElements(dest, source, len);
     }
 
-    internal static unsafe void CopyObjectRange(NativeBlockZulu* self, NativeRecord119* dest, NativeRecord119* source, uint len)
+    internal static unsafe void CopyObjectRange(NativeDynBlockPropertyArray* self, NativeRecord119* dest, NativeRecord119* source, uint len)
     {
         CopyObjectElements(dest, source, len);
     }
@@ -122,7 +122,7 @@ internal partial class Module1
     /// is freed after its array is destroyed. When it is clear, only the contents are torn down, as
     /// for an embedded member. The pointer is returned either way, even when it is no longer valid.
     /// </summary>
-    internal static unsafe void* ReleaseDimDataStorage(NativeHandle12* self, uint flags)
+    internal static unsafe void* ReleaseDimDataStorage(NativeDimDataArray* self, uint flags)
     {
         DestroyDimDataArray(self);
         if ((flags & 1u) != 0u)
@@ -132,7 +132,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe OdDbDimData** DimDataAt(NativeHandle12* self, uint index)
+    internal static unsafe OdDbDimData** DimDataAt(NativeDimDataArray* self, uint index)
     {
         // Checks the index and unshares the buffer before handing out a writable element address.
         AssertDimDataIndex(self, index);
@@ -163,19 +163,19 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void ReleaseDimDataBuffer(NativeHandle12.Buffer* self)
+    internal static unsafe void ReleaseDimDataBuffer(NativeDimDataArray.Buffer* self)
     {
         ReleaseRefCounter((OdRefCounter*)self);
     }
 
-    internal static unsafe NativeHandle12.Buffer* DimDataBufferOf(NativeHandle12* self)
+    internal static unsafe NativeDimDataArray.Buffer* DimDataBufferOf(NativeDimDataArray* self)
     {
-        return (NativeHandle12.Buffer*)(*(long*)self - 16L);
+        return (NativeDimDataArray.Buffer*)(*(long*)self - 16L);
     }
 
-    internal static unsafe NativeHandle12.Buffer* DimDataBufferOf2(NativeHandle12* self)
+    internal static unsafe NativeDimDataArray.Buffer* DimDataBufferOf2(NativeDimDataArray* self)
     {
-        return (NativeHandle12.Buffer*)(*(long*)self - 16L);
+        return (NativeDimDataArray.Buffer*)(*(long*)self - 16L);
     }
 
     /// <summary>
@@ -200,7 +200,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool DimDataIsShared(NativeHandle12* self)
+    internal static unsafe bool DimDataIsShared(NativeDimDataArray* self)
     {
         return RefCountOf(*(long*)self - 16L) > 1;
     }
@@ -230,7 +230,7 @@ internal partial class Module1
     /// For example, 10 + (uint)(-3) wraps to 7 under unchecked arithmetic. The requested argument
     /// does not take part in the result.
     /// </summary>
-    internal static unsafe void ResizeDimData(NativeHandle12* self, uint requested, uint oldLen, int diff)
+    internal static unsafe void ResizeDimData(NativeDimDataArray* self, uint requested, uint oldLen, int diff)
     {
         ReallocDimData(self, unchecked(oldLen + (uint)diff), true);
     }
@@ -269,7 +269,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void ReleaseCenStorage(NativeBlockAmber* self)
+    internal static unsafe void ReleaseCenStorage(NativeEntityArray* self)
     {
         // Passes the header address, 16 bytes before the data, to the release routine, which
         // decides on the reference count whether to free.
@@ -290,7 +290,7 @@ internal partial class Module1
         return (long*)((long)(index * 8uL) + *(long*)self);
     }
 
-    internal static unsafe void ReleaseSubentPathStorage(NativeHandle13* self)
+    internal static unsafe void ReleaseSubentPathStorage(NativeFullSubentPathArray* self)
     {
         ReleaseSubentPathArrayBuffer(*(long*)self - 16L);
     }
@@ -299,7 +299,7 @@ internal partial class Module1
     /// Full subentity paths are stored inline at 32 bytes each, so index 2 is at offset 64. The
     /// buffer is unshared first, because the caller may write through the result.
     /// </summary>
-    internal static unsafe OdDbFullSubentPath* SubentPathAt(NativeHandle13* self, uint index)
+    internal static unsafe OdDbFullSubentPath* SubentPathAt(NativeFullSubentPathArray* self, uint index)
     {
         AssertSubentPathIndex(self, index);
         CopySubentPathsIfShared(self);
@@ -385,7 +385,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void ReleaseSubentPathBuffer(NativeHandle13.Buffer* self)
+    internal static unsafe void ReleaseSubentPathBuffer(NativeFullSubentPathArray.Buffer* self)
     {
         ReleaseRefCounter((OdRefCounter*)self);
     }
@@ -395,20 +395,20 @@ internal partial class Module1
         ReleaseRefCounter((OdRefCounter*)self);
     }
 
-    internal static unsafe void ReleaseCenBuffer(NativeBlockAmber.Buffer* self)
+    internal static unsafe void ReleaseCenBuffer(NativeEntityArray.Buffer* self)
     {
         ReleaseRefCounter((OdRefCounter*)self);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool CenIsShared(NativeBlockAmber* self)
+    internal static unsafe bool CenIsShared(NativeEntityArray* self)
     {
         return RefCountOf(*(long*)self - 16L) > 1;
     }
 
-    internal static unsafe NativeBlockAmber.Buffer* CenBufferOf(NativeBlockAmber* self)
+    internal static unsafe NativeEntityArray.Buffer* CenBufferOf(NativeEntityArray* self)
     {
-        return (NativeBlockAmber.Buffer*)(*(long*)self - 16L);
+        return (NativeEntityArray.Buffer*)(*(long*)self - 16L);
     }
 
     internal static unsafe void MoveYzValue(YzSlot* pElement, YzSlot* value)
@@ -441,19 +441,19 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool SubentPathIsShared(NativeHandle13* self)
+    internal static unsafe bool SubentPathIsShared(NativeFullSubentPathArray* self)
     {
         return RefCountOf(*(long*)self - 16L) > 1;
     }
 
-    internal static unsafe NativeHandle13.Buffer* SubentPathBufferOf(NativeHandle13* self)
+    internal static unsafe NativeFullSubentPathArray.Buffer* SubentPathBufferOf(NativeFullSubentPathArray* self)
     {
-        return (NativeHandle13.Buffer*)(*(long*)self - 16L);
+        return (NativeFullSubentPathArray.Buffer*)(*(long*)self - 16L);
     }
 
-    internal static unsafe NativeHandle13.Buffer* SubentPathBufferOf2(NativeHandle13* self)
+    internal static unsafe NativeFullSubentPathArray.Buffer* SubentPathBufferOf2(NativeFullSubentPathArray* self)
     {
-        return (NativeHandle13.Buffer*)(*(long*)self - 16L);
+        return (NativeFullSubentPathArray.Buffer*)(*(long*)self - 16L);
     }
 
     internal static unsafe OdDbEntity* GetYzEntity(YzSlot* self)
@@ -461,9 +461,9 @@ internal partial class Module1
         return (OdDbEntity*)(*(long*)self);
     }
 
-    internal static unsafe NativeBlockAmber.Buffer* CenBufferOf2(NativeBlockAmber* self)
+    internal static unsafe NativeEntityArray.Buffer* CenBufferOf2(NativeEntityArray* self)
     {
-        return (NativeBlockAmber.Buffer*)(*(long*)self - 16L);
+        return (NativeEntityArray.Buffer*)(*(long*)self - 16L);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -534,7 +534,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void CopyYzRange(NativeBlockAmber* self, YzSlot* dest, YzSlot* source, uint len)
+    internal static unsafe void CopyYzRange(NativeEntityArray* self, YzSlot* dest, YzSlot* source, uint len)
     {
         CopyYzElements(dest, source, len);
     }
@@ -708,7 +708,7 @@ internal partial class Module1
     /// <summary>
     /// Releases through the header 16 bytes before the stored element pointer.
     /// </summary>
-    internal static unsafe void ReleaseFieldStorage(NativeBlockBronze* self)
+    internal static unsafe void ReleaseFieldStorage(NativeFieldArray* self)
     {
         ReleaseFieldArrayBuffer(*(long*)self - 16L);
     }
@@ -719,14 +719,14 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool FieldIsShared(NativeBlockBronze* self)
+    internal static unsafe bool FieldIsShared(NativeFieldArray* self)
     {
         return RefCountOf(*(long*)self - 16L) > 1;
     }
 
-    internal static unsafe NativeBlockBronze.Buffer* FieldBufferOf(NativeBlockBronze* self)
+    internal static unsafe NativeFieldArray.Buffer* FieldBufferOf(NativeFieldArray* self)
     {
-        return (NativeBlockBronze.Buffer*)(*(long*)self - 16L);
+        return (NativeFieldArray.Buffer*)(*(long*)self - 16L);
     }
 
     /// <summary>
@@ -745,9 +745,9 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe NativeBlockBronze.Buffer* FieldBufferOf2(NativeBlockBronze* self)
+    internal static unsafe NativeFieldArray.Buffer* FieldBufferOf2(NativeFieldArray* self)
     {
-        return (NativeBlockBronze.Buffer*)(*(long*)self - 16L);
+        return (NativeFieldArray.Buffer*)(*(long*)self - 16L);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -766,7 +766,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void CopyFieldRange(NativeBlockBronze* self, NativeRecord135* dest, NativeRecord135* source, uint len)
+    internal static unsafe void CopyFieldRange(NativeFieldArray* self, NativeRecord135* dest, NativeRecord135* source, uint len)
     {
         CopyFieldElements(dest, source, len);
     }
@@ -901,7 +901,7 @@ internal partial class Module1
     /// Read-only variant: the index is checked, but the buffer is not unshared. Writing through
     /// this pointer would change every array sharing the buffer.
     /// </summary>
-    internal static unsafe OdDbFullSubentPath* SubentPathAt2(NativeHandle13* self, uint index)
+    internal static unsafe OdDbFullSubentPath* SubentPathAt2(NativeFullSubentPathArray* self, uint index)
     {
         AssertSubentPathIndex(self, index);
         return (OdDbFullSubentPath*)((long)(index * 32uL) + *(long*)self);
@@ -1040,15 +1040,15 @@ internal partial class Module1
         return (OdDbGradientBackground*)(*(long*)self);
     }
 
-    internal static unsafe NativeHandle14.Buffer* GraphBufferOf(NativeHandle14* self)
+    internal static unsafe NativeGraphNodeArray.Buffer* GraphBufferOf(NativeGraphNodeArray* self)
     {
-        return (NativeHandle14.Buffer*)(*(long*)self - 16L);
+        return (NativeGraphNodeArray.Buffer*)(*(long*)self - 16L);
     }
 
     /// <summary>
     /// Bit 0 of flags requests freeing the 8-byte holder after its node array is destroyed.
     /// </summary>
-    internal static unsafe void* ReleaseGraphStorage(NativeHandle14* self, uint flags)
+    internal static unsafe void* ReleaseGraphStorage(NativeGraphNodeArray* self, uint flags)
     {
         DestroyGraphNodeArray(self);
         if ((flags & 1u) != 0u)
@@ -1078,7 +1078,7 @@ internal partial class Module1
     /// <summary>
     /// Writable access: the node array is unshared before the address is returned.
     /// </summary>
-    internal static unsafe OdDbGraphNode** GraphNodeAt(NativeHandle14* self, uint index)
+    internal static unsafe OdDbGraphNode** GraphNodeAt(NativeGraphNodeArray* self, uint index)
     {
         AssertGraphNodeIndex(self, index);
         CopyGraphNodesIfShared(self);
@@ -1089,24 +1089,24 @@ internal partial class Module1
     /// Read-only access with no unsharing. It must not be used for writes while the buffer is
     /// shared.
     /// </summary>
-    internal static unsafe OdDbGraphNode** GraphNodeAt2(NativeHandle14* self, uint index)
+    internal static unsafe OdDbGraphNode** GraphNodeAt2(NativeGraphNodeArray* self, uint index)
     {
         AssertGraphNodeIndex(self, index);
         return (OdDbGraphNode**)((long)(index * 8uL) + *(long*)self);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool GraphIsShared(NativeHandle14* self)
+    internal static unsafe bool GraphIsShared(NativeGraphNodeArray* self)
     {
         return RefCountOf(*(long*)self - 16L) > 1;
     }
 
-    internal static unsafe OdDbGraphNode** GraphNodesOf(NativeHandle14* self)
+    internal static unsafe OdDbGraphNode** GraphNodesOf(NativeGraphNodeArray* self)
     {
         return GraphNodesBegin(self);
     }
 
-    internal static unsafe OdDbGraphNode** GraphNodesOf2(NativeHandle14* self)
+    internal static unsafe OdDbGraphNode** GraphNodesOf2(NativeGraphNodeArray* self)
     {
         return GraphNodesBeginConst(self);
     }

@@ -26,12 +26,12 @@ internal partial class Module1
 		return descriptor;
 	}
 
-	internal static unsafe void ReleaseBufferHeader(NativeBlockHazel* block)
+	internal static unsafe void ReleaseBufferHeader(NativeResBufArray* block)
 	{
 		// The buffer header sits 16 bytes before the data pointer that the block stores, so the
 		// header is found by stepping back from the stored address. Any change to the header
 		// layout must change this offset too.
-		ReleaseHazelBuffer((NativeBlockHazel.Buffer*)(*(long*)block - 16L));
+		ReleaseHazelBuffer((NativeResBufArray.Buffer*)(*(long*)block - 16L));
 	}
 
 	internal static unsafe std.FactoryAllocator* AsStdBufferPointer(std.FactoryVectorStorage* storage)
@@ -39,11 +39,11 @@ internal partial class Module1
 		return (std.FactoryAllocator*)storage;
 	}
 
-	internal static unsafe NativeBlockHazel.Buffer* GetBufferHeader(NativeBlockHazel* block)
+	internal static unsafe NativeResBufArray.Buffer* GetBufferHeader(NativeResBufArray* block)
 	{
 		// The stored pointer addresses the element data, and the header starts 16 bytes earlier.
 		// For example, a stored value of 0x1010 gives a header at 0x1000.
-		return (NativeBlockHazel.Buffer*)(*(long*)block - 16L);
+		return (NativeResBufArray.Buffer*)(*(long*)block - 16L);
 	}
 
 	internal static unsafe std.FactoryAllocator* AsStdBufferPointerFromBiv(std.FactoryVectorBase* vector)
@@ -917,7 +917,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseBinaryData(OdBinaryData* data)
 	{
-		DestroyBinaryData((NativeBlockDynamo*)data);
+		DestroyBinaryData((NativeBinaryData*)data);
 	}
 
 	internal static unsafe OdResBuf* GetResBuf(ValueSlot* slot)

@@ -75,16 +75,16 @@ public partial struct NativeBlock1132 { }
 public partial struct NativeBlock1142 { }
 public partial struct NativeBlock115 { }
 public partial struct NativeBlock1392 { }
-public unsafe partial struct NativeBlockAmber {
+public unsafe partial struct NativeEntityArray {
  public partial struct Buffer { }
 }
-public unsafe partial struct NativeBlockBronze {
+public unsafe partial struct NativeFieldArray {
  public partial struct Buffer { }
 }
 public unsafe partial struct NativeBlockCharlie {
  public partial struct Buffer { }
 }
-public partial struct NativeBlockDynamo { }
+public partial struct NativeBinaryData { }
 public unsafe partial struct NativeBlockEmber {
  public partial struct Buffer { }
 }
@@ -94,7 +94,7 @@ public unsafe partial struct NativeBlockGolf {
 public unsafe partial struct NativeBlockHarbor {
  public partial struct Buffer { }
 }
-public unsafe partial struct NativeBlockHazel {
+public unsafe partial struct NativeResBufArray {
  public partial struct Buffer { }
 }
 public unsafe partial struct NativeBlockIsland {
@@ -119,33 +119,33 @@ public partial struct NativeLineTypeArray { }
 public unsafe partial struct NativeBlockVelvet {
  public partial struct Buffer { }
 }
-public unsafe partial struct NativeBlockWhiskey {
+public unsafe partial struct NativeDbCurveArray {
  public partial struct Buffer { }
 }
-public unsafe partial struct NativeBlockXenon {
+public unsafe partial struct NativeIntArray {
  public partial struct Buffer { }
 }
 public partial struct NativeDataCellArray { }
-public unsafe partial struct NativeBlockZulu {
+public unsafe partial struct NativeDynBlockPropertyArray {
  public partial struct Buffer { }
 }
 public partial struct NativeBoundedPlaneStorage { }
 public partial struct NativeDimensionDataCollection { }
 public partial struct NativeEntry { }
-public unsafe partial struct NativeHandle07 {
+public unsafe partial struct NativeEntityColorArray {
  public partial struct Buffer { }
 }
-public unsafe partial struct NativeHandle08 {
+public unsafe partial struct NativeTransparencyArray {
  public partial struct Buffer { }
 }
 public partial struct NativeBlkParamPropDescArray { }
-public unsafe partial struct NativeHandle12 {
+public unsafe partial struct NativeDimDataArray {
  public partial struct Buffer { }
 }
-public unsafe partial struct NativeHandle13 {
+public unsafe partial struct NativeFullSubentPathArray {
  public partial struct Buffer { }
 }
-public unsafe partial struct NativeHandle14 {
+public unsafe partial struct NativeGraphNodeArray {
  public partial struct Buffer { }
 }
 public unsafe partial struct NativeHandle23 {
@@ -1086,15 +1086,15 @@ internal static void AcDbXrefFullSubentityPath_dxfOut(OdDbXrefFullSubentPath* a0
 internal static void AcGiTransientManager_delete(OdGiTransientManager* a0) { Module1.delete(a0); }
 internal static void* AllocateAligned(ulong a0) => default;
 internal static void AssertBlaIndex(NativeBlockIsland* a0, uint a1) { }
-internal static void AssertDimDataIndex(NativeHandle12* a0, uint a1) { }
-internal static void AssertGraphNodeIndex(NativeHandle14* a0, uint a1) { }
-internal static void AssertIndexHandle07(NativeHandle07* a0, uint a1) { }
-internal static void AssertIndexHandle08(NativeHandle08* a0, uint a1) { }
+internal static void AssertDimDataIndex(NativeDimDataArray* a0, uint a1) { }
+internal static void AssertGraphNodeIndex(NativeGraphNodeArray* a0, uint a1) { }
+internal static void AssertIndexHandle07(NativeEntityColorArray* a0, uint a1) { }
+internal static void AssertIndexHandle08(NativeTransparencyArray* a0, uint a1) { }
 internal static void AssertIndexVector3dArray(NativeVector3dArray* a0, uint a1) { }
-internal static void AssertIndexXenon(NativeBlockXenon* a0, uint a1) { }
-internal static void AssertObjectIndex(NativeBlockZulu* a0, uint a1) { }
+internal static void AssertIndexXenon(NativeIntArray* a0, uint a1) { }
+internal static void AssertObjectIndex(NativeDynBlockPropertyArray* a0, uint a1) { }
 internal static void AssertSlotIndex(NativeBlockPearl* a0, uint a1) { }
-internal static void AssertSubentPathIndex(NativeHandle13* a0, uint a1) { }
+internal static void AssertSubentPathIndex(NativeFullSubentPathArray* a0, uint a1) { }
 internal static void AssignDbPolylinePointer(DbPolylinePtr* a0, OdDbPolyline* a1) { }
 internal static void AssignDimension(NativeRecord113* a0, OdDbDimension* a1) { }
 internal static void AssignViewportTraitsPointer(NativeRecord041* a0, OdRxObject* a1) { }
@@ -1128,29 +1128,29 @@ internal static CircArc2dSlot* ConstructCircArc2dHandle(CircArc2dSlot* a0, OdGeC
 internal static CircArc3dSlot* ConstructCircArc3dHandle(CircArc3dSlot* a0, OdGeCircArc3d* a1, bool a2) => a0;
 internal static ClipBoundary2dWrapper* ConstructClipBoundary2dWrapper(ClipBoundary2dWrapper* a0, OdGeClipBoundary2d* a1, bool a2) => a0;
 internal static LineSeg2dSlot* ConstructLineSeg2dHandle(LineSeg2dSlot* a0, OdGeLineSeg2d* a1, bool a2) => a0;
-internal static void CopyBeforeWriteHandle07(NativeHandle07* a0) { }
-internal static void CopyBeforeWriteHandle08(NativeHandle08* a0) { }
+internal static void CopyBeforeWriteHandle07(NativeEntityColorArray* a0) { }
+internal static void CopyBeforeWriteHandle08(NativeTransparencyArray* a0) { }
 internal static void CopyBeforeWriteVector3dArray(NativeVector3dArray* a0) { }
-internal static void CopyBeforeWriteXenon(NativeBlockXenon* a0) { }
+internal static void CopyBeforeWriteXenon(NativeIntArray* a0) { }
 internal static void CopyBlaIfShared(NativeBlockIsland* a0) { }
-internal static void CopyDimDataIfShared(NativeHandle12* a0) { }
+internal static void CopyDimDataIfShared(NativeDimDataArray* a0) { }
 internal static void CopyFieldElements(NativeRecord135* a0, NativeRecord135* a1, uint a2) { }
-internal static void CopyGraphNodesIfShared(NativeHandle14* a0) { }
+internal static void CopyGraphNodesIfShared(NativeGraphNodeArray* a0) { }
 internal static void CopyObjectElements(NativeRecord119* a0, NativeRecord119* a1, uint a2) { }
-internal static void CopyObjectsIfShared(NativeBlockZulu* a0) { }
+internal static void CopyObjectsIfShared(NativeDynBlockPropertyArray* a0) { }
 internal static void CopySlotsIfShared(NativeBlockPearl* a0) { }
-internal static void CopySubentPathsIfShared(NativeHandle13* a0) { }
+internal static void CopySubentPathsIfShared(NativeFullSubentPathArray* a0) { }
 internal static void CopyValueElements(ValueSlot* a0, ValueSlot* a1, uint a2) { }
 internal static void CopyYzElements(YzSlot* a0, YzSlot* a1, uint a2) { }
 internal static Curve3dWrapper* Curve3dWrapperConstruct(Curve3dWrapper* a0, OdGeCurve3d* a1, bool a2) => a0;
 internal static void CurveBoundaryWrapperDestruct(CurveBoundaryWrapper* a0) { }
 internal static CurveStorage2d* CurveStorage2dConstruct(CurveStorage2d* a0, OdGeCurve2d* a1, bool a2) => a0;
 internal static void DWFImageResource_delete(TD_DWF_EXPORT.ImageResource* a0) { Module1.delete(a0); }
-internal static void DestroyBinaryData(NativeBlockDynamo* a0) { }
+internal static void DestroyBinaryData(NativeBinaryData* a0) { }
 internal static void DestroyDbHostAppServices(OdDbHostAppServices* a0) { }
-internal static void DestroyDimDataArray(NativeHandle12* a0) { }
+internal static void DestroyDimDataArray(NativeDimDataArray* a0) { }
 internal static void DestroyGeEntity3d(OdGeEntity3d* a0) { }
-internal static void DestroyGraphNodeArray(NativeHandle14* a0) { }
+internal static void DestroyGraphNodeArray(NativeGraphNodeArray* a0) { }
 internal static void DestroyHostAppServices(ExHostAppServices* a0) { }
 internal static void DestroyPropertyDescriptor(OdDbBlkParamPropertyDescriptor* a0) { }
 internal static void DestructEntity2d(OdGeEntity2d* a0) { }
@@ -1164,8 +1164,8 @@ internal static void Entity2dWrapperDestruct(Entity2dWrapper* a0) { }
 internal static void Entity3dWrapperDestruct(Entity3dWrapper* a0) { }
 internal static OdString* GetOdStringChars(OdString* a0) => a0;
 internal static int GetRefCount(OdRefCounter* a0) => default;
-internal static OdDbGraphNode** GraphNodesBegin(NativeHandle14* a0) => default;
-internal static OdDbGraphNode** GraphNodesBeginConst(NativeHandle14* a0) => default;
+internal static OdDbGraphNode** GraphNodesBegin(NativeGraphNodeArray* a0) => default;
+internal static OdDbGraphNode** GraphNodesBeginConst(NativeGraphNodeArray* a0) => default;
 internal static void IncrementRefCount(OdRefCounter* a0) { }
 internal static void IncrementRefCounter(OdRefCounter* a0) { }
 internal static void InitBaseSubentPath(OdDbBaseFullSubentPath* a0) { }
@@ -1513,7 +1513,7 @@ internal static OdGeCurve3d* PointOnCurve3dCurve(void* a0) => default;
 internal static double PointOnCurve3dParameter(void* a0) => default;
 internal static OdRxObject* QueryFactoryObject(ManagedFactoryBase* a0, OdRxClass* a1) => default;
 internal static void ReallocBla(NativeBlockIsland* a0, uint a1, bool a2) { }
-internal static void ReallocDimData(NativeHandle12* a0, uint a1, bool a2) { }
+internal static void ReallocDimData(NativeDimDataArray* a0, uint a1, bool a2) { }
 internal static int RefCountOf(long a0) => default;
 internal static void ReleaseCenArrayBuffer(long a0) { }
 internal static void ReleaseCharlieBuffer(NativeBlockCharlie.Buffer* a0) { }
@@ -1521,7 +1521,7 @@ internal static void ReleaseEmberBuffer(NativeBlockEmber.Buffer* a0) { }
 internal static void ReleaseFieldArrayBuffer(long a0) { }
 internal static void ReleaseGolfBuffer(NativeBlockGolf.Buffer* a0) { }
 internal static void ReleaseHarborBuffer(NativeBlockHarbor.Buffer* a0) { }
-internal static void ReleaseHazelBuffer(NativeBlockHazel.Buffer* a0) { }
+internal static void ReleaseHazelBuffer(NativeResBufArray.Buffer* a0) { }
 internal static void ReleaseMaterialMapNet(OdGiMaterialMapNet* a0) { }
 internal static void ReleaseOverruleBase(OverruleRecord* a0) { }
 internal static void ReleaseQuartzBuffer(NativeBlockQuartz.Buffer* a0) { }
@@ -1531,9 +1531,9 @@ internal static void ReleaseRxOverrule(OdRxOverrule* a0) { }
 internal static void ReleaseSierraBuffer(NativeBlockSierra.Buffer* a0) { }
 internal static void ReleaseSubentPathArrayBuffer(long a0) { }
 internal static void ReleaseValue(OdValue* a0) { }
-internal static void ResizeHandle07(NativeHandle07* a0, uint a1, bool a2) { }
-internal static void ResizeHandle08(NativeHandle08* a0, uint a1, bool a2) { }
-internal static void ResizeXenon(NativeBlockXenon* a0, uint a1, bool a2) { }
+internal static void ResizeHandle07(NativeEntityColorArray* a0, uint a1, bool a2) { }
+internal static void ResizeHandle08(NativeTransparencyArray* a0, uint a1, bool a2) { }
+internal static void ResizeXenon(NativeIntArray* a0, uint a1, bool a2) { }
 internal static void SelectionReactor_delete(OdGsSelectionReactor* a0) { Module1.delete(a0); }
 internal static void ThrowBadArrayNewLength() { }
 internal static void TriangulationParams_delete(wrTriangulationParams* a0) { Module1.delete(a0); }
@@ -1561,7 +1561,7 @@ internal static NurbCurve3dWrapper* aitb(NurbCurve3dWrapper* a0, OdGeNurbCurve3d
 internal static NurbSurfaceWrapper* aitk(NurbSurfaceWrapper* a0, OdGeNurbSurface* a1, bool a2) => a0;
 internal static OffsetCurve2dStorage* aitt(OffsetCurve2dStorage* a0, OdGeOffsetCurve2d* a1, bool a2) => a0;
 internal static OffsetCurve3dStorage* aiuc(OffsetCurve3dStorage* a0, OdGeOffsetCurve3d* a1, bool a2) => a0;
-internal static void amld(NativeBlockWhiskey.Buffer* a0) { }
+internal static void amld(NativeDbCurveArray.Buffer* a0) { }
 internal static void amly(NativeRecord094* a0, NativeRecord094* a1, uint a2) { }
 internal static void ammh(bdu* a0, OdRxObject* a1) { }
 internal static void PropertiesOverrule_setIdFilter(NativePropertiesOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }

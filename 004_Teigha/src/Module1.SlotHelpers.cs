@@ -871,12 +871,12 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe OdFileDependencyInfo* GetFileDependency(NativeBlock0912* self)
+    internal static unsafe OdFileDependencyInfo* GetFileDependency(FileDependencyInfoPtr* self)
     {
         return (OdFileDependencyInfo*)(*(long*)self);
     }
 
-    internal static unsafe NativeBlock0912* ClearFileDependency(NativeBlock0912* self)
+    internal static unsafe FileDependencyInfoPtr* ClearFileDependency(FileDependencyInfoPtr* self)
     {
         *(long*)self = 0L;
         return self;

@@ -169,7 +169,7 @@ internal partial class Module1
 		odrxFree(p);
 	}
 
-	internal static unsafe NativeBlock1392* InitMaterialColorHandle(NativeBlock1392* holder, OdGiMaterialColorNet* pObject, OdRxObjMod modifier)
+	internal static unsafe MaterialColorNetPtr* InitMaterialColorHandle(MaterialColorNetPtr* holder, OdGiMaterialColorNet* pObject, OdRxObjMod modifier)
 	{
 		*(long*)holder = (long)pObject;
 		return holder;
@@ -1042,12 +1042,12 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe OdGiContextForDbDatabase* GetGiContextForDatabase(NativeBlock1022* block)
+	internal static unsafe OdGiContextForDbDatabase* GetGiContextForDatabase(GiContextForDbDatabasePtr* block)
 	{
 		return (OdGiContextForDbDatabase*)*(long*)block;
 	}
 
-	internal static unsafe NativeBlock1022* AssignGiContextForDatabase(NativeBlock1022* block, OdRxObjectPtr* pObject)
+	internal static unsafe GiContextForDbDatabasePtr* AssignGiContextForDatabase(GiContextForDbDatabasePtr* block, OdRxObjectPtr* pObject)
 	{
 		*(long*)block = 0L;
 		AttachGiContextForDatabase(block, (OdRxObject*)*(long*)pObject);
@@ -1059,12 +1059,12 @@ internal partial class Module1
 		return _Where;
 	}
 
-	internal static unsafe OdGiDisplayStyle* GetGiDisplayStyle(NativeBlock1132* block)
+	internal static unsafe OdGiDisplayStyle* GetGiDisplayStyle(GiDisplayStylePtr* block)
 	{
 		return (OdGiDisplayStyle*)*(long*)block;
 	}
 
-	internal static unsafe NativeBlock1132* AssignGiDisplayStyle(NativeBlock1132* block, OdRxObjectPtr* pObject)
+	internal static unsafe GiDisplayStylePtr* AssignGiDisplayStyle(GiDisplayStylePtr* block, OdRxObjectPtr* pObject)
 	{
 		*(long*)block = 0L;
 		AttachGiDisplayStyle(block, (OdRxObject*)*(long*)pObject);
@@ -1076,12 +1076,12 @@ internal partial class Module1
 		return _Where;
 	}
 
-	internal static unsafe OdGiDistantLightTraits* GetDistantLightTraits(NativeBlock1142* block)
+	internal static unsafe OdGiDistantLightTraits* GetDistantLightTraits(GiDistantLightTraitsPtr* block)
 	{
 		return (OdGiDistantLightTraits*)*(long*)block;
 	}
 
-	internal static unsafe NativeBlock1142* AssignDistantLightTraits(NativeBlock1142* block, OdRxObjectPtr* pObject)
+	internal static unsafe GiDistantLightTraitsPtr* AssignDistantLightTraits(GiDistantLightTraitsPtr* block, OdRxObjectPtr* pObject)
 	{
 		*(long*)block = 0L;
 		AttachDistantLightTraits(block, (OdRxObject*)*(long*)pObject);

@@ -69,12 +69,12 @@ public partial struct MgStreamBufPtr { }
 public partial struct MgWorldDrawPtr { }
 public partial struct MgWorldGeometryPtr { }
 public partial struct NativeBlock0132 { }
-public partial struct NativeBlock0912 { }
-public partial struct NativeBlock1022 { }
-public partial struct NativeBlock1132 { }
-public partial struct NativeBlock1142 { }
+public partial struct FileDependencyInfoPtr { }
+public partial struct GiContextForDbDatabasePtr { }
+public partial struct GiDisplayStylePtr { }
+public partial struct GiDistantLightTraitsPtr { }
 public partial struct NativeBlock115 { }
-public partial struct NativeBlock1392 { }
+public partial struct MaterialColorNetPtr { }
 public unsafe partial struct NativeEntityArray {
  public partial struct Buffer { }
 }
@@ -1102,11 +1102,11 @@ internal static void AssignVisualStylePointer(NativeRecord0422* a0, OdRxObject* 
 internal static void AttachBaseObject(NativeRecord038* a0, long a1) { }
 internal static void AttachBaseObject(NativeBlock0132* a0, OdRxObject* a1) { }
 internal static void AttachBlock115Object(NativeBlock115* a0, OdRxObject* a1) { }
-internal static void AttachDistantLightTraits(NativeBlock1142* a0, OdRxObject* a1) { }
+internal static void AttachDistantLightTraits(GiDistantLightTraitsPtr* a0, OdRxObject* a1) { }
 internal static void AttachFieldBase(NativeRecord112* a0, long a1) { }
 internal static void AttachGeoMarker(GeoMarkerHandle* a0, long a1) { }
-internal static void AttachGiContextForDatabase(NativeBlock1022* a0, OdRxObject* a1) { }
-internal static void AttachGiDisplayStyle(NativeBlock1132* a0, OdRxObject* a1) { }
+internal static void AttachGiContextForDatabase(GiContextForDbDatabasePtr* a0, OdRxObject* a1) { }
+internal static void AttachGiDisplayStyle(GiDisplayStylePtr* a0, OdRxObject* a1) { }
 internal static void AttachGraphNode(GraphNodeHandle* a0, long a1) { }
 internal static void AttachRxClass(NativeRecord097* a0, OdRxObject* a1) { }
 internal static void AttachRxDictionary(NativeRecord1042* a0, OdRxObject* a1) { }

@@ -679,12 +679,12 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe OdEditor* GetEditor(NativeBlock104* a)
+    internal static unsafe OdEditor* GetEditor(EditorPtr* a)
     {
         return (OdEditor*)(*(long*)a);
     }
 
-    internal static unsafe OdDbObject* GetDbObject(NativeBlock036* a)
+    internal static unsafe OdDbObject* GetDbObject(DbObjectPtr* a)
     {
         return (OdDbObject*)(*(long*)a);
     }

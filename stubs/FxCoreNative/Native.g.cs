@@ -35,8 +35,8 @@ public partial struct GcHandleSlot { }
 public partial struct HandleSlotWg { }
 public partial struct IntSlotVf { }
 public partial struct IntSlotVg { }
-public partial struct NativeBlock036 { }
-public partial struct NativeBlock104 { }
+public partial struct DbObjectPtr { }
+public partial struct EditorPtr { }
 public partial struct NativeBlock64_121 { }
 public partial struct NativeStruct { }
 public partial struct ObjectHandleSlot { }
@@ -58,7 +58,7 @@ public partial struct ResBufSlot { }
 public partial struct RxObjectHandleSlot { }
 public partial struct SelectionSetHandleSlot { }
 public partial struct ValueTypeHandleSlot { }
-public partial struct drv { }
+public partial struct NativeRibbonItemHandler { }
 public unsafe partial struct f {
  public partial struct CharSequence { }
 }
@@ -96,7 +96,7 @@ internal static long nri(NativeStandard.DocumentCursorBase* a0, CFxDocument** a1
 internal static void nvk(BaseObjectPtrSlot* a0, long a1) { }
 internal static char* nwv(OdString* a0) => default;
 internal static void FreeBlock(long a0) { }
-internal static void SetItemHandlerCommand(drv* a0, System.Windows.Input.ICommand a1) { }
+internal static void SetItemHandlerCommand(NativeRibbonItemHandler* a0, System.Windows.Input.ICommand a1) { }
 internal static long spz(sbyte* a0, int a1) => default;
 internal static void srr(OdError* a0) { }
 internal static void srw(OdError* a0, OdError* a1) { }

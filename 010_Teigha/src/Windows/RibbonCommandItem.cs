@@ -53,7 +53,7 @@ namespace Teigha.Windows
                 // set first so the getter reflects the value either way.
                 if (m_pItemHandler != null)
                 {
-                    Module1.SetItemHandlerCommand((drv*)m_pItemHandler, value);
+                    Module1.SetItemHandlerCommand((NativeRibbonItemHandler*)m_pItemHandler, value);
                 }
                 // "set_CommandHandler".Substring(4) yields "CommandHandler" as the notified
                 // property name.

@@ -34,8 +34,8 @@ internal partial class Module1
 	{
 		// The index is checked before any copy is made, so a bad index fails without duplicating a
 		// shared buffer.
-		AssertIndexXenon(a, index);
-		CopyBeforeWriteXenon(a);
+		AssertIndexIntArray(a, index);
+		CopyBeforeWriteIntArray(a);
 		// The copy-before-write step may move the data to a new unshared buffer, so the address is
 		// read from the array only after it. Elements are 4 bytes apart: index 3 is at byte offset
 		// 12.
@@ -71,8 +71,8 @@ internal partial class Module1
 
 	internal unsafe static OdCmTransparency* GetTransparencyElementRef(NativeTransparencyArray* a, uint index)
 	{
-		AssertIndexHandle08(a, index);
-		CopyBeforeWriteHandle08(a);
+		AssertIndexTransparencyArray(a, index);
+		CopyBeforeWriteTransparencyArray(a);
 		// Same order as the int accessor: check, unshare, then compute the address. The stride is
 		// 4 bytes per transparency value.
 		return (OdCmTransparency*)(*(byte**)a + (ulong)index * 4UL);
@@ -90,8 +90,8 @@ internal partial class Module1
 
 	internal unsafe static OdCmEntityColor* GetEntityColorElementRef(NativeEntityColorArray* a, uint index)
 	{
-		AssertIndexHandle07(a, index);
-		CopyBeforeWriteHandle07(a);
+		AssertIndexEntityColorArray(a, index);
+		CopyBeforeWriteEntityColorArray(a);
 		// Entity colors are also taken at a 4-byte stride, so index 5 sits 20 bytes into the data.
 		return (OdCmEntityColor*)(*(byte**)a + (ulong)index * 4UL);
 	}
@@ -554,7 +554,7 @@ internal partial class Module1
 		// diff may be negative. Casting it to uint and adding wraps modulo 2^32, which gives the
 		// right length: oldLen 5 with diff -2 gives 3. The result must not go below zero, or it
 		// wraps to a huge length.
-		ResizeXenon(a, oldLen + (uint)diff, true);
+		ResizeIntArray(a, oldLen + (uint)diff, true);
 	}
 
 	internal unsafe static void SwapUIntPointers(uint** _Left, uint** _Right)
@@ -595,7 +595,7 @@ internal partial class Module1
 	internal unsafe static void ResizeBupVector(NativeTransparencyArray* a, uint __unnamed000, uint oldLen, int diff)
 	{
 		// Same wrapping add as ResizeIntVector. The new length is oldLen + diff.
-		ResizeHandle08(a, oldLen + (uint)diff, true);
+		ResizeTransparencyArray(a, oldLen + (uint)diff, true);
 	}
 
 	internal unsafe static void SwapVector3dPointers(OdGeVector3d** _Left, OdGeVector3d** _Right)
@@ -655,7 +655,7 @@ internal partial class Module1
 	internal unsafe static void ResizeAuqVector(NativeEntityColorArray* a, uint __unnamed000, uint oldLen, int diff)
 	{
 		// Same wrapping add as ResizeIntVector. The new length is oldLen + diff.
-		ResizeHandle07(a, oldLen + (uint)diff, true);
+		ResizeEntityColorArray(a, oldLen + (uint)diff, true);
 	}
 
 	internal unsafe static ushort* ForwardUInt16Value(ushort* _Val)

@@ -1088,10 +1088,10 @@ internal static void* AllocateAligned(ulong a0) => default;
 internal static void AssertBlaIndex(NativeBlockIsland* a0, uint a1) { }
 internal static void AssertDimDataIndex(NativeDimDataArray* a0, uint a1) { }
 internal static void AssertGraphNodeIndex(NativeGraphNodeArray* a0, uint a1) { }
-internal static void AssertIndexHandle07(NativeEntityColorArray* a0, uint a1) { }
-internal static void AssertIndexHandle08(NativeTransparencyArray* a0, uint a1) { }
+internal static void AssertIndexEntityColorArray(NativeEntityColorArray* a0, uint a1) { }
+internal static void AssertIndexTransparencyArray(NativeTransparencyArray* a0, uint a1) { }
 internal static void AssertIndexVector3dArray(NativeVector3dArray* a0, uint a1) { }
-internal static void AssertIndexXenon(NativeIntArray* a0, uint a1) { }
+internal static void AssertIndexIntArray(NativeIntArray* a0, uint a1) { }
 internal static void AssertObjectIndex(NativeDynBlockPropertyArray* a0, uint a1) { }
 internal static void AssertSlotIndex(NativeBlockPearl* a0, uint a1) { }
 internal static void AssertSubentPathIndex(NativeFullSubentPathArray* a0, uint a1) { }
@@ -1128,10 +1128,10 @@ internal static CircArc2dSlot* ConstructCircArc2dHandle(CircArc2dSlot* a0, OdGeC
 internal static CircArc3dSlot* ConstructCircArc3dHandle(CircArc3dSlot* a0, OdGeCircArc3d* a1, bool a2) => a0;
 internal static ClipBoundary2dWrapper* ConstructClipBoundary2dWrapper(ClipBoundary2dWrapper* a0, OdGeClipBoundary2d* a1, bool a2) => a0;
 internal static LineSeg2dSlot* ConstructLineSeg2dHandle(LineSeg2dSlot* a0, OdGeLineSeg2d* a1, bool a2) => a0;
-internal static void CopyBeforeWriteHandle07(NativeEntityColorArray* a0) { }
-internal static void CopyBeforeWriteHandle08(NativeTransparencyArray* a0) { }
+internal static void CopyBeforeWriteEntityColorArray(NativeEntityColorArray* a0) { }
+internal static void CopyBeforeWriteTransparencyArray(NativeTransparencyArray* a0) { }
 internal static void CopyBeforeWriteVector3dArray(NativeVector3dArray* a0) { }
-internal static void CopyBeforeWriteXenon(NativeIntArray* a0) { }
+internal static void CopyBeforeWriteIntArray(NativeIntArray* a0) { }
 internal static void CopyBlaIfShared(NativeBlockIsland* a0) { }
 internal static void CopyDimDataIfShared(NativeDimDataArray* a0) { }
 internal static void CopyFieldElements(NativeRecord135* a0, NativeRecord135* a1, uint a2) { }
@@ -1531,9 +1531,9 @@ internal static void ReleaseRxOverrule(OdRxOverrule* a0) { }
 internal static void ReleaseSierraBuffer(NativeBlockSierra.Buffer* a0) { }
 internal static void ReleaseSubentPathArrayBuffer(long a0) { }
 internal static void ReleaseValue(OdValue* a0) { }
-internal static void ResizeHandle07(NativeEntityColorArray* a0, uint a1, bool a2) { }
-internal static void ResizeHandle08(NativeTransparencyArray* a0, uint a1, bool a2) { }
-internal static void ResizeXenon(NativeIntArray* a0, uint a1, bool a2) { }
+internal static void ResizeEntityColorArray(NativeEntityColorArray* a0, uint a1, bool a2) { }
+internal static void ResizeTransparencyArray(NativeTransparencyArray* a0, uint a1, bool a2) { }
+internal static void ResizeIntArray(NativeIntArray* a0, uint a1, bool a2) { }
 internal static void SelectionReactor_delete(OdGsSelectionReactor* a0) { Module1.delete(a0); }
 internal static void ThrowBadArrayNewLength() { }
 internal static void TriangulationParams_delete(wrTriangulationParams* a0) { Module1.delete(a0); }

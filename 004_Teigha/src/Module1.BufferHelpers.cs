@@ -30,12 +30,12 @@ internal partial class Module1
 		DestructEntity3d(ptr);
 	}
 
-	internal unsafe static int* GetIntElementRef(NativeBlockXenon* a, uint index)
+	internal unsafe static int* GetIntElementRef(NativeIntArray* a, uint index)
 	{
 		// The index is checked before any copy is made, so a bad index fails without duplicating a
 		// shared buffer.
-		AssertIndexXenon(a, index);
-		CopyBeforeWriteXenon(a);
+		AssertIndexIntArray(a, index);
+		CopyBeforeWriteIntArray(a);
 		// The copy-before-write step may move the data to a new unshared buffer, so the address is
 		// read from the array only after it. Elements are 4 bytes apart: index 3 is at byte offset
 		// 12.
@@ -47,7 +47,7 @@ internal partial class Module1
 		return *(OdMgViewportGeometry**)a;
 	}
 
-	internal unsafe static void NoOpBindHandle(NativeViewportGeometryStub* a, NativeHandle37* A_0)
+	internal unsafe static void NoOpBindHandle(NativeViewportGeometryStub* a, NativeCurve2dArray* A_0)
 	{
 	}
 
@@ -69,10 +69,10 @@ internal partial class Module1
 		ReleaseGolfBuffer((NativeBlockGolf.Buffer*)(*(byte**)a - 16L));
 	}
 
-	internal unsafe static OdCmTransparency* GetTransparencyElementRef(NativeHandle08* a, uint index)
+	internal unsafe static OdCmTransparency* GetTransparencyElementRef(NativeTransparencyArray* a, uint index)
 	{
-		AssertIndexHandle08(a, index);
-		CopyBeforeWriteHandle08(a);
+		AssertIndexTransparencyArray(a, index);
+		CopyBeforeWriteTransparencyArray(a);
 		// Same order as the int accessor: check, unshare, then compute the address. The stride is
 		// 4 bytes per transparency value.
 		return (OdCmTransparency*)(*(byte**)a + (ulong)index * 4UL);
@@ -88,10 +88,10 @@ internal partial class Module1
 		ReleaseQuartzBuffer((NativeBlockQuartz.Buffer*)(*(byte**)a - 16L));
 	}
 
-	internal unsafe static OdCmEntityColor* GetEntityColorElementRef(NativeHandle07* a, uint index)
+	internal unsafe static OdCmEntityColor* GetEntityColorElementRef(NativeEntityColorArray* a, uint index)
 	{
-		AssertIndexHandle07(a, index);
-		CopyBeforeWriteHandle07(a);
+		AssertIndexEntityColorArray(a, index);
+		CopyBeforeWriteEntityColorArray(a);
 		// Entity colors are also taken at a 4-byte stride, so index 5 sits 20 bytes into the data.
 		return (OdCmEntityColor*)(*(byte**)a + (ulong)index * 4UL);
 	}
@@ -122,7 +122,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static NativeHandle44* CopyRefCountedHandle(NativeHandle44* a, NativeHandle44* source)
+	internal unsafe static NativePoint3dArray* CopyRefCountedHandle(NativePoint3dArray* a, NativePoint3dArray* source)
 	{
 		void* ptr = *(void**)source;
 		*(void**)a = ptr;
@@ -155,7 +155,7 @@ internal partial class Module1
 		return a;
 	}
 
-	internal unsafe static void ReleaseBufferApx(NativeHandle44.Buffer* a)
+	internal unsafe static void ReleaseBufferApx(NativePoint3dArray.Buffer* a)
 	{
 		IncrementRefCounter((OdRefCounter*)a);
 	}
@@ -165,7 +165,7 @@ internal partial class Module1
 		IncrementRefCounter((OdRefCounter*)a);
 	}
 
-	internal unsafe static void ReleaseBufferAuq(NativeHandle07.Buffer* a)
+	internal unsafe static void ReleaseBufferAuq(NativeEntityColorArray.Buffer* a)
 	{
 		IncrementRefCounter((OdRefCounter*)a);
 	}
@@ -185,7 +185,7 @@ internal partial class Module1
 		IncrementRefCounter((OdRefCounter*)a);
 	}
 
-	internal unsafe static void ReleaseBufferBup(NativeHandle08.Buffer* a)
+	internal unsafe static void ReleaseBufferBup(NativeTransparencyArray.Buffer* a)
 	{
 		IncrementRefCounter((OdRefCounter*)a);
 	}
@@ -195,7 +195,7 @@ internal partial class Module1
 		IncrementRefCounter((OdRefCounter*)a);
 	}
 
-	internal unsafe static void ReleaseBufferBuy(NativeBlockXenon.Buffer* a)
+	internal unsafe static void ReleaseBufferBuy(NativeIntArray.Buffer* a)
 	{
 		IncrementRefCounter((OdRefCounter*)a);
 	}
@@ -213,16 +213,16 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsBuyShared(NativeBlockXenon* a)
+	internal unsafe static bool IsBuyShared(NativeIntArray* a)
 	{
 		// A count above 1 means another array holds the same buffer. A write must then copy first,
 		// or it would show through in the other array.
 		return GetRefCount((OdRefCounter*)(*(byte**)a - 16L)) > 1;
 	}
 
-	internal unsafe static NativeBlockXenon.Buffer* GetBuyBufferHeader(NativeBlockXenon* a)
+	internal unsafe static NativeIntArray.Buffer* GetBuyBufferHeader(NativeIntArray* a)
 	{
-		return (NativeBlockXenon.Buffer*)(*(byte**)a - 16L);
+		return (NativeIntArray.Buffer*)(*(byte**)a - 16L);
 	}
 
 	/// <summary>
@@ -244,14 +244,14 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsBupShared(NativeHandle08* a)
+	internal unsafe static bool IsBupShared(NativeTransparencyArray* a)
 	{
 		return GetRefCount((OdRefCounter*)(*(byte**)a - 16L)) > 1;
 	}
 
-	internal unsafe static NativeHandle08.Buffer* GetBupBufferHeader(NativeHandle08* a)
+	internal unsafe static NativeTransparencyArray.Buffer* GetBupBufferHeader(NativeTransparencyArray* a)
 	{
-		return (NativeHandle08.Buffer*)(*(byte**)a - 16L);
+		return (NativeTransparencyArray.Buffer*)(*(byte**)a - 16L);
 	}
 
 	internal unsafe static void NoOpDestroyTransparencyRange(OdCmTransparency* A_0, uint A_1)
@@ -320,14 +320,14 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsAuqShared(NativeHandle07* a)
+	internal unsafe static bool IsAuqShared(NativeEntityColorArray* a)
 	{
 		return GetRefCount((OdRefCounter*)(*(byte**)a - 16L)) > 1;
 	}
 
-	internal unsafe static NativeHandle07.Buffer* GetAuqBufferHeader(NativeHandle07* a)
+	internal unsafe static NativeEntityColorArray.Buffer* GetAuqBufferHeader(NativeEntityColorArray* a)
 	{
-		return (NativeHandle07.Buffer*)(*(byte**)a - 16L);
+		return (NativeEntityColorArray.Buffer*)(*(byte**)a - 16L);
 	}
 
 	internal unsafe static void NoOpDestroyColorRange(OdCmEntityColor* A_0, uint A_1)
@@ -364,14 +364,14 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IsApxShared(NativeHandle44* a)
+	internal unsafe static bool IsApxShared(NativePoint3dArray* a)
 	{
 		return GetRefCount((OdRefCounter*)(*(byte**)a - 16L)) > 1;
 	}
 
-	internal unsafe static NativeHandle44.Buffer* GetApxBufferHeader(NativeHandle44* a)
+	internal unsafe static NativePoint3dArray.Buffer* GetApxBufferHeader(NativePoint3dArray* a)
 	{
-		return (NativeHandle44.Buffer*)(*(byte**)a - 16L);
+		return (NativePoint3dArray.Buffer*)(*(byte**)a - 16L);
 	}
 
 	internal unsafe static void NoOpDestroyPointRange(OdGePoint3d* A_0, uint A_1)
@@ -398,9 +398,9 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static NativeBlockXenon.Buffer* GetBuyBufferHeaderAlt(NativeBlockXenon* a)
+	internal unsafe static NativeIntArray.Buffer* GetBuyBufferHeaderAlt(NativeIntArray* a)
 	{
-		return (NativeBlockXenon.Buffer*)(*(byte**)a - 16L);
+		return (NativeIntArray.Buffer*)(*(byte**)a - 16L);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -424,9 +424,9 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static NativeHandle08.Buffer* GetBupBufferHeaderAlt(NativeHandle08* a)
+	internal unsafe static NativeTransparencyArray.Buffer* GetBupBufferHeaderAlt(NativeTransparencyArray* a)
 	{
-		return (NativeHandle08.Buffer*)(*(byte**)a - 16L);
+		return (NativeTransparencyArray.Buffer*)(*(byte**)a - 16L);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -480,9 +480,9 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static NativeHandle07.Buffer* GetAuqBufferHeaderAlt(NativeHandle07* a)
+	internal unsafe static NativeEntityColorArray.Buffer* GetAuqBufferHeaderAlt(NativeEntityColorArray* a)
 	{
-		return (NativeHandle07.Buffer*)(*(byte**)a - 16L);
+		return (NativeEntityColorArray.Buffer*)(*(byte**)a - 16L);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -506,9 +506,9 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static NativeHandle44.Buffer* GetApxBufferHeaderAlt(NativeHandle44* a)
+	internal unsafe static NativePoint3dArray.Buffer* GetApxBufferHeaderAlt(NativePoint3dArray* a)
 	{
-		return (NativeHandle44.Buffer*)(*(byte**)a - 16L);
+		return (NativePoint3dArray.Buffer*)(*(byte**)a - 16L);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -549,12 +549,12 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void ResizeIntVector(NativeBlockXenon* a, uint __unnamed000, uint oldLen, int diff)
+	internal unsafe static void ResizeIntVector(NativeIntArray* a, uint __unnamed000, uint oldLen, int diff)
 	{
 		// diff may be negative. Casting it to uint and adding wraps modulo 2^32, which gives the
 		// right length: oldLen 5 with diff -2 gives 3. The result must not go below zero, or it
 		// wraps to a huge length.
-		ResizeXenon(a, oldLen + (uint)diff, true);
+		ResizeIntArray(a, oldLen + (uint)diff, true);
 	}
 
 	internal unsafe static void SwapUIntPointers(uint** _Left, uint** _Right)
@@ -592,10 +592,10 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ResizeBupVector(NativeHandle08* a, uint __unnamed000, uint oldLen, int diff)
+	internal unsafe static void ResizeBupVector(NativeTransparencyArray* a, uint __unnamed000, uint oldLen, int diff)
 	{
 		// Same wrapping add as ResizeIntVector. The new length is oldLen + diff.
-		ResizeHandle08(a, oldLen + (uint)diff, true);
+		ResizeTransparencyArray(a, oldLen + (uint)diff, true);
 	}
 
 	internal unsafe static void SwapVector3dPointers(OdGeVector3d** _Left, OdGeVector3d** _Right)
@@ -652,10 +652,10 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void ResizeAuqVector(NativeHandle07* a, uint __unnamed000, uint oldLen, int diff)
+	internal unsafe static void ResizeAuqVector(NativeEntityColorArray* a, uint __unnamed000, uint oldLen, int diff)
 	{
 		// Same wrapping add as ResizeIntVector. The new length is oldLen + diff.
-		ResizeHandle07(a, oldLen + (uint)diff, true);
+		ResizeEntityColorArray(a, oldLen + (uint)diff, true);
 	}
 
 	internal unsafe static ushort* ForwardUInt16Value(ushort* _Val)
@@ -903,7 +903,7 @@ internal partial class Module1
 		return *(OdMgWorldGeometry**)a;
 	}
 
-	internal unsafe static void NoOpBindWorldGeometry(NativeWorldGeometryStub* a, NativeHandle37* A_0)
+	internal unsafe static void NoOpBindWorldGeometry(NativeWorldGeometryStub* a, NativeCurve2dArray* A_0)
 	{
 	}
 

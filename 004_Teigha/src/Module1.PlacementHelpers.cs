@@ -49,11 +49,11 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static void ReleaseBuffer(NativeBlockWhiskey* array)
+		internal unsafe static void ReleaseBuffer(NativeDbCurveArray* array)
 		{
 			// Steps back 16 bytes from the stored data pointer to reach the buffer header before
 			// handing it to amld; passing the data pointer itself would address the wrong memory.
-			amld((NativeBlockWhiskey.Buffer*)(*(long*)(array) - 16L));
+			amld((NativeDbCurveArray.Buffer*)(*(long*)(array) - 16L));
 		}
 
 		[SpecialName]
@@ -68,7 +68,7 @@ internal partial class Module1
 			return target;
 		}
 
-		internal unsafe static OdDbNurbSurface* GetSurface(anj* ptr)
+		internal unsafe static OdDbNurbSurface* GetSurface(DbNurbSurfacePtr* ptr)
 		{
 			return (OdDbNurbSurface*)(*(long*)(ptr));
 		}
@@ -78,25 +78,25 @@ internal partial class Module1
 			return (OdDbCurve*)(*(long*)(ptr));
 		}
 
-		internal unsafe static void FreeBuffer(NativeBlockWhiskey.Buffer* buffer)
+		internal unsafe static void FreeBuffer(NativeDbCurveArray.Buffer* buffer)
 		{
 			aqas((OdRefCounter*)(buffer));
 		}
 
-		internal unsafe static NativeBlockWhiskey.Buffer* GetBufferHeader(NativeBlockWhiskey* array)
+		internal unsafe static NativeDbCurveArray.Buffer* GetBufferHeader(NativeDbCurveArray* array)
 		{
 			// The array slot holds a pointer to the first element; the buffer header sits 16 bytes
 			// before it, so a data pointer of 0x1010 gives a header at 0x1000.
-			return (NativeBlockWhiskey.Buffer*)(*(long*)(array) - 16L);
+			return (NativeDbCurveArray.Buffer*)(*(long*)(array) - 16L);
 		}
 
-		internal unsafe static NativeBlockWhiskey.Buffer* GetBufferHeaderAlt(NativeBlockWhiskey* array)
+		internal unsafe static NativeDbCurveArray.Buffer* GetBufferHeaderAlt(NativeDbCurveArray* array)
 		{
-			return (NativeBlockWhiskey.Buffer*)(*(long*)(array) - 16L);
+			return (NativeDbCurveArray.Buffer*)(*(long*)(array) - 16L);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool HasMultipleReferences(NativeBlockWhiskey* array)
+		internal unsafe static bool HasMultipleReferences(NativeDbCurveArray* array)
 		{
 			// A count above one means another array shares this buffer, so writing through it
 			// would be seen by that other holder too.
@@ -116,7 +116,7 @@ internal partial class Module1
 			return target;
 		}
 
-		internal unsafe static void CopyCurves(NativeBlockWhiskey* array, NativeRecord094* dest, NativeRecord094* source, uint length)
+		internal unsafe static void CopyCurves(NativeDbCurveArray* array, NativeRecord094* dest, NativeRecord094* source, uint length)
 		{
 			// The array argument is not used; amly copies length elements from source to dest.
 			amly(dest, source, length);
@@ -146,7 +146,7 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbObjectContextCollectionIterator* GetIteratorTarget(bds* ptr)
+		internal unsafe static OdDbObjectContextCollectionIterator* GetIteratorTarget(DbObjectContextCollectionIteratorPtr* ptr)
 		{
 			return (OdDbObjectContextCollectionIterator*)(*(long*)(ptr));
 		}
@@ -158,7 +158,7 @@ internal partial class Module1
 			return ptr;
 		}
 
-		internal unsafe static OdDbObjectContext* GetObjectContext(zh* ptr)
+		internal unsafe static OdDbObjectContext* GetObjectContext(DbObjectContextPtr* ptr)
 		{
 			return (OdDbObjectContext*)(*(long*)(ptr));
 		}
@@ -235,13 +235,13 @@ internal partial class Module1
 			avbr((OdDbPropertiesOverrule*)(overrule), subject);
 		}
 
-		internal unsafe static MgPropertiesOverrule* GetMgPropertiesOverrule(czr* ptr)
+		internal unsafe static MgPropertiesOverrule* GetMgPropertiesOverrule(MgPropertiesOverrulePtr* ptr)
 		{
 			return (MgPropertiesOverrule*)(*(long*)(ptr));
 		}
 
 		[SecuritySafeCritical]
-		internal unsafe static PropertiesOverrule GetPropertiesOverrule(czt* handle)
+		internal unsafe static PropertiesOverrule GetPropertiesOverrule(PropertiesOverruleHandle* handle)
 		{
 			// The slot stores a GCHandle as a raw integer; rebuilding the handle from it gives
 			// back the managed hook object, or null if none was set.
@@ -251,23 +251,23 @@ internal partial class Module1
 
 		[DebuggerStepThrough]
 		[SecurityCritical]
-		internal unsafe static czt* SetPropertiesOverrule(czt* handle, PropertiesOverrule target)
+		internal unsafe static PropertiesOverruleHandle* SetPropertiesOverrule(PropertiesOverruleHandle* handle, PropertiesOverrule target)
 		{
 			// Only the target of the existing handle changes; the handle itself stays the same, so
 			// the native slot value remains valid.
 			GCHandle gchandle = (GCHandle)new IntPtr(*(long*)(handle));
 			gchandle.Target = target;
-			czt* result = handle;
+			PropertiesOverruleHandle* result = handle;
 			return result;
 		}
 
-		internal unsafe static MgObjectOverrule* GetMgObjectOverrule(czv* ptr)
+		internal unsafe static MgObjectOverrule* GetMgObjectOverrule(MgObjectOverrulePtr* ptr)
 		{
 			return (MgObjectOverrule*)(*(long*)(ptr));
 		}
 
 		[SecuritySafeCritical]
-		internal unsafe static ObjectOverrule GetObjectOverrule(czx* handle)
+		internal unsafe static ObjectOverrule GetObjectOverrule(ObjectOverruleHandle* handle)
 		{
 			GCHandle gchandle = (GCHandle)new IntPtr(*(long*)(handle));
 			return (ObjectOverrule)gchandle.Target;
@@ -275,11 +275,11 @@ internal partial class Module1
 
 		[DebuggerStepThrough]
 		[SecurityCritical]
-		internal unsafe static czx* SetObjectOverrule(czx* handle, ObjectOverrule target)
+		internal unsafe static ObjectOverruleHandle* SetObjectOverrule(ObjectOverruleHandle* handle, ObjectOverrule target)
 		{
 			GCHandle gchandle = (GCHandle)new IntPtr(*(long*)(handle));
 			gchandle.Target = target;
-			czx* result = handle;
+			ObjectOverruleHandle* result = handle;
 			return result;
 		}
 
@@ -295,7 +295,7 @@ internal partial class Module1
 			return value;
 		}
 
-		internal unsafe static czr* InitMgPropertiesOverrule(czr* ptr, MgPropertiesOverrule* overrule, OdRxObjMod mod)
+		internal unsafe static MgPropertiesOverrulePtr* InitMgPropertiesOverrule(MgPropertiesOverrulePtr* ptr, MgPropertiesOverrule* overrule, OdRxObjMod mod)
 		{
 			*(long*)(ptr) = (long)overrule;
 			return ptr;
@@ -306,7 +306,7 @@ internal partial class Module1
 			odrxFree(memory);
 		}
 
-		internal unsafe static czv* InitMgObjectOverrule(czv* ptr, MgObjectOverrule* overrule, OdRxObjMod mod)
+		internal unsafe static MgObjectOverrulePtr* InitMgObjectOverrule(MgObjectOverrulePtr* ptr, MgObjectOverrule* overrule, OdRxObjMod mod)
 		{
 			*(long*)(ptr) = (long)overrule;
 			return ptr;
@@ -317,24 +317,24 @@ internal partial class Module1
 			odrxFree(memory);
 		}
 
-		internal unsafe static void ReleaseMgObjectOverruleBase(czw* overrule)
+		internal unsafe static void ReleaseMgObjectOverruleBase(MgObjectOverruleBase* overrule)
 		{
-			amov((czy*)(overrule));
+			amov((NativeObjectOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseMgObjectOverrule(MgObjectOverrule* overrule)
 		{
-			amov((czy*)(overrule));
+			amov((NativeObjectOverrule*)(overrule));
 		}
 
-		internal unsafe static void ReleaseMgPropertiesOverruleBase(czs* overrule)
+		internal unsafe static void ReleaseMgPropertiesOverruleBase(MgPropertiesOverruleBase* overrule)
 		{
-			amox((czu*)(overrule));
+			amox((NativePropertiesOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseMgPropertiesOverrule(MgPropertiesOverrule* overrule)
 		{
-			amox((czu*)(overrule));
+			amox((NativePropertiesOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseObjectOverrule(OdDbObjectOverrule* overrule)
@@ -354,7 +354,7 @@ internal partial class Module1
 
 		[SecurityCritical]
 		[DebuggerStepThrough]
-		internal unsafe static void FreePropertiesOverruleHandle(czt* handle)
+		internal unsafe static void FreePropertiesOverruleHandle(PropertiesOverruleHandle* handle)
 		{
 			((GCHandle)new IntPtr(*(long*)(handle))).Free();
 			*(long*)(handle) = 0L;
@@ -367,7 +367,7 @@ internal partial class Module1
 
 		[SecurityCritical]
 		[DebuggerStepThrough]
-		internal unsafe static void FreeObjectOverruleHandle(czx* handle)
+		internal unsafe static void FreeObjectOverruleHandle(ObjectOverruleHandle* handle)
 		{
 			((GCHandle)new IntPtr(*(long*)(handle))).Free();
 			*(long*)(handle) = 0L;
@@ -375,7 +375,7 @@ internal partial class Module1
 
 		[SecuritySafeCritical]
 		[DebuggerStepThrough]
-		internal unsafe static czt* AllocatePropertiesOverruleHandle(czt* handle)
+		internal unsafe static PropertiesOverruleHandle* AllocatePropertiesOverruleHandle(PropertiesOverruleHandle* handle)
 		{
 			*(long*)(handle) = (long)((IntPtr)GCHandle.Alloc(null)).ToPointer();
 			return handle;
@@ -383,7 +383,7 @@ internal partial class Module1
 
 		[SecuritySafeCritical]
 		[DebuggerStepThrough]
-		internal unsafe static czx* AllocateObjectOverruleHandle(czx* handle)
+		internal unsafe static ObjectOverruleHandle* AllocateObjectOverruleHandle(ObjectOverruleHandle* handle)
 		{
 			*(long*)(handle) = (long)((IntPtr)GCHandle.Alloc(null)).ToPointer();
 			return handle;
@@ -430,13 +430,13 @@ internal partial class Module1
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
-		internal unsafe static bool HasHandle(dan* ptr)
+		internal unsafe static bool HasHandle(UnknownPtr* ptr)
 		{
 			// Zero means no interface pointer is held.
 			return *(long*)(ptr) != 0L;
 		}
 
-		internal unsafe static IUnknown* GetUnknown(dan* ptr)
+		internal unsafe static IUnknown* GetUnknown(UnknownPtr* ptr)
 		{
 			return (IUnknown*)(*(long*)(ptr));
 		}
@@ -463,7 +463,7 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbOrdinateDimension* GetOrdinateDimension(arf* ptr)
+		internal unsafe static OdDbOrdinateDimension* GetOrdinateDimension(DbOrdinateDimensionPtr* ptr)
 		{
 			return (OdDbOrdinateDimension*)(*(long*)(ptr));
 		}
@@ -481,7 +481,7 @@ internal partial class Module1
 		/// Forwards the snap request to the native default so a managed hook can fall back to
 		/// standard snap points.
 		/// </summary>
-		internal unsafe static OdResult CallOsnapOverrule(MgOsnapOverrule* overrule, OdDbEntity* subject, OdDb.OsnapMode osnapMode, long gsSelectionMark, OdGePoint3d* pickPoint, OdGePoint3d* lastPoint, OdGeMatrix3d* worldToEye, NativeHandle44* snapPoints)
+		internal unsafe static OdResult CallOsnapOverrule(MgOsnapOverrule* overrule, OdDbEntity* subject, OdDb.OsnapMode osnapMode, long gsSelectionMark, OdGePoint3d* pickPoint, OdGePoint3d* lastPoint, OdGeMatrix3d* worldToEye, NativePoint3dArray* snapPoints)
 		{
 			return avcg((OdDbOsnapOverrule*)(overrule), subject, osnapMode, gsSelectionMark, pickPoint, lastPoint, worldToEye, snapPoints);
 		}
@@ -490,7 +490,7 @@ internal partial class Module1
 		/// Same as CallOsnapOverrule but also passes the insertion transform used for entities
 		/// nested in blocks.
 		/// </summary>
-		internal unsafe static OdResult CallOsnapOverruleWithInsertion(MgOsnapOverrule* overrule, OdDbEntity* subject, OdDb.OsnapMode osnapMode, long gsSelectionMark, OdGePoint3d* pickPoint, OdGePoint3d* lastPoint, OdGeMatrix3d* worldToEye, NativeHandle44* snapPoints, OdGeMatrix3d* insertionMatrix)
+		internal unsafe static OdResult CallOsnapOverruleWithInsertion(MgOsnapOverrule* overrule, OdDbEntity* subject, OdDb.OsnapMode osnapMode, long gsSelectionMark, OdGePoint3d* pickPoint, OdGePoint3d* lastPoint, OdGeMatrix3d* worldToEye, NativePoint3dArray* snapPoints, OdGeMatrix3d* insertionMatrix)
 		{
 			return avcg((OdDbOsnapOverrule*)(overrule), subject, osnapMode, gsSelectionMark, pickPoint, lastPoint, worldToEye, snapPoints, insertionMatrix);
 		}
@@ -501,13 +501,13 @@ internal partial class Module1
 			return avch((OdDbOsnapOverrule*)(overrule), subject);
 		}
 
-		internal unsafe static MgOsnapOverrule* GetMgOsnapOverrule(dbm* ptr)
+		internal unsafe static MgOsnapOverrule* GetMgOsnapOverrule(MgOsnapOverrulePtr* ptr)
 		{
 			return (MgOsnapOverrule*)(*(long*)(ptr));
 		}
 
 		[SecuritySafeCritical]
-		internal unsafe static OsnapOverrule GetOsnapOverrule(dbo* handle)
+		internal unsafe static OsnapOverrule GetOsnapOverrule(OsnapOverruleHandle* handle)
 		{
 			GCHandle gchandle = (GCHandle)new IntPtr(*(long*)(handle));
 			return (OsnapOverrule)gchandle.Target;
@@ -515,17 +515,17 @@ internal partial class Module1
 
 		[SecurityCritical]
 		[DebuggerStepThrough]
-		internal unsafe static dbo* SetOsnapOverrule(dbo* handle, OsnapOverrule target)
+		internal unsafe static OsnapOverruleHandle* SetOsnapOverrule(OsnapOverruleHandle* handle, OsnapOverrule target)
 		{
 			GCHandle gchandle = (GCHandle)new IntPtr(*(long*)(handle));
 			// Replaces the managed target in place; the handle stored in the native slot does not
 			// change.
 			gchandle.Target = target;
-			dbo* result = handle;
+			OsnapOverruleHandle* result = handle;
 			return result;
 		}
 
-		internal unsafe static dbm* InitMgOsnapOverrule(dbm* ptr, MgOsnapOverrule* overrule, OdRxObjMod mod)
+		internal unsafe static MgOsnapOverrulePtr* InitMgOsnapOverrule(MgOsnapOverrulePtr* ptr, MgOsnapOverrule* overrule, OdRxObjMod mod)
 		{
 			*(long*)(ptr) = (long)overrule;
 			return ptr;
@@ -536,14 +536,14 @@ internal partial class Module1
 			odrxFree(memory);
 		}
 
-		internal unsafe static void ReleaseMgOsnapOverruleBase(dbn* overrule)
+		internal unsafe static void ReleaseMgOsnapOverruleBase(MgOsnapOverruleBase* overrule)
 		{
-			amth((dbp*)(overrule));
+			amth((NativeOsnapOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseMgOsnapOverrule(MgOsnapOverrule* overrule)
 		{
-			amth((dbp*)(overrule));
+			amth((NativeOsnapOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseOsnapOverrule(OdDbOsnapOverrule* overrule)
@@ -558,7 +558,7 @@ internal partial class Module1
 
 		[DebuggerStepThrough]
 		[SecurityCritical]
-		internal unsafe static void FreeOsnapOverruleHandle(dbo* handle)
+		internal unsafe static void FreeOsnapOverruleHandle(OsnapOverruleHandle* handle)
 		{
 			((GCHandle)new IntPtr(*(long*)(handle))).Free();
 			*(long*)(handle) = 0L;
@@ -566,7 +566,7 @@ internal partial class Module1
 
 		[SecuritySafeCritical]
 		[DebuggerStepThrough]
-		internal unsafe static dbo* AllocateOsnapOverruleHandle(dbo* handle)
+		internal unsafe static OsnapOverruleHandle* AllocateOsnapOverruleHandle(OsnapOverruleHandle* handle)
 		{
 			*(long*)(handle) = (long)((IntPtr)GCHandle.Alloc(null)).ToPointer();
 			return handle;
@@ -657,12 +657,12 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbPlaneSurface* GetPlaneSurface(ary* ptr)
+		internal unsafe static OdDbPlaneSurface* GetPlaneSurface(DbPlaneSurfacePtr* ptr)
 		{
 			return (OdDbPlaneSurface*)(*(long*)(ptr));
 		}
 
-		internal unsafe static OdDbRegion* GetRegion(aoa* ptr)
+		internal unsafe static OdDbRegion* GetRegion(DbRegionPtr* ptr)
 		{
 			return (OdDbRegion*)(*(long*)(ptr));
 		}
@@ -685,7 +685,7 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbPlotSettings* GetPlotSettings(aog* ptr)
+		internal unsafe static OdDbPlotSettings* GetPlotSettings(DbPlotSettingsPtr* ptr)
 		{
 			return (OdDbPlotSettings*)(*(long*)(ptr));
 		}
@@ -836,28 +836,28 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbPointCloudDefEx* GetPointCloudDef(bev* ptr)
+		internal unsafe static OdDbPointCloudDefEx* GetPointCloudDef(DbPointCloudDefExPtr* ptr)
 		{
 			return (OdDbPointCloudDefEx*)(*(long*)(ptr));
 		}
 
-		internal unsafe static bev* InitPointCloudDef(bev* ptr, OdDbPointCloudDefEx* definition, OdRxObjMod mod)
+		internal unsafe static DbPointCloudDefExPtr* InitPointCloudDef(DbPointCloudDefExPtr* ptr, OdDbPointCloudDefEx* definition, OdRxObjMod mod)
 		{
 			*(long*)(ptr) = (long)definition;
 			return ptr;
 		}
 
-		internal unsafe static OdDbPointCloudEx* GetPointCloud(auv* ptr)
+		internal unsafe static OdDbPointCloudEx* GetPointCloud(DbPointCloudExPtr* ptr)
 		{
 			return (OdDbPointCloudEx*)(*(long*)(ptr));
 		}
 
-		internal unsafe static OdDbPointCloudEx* GetPointCloudAlt(auv* ptr)
+		internal unsafe static OdDbPointCloudEx* GetPointCloudAlt(DbPointCloudExPtr* ptr)
 		{
 			return (OdDbPointCloudEx*)(*(long*)(ptr));
 		}
 
-		internal unsafe static auv* ClearPointCloud(auv* ptr)
+		internal unsafe static DbPointCloudExPtr* ClearPointCloud(DbPointCloudExPtr* ptr)
 		{
 			*(long*)(ptr) = 0L;
 			return ptr;
@@ -877,7 +877,7 @@ internal partial class Module1
 			return (OdDbFaceRecord*)(*(long*)(ptr));
 		}
 
-		internal unsafe static OdDbPolyFaceMeshVertex* GetPolyFaceMeshVertex(atu* ptr)
+		internal unsafe static OdDbPolyFaceMeshVertex* GetPolyFaceMeshVertex(DbPolyFaceMeshVertexPtr* ptr)
 		{
 			return (OdDbPolyFaceMeshVertex*)(*(long*)(ptr));
 		}
@@ -910,12 +910,12 @@ internal partial class Module1
 			return (OdDbCircle*)(*(long*)(ptr));
 		}
 
-		internal unsafe static OdDbMPolygon* GetMPolygon(aus* ptr)
+		internal unsafe static OdDbMPolygon* GetMPolygon(DbMPolygonPtr* ptr)
 		{
 			return (OdDbMPolygon*)(*(long*)(ptr));
 		}
 
-		internal unsafe static OdDbHatch* GetHatch(aua* ptr)
+		internal unsafe static OdDbHatch* GetHatch(DbHatchPtr* ptr)
 		{
 			return (OdDbHatch*)(*(long*)(ptr));
 		}
@@ -929,7 +929,7 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbPolygonMeshVertex* GetPolygonMeshVertex(asr* ptr)
+		internal unsafe static OdDbPolygonMeshVertex* GetPolygonMeshVertex(DbPolygonMeshVertexPtr* ptr)
 		{
 			return (OdDbPolygonMeshVertex*)(*(long*)(ptr));
 		}
@@ -1049,7 +1049,7 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbRadialDimension* GetRadialDimension(aqy* ptr)
+		internal unsafe static OdDbRadialDimension* GetRadialDimension(DbRadialDimensionPtr* ptr)
 		{
 			return (OdDbRadialDimension*)(*(long*)(ptr));
 		}
@@ -1063,17 +1063,17 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbRadialDimensionLarge* GetRadialDimensionLarge(dcp* ptr)
+		internal unsafe static OdDbRadialDimensionLarge* GetRadialDimensionLarge(DbRadialDimensionLargePtr* ptr)
 		{
 			return (OdDbRadialDimensionLarge*)(*(long*)(ptr));
 		}
 
-		internal unsafe static OdDbRadialDimensionLarge* GetRadialDimensionLargeAlt(dcp* ptr)
+		internal unsafe static OdDbRadialDimensionLarge* GetRadialDimensionLargeAlt(DbRadialDimensionLargePtr* ptr)
 		{
 			return (OdDbRadialDimensionLarge*)(*(long*)(ptr));
 		}
 
-		internal unsafe static dcp* AssignRadialDimension(dcp* ptr, OdRxObjectPtr* source)
+		internal unsafe static DbRadialDimensionLargePtr* AssignRadialDimension(DbRadialDimensionLargePtr* ptr, OdRxObjectPtr* source)
 		{
 			*(long*)(ptr) = 0L;
 			amyo(ptr, (OdRxObject*)(*(long*)(source)));
@@ -1089,12 +1089,12 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbRasterImage* GetRasterImage(ata* ptr)
+		internal unsafe static OdDbRasterImage* GetRasterImage(DbRasterImagePtr* ptr)
 		{
 			return (OdDbRasterImage*)(*(long*)(ptr));
 		}
 
-		internal unsafe static asz* AssignRasterImageDef(asz* ptr, OdBaseObjectPtr* source)
+		internal unsafe static DbRasterImageDefPtr* AssignRasterImageDef(DbRasterImageDefPtr* ptr, OdBaseObjectPtr* source)
 		{
 			*(long*)(ptr) = 0L;
 			afez(ptr, (OdRxObject*)(*(long*)(source)));
@@ -1110,7 +1110,7 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbRasterImageDef* GetRasterImageDef(asz* ptr)
+		internal unsafe static OdDbRasterImageDef* GetRasterImageDef(DbRasterImageDefPtr* ptr)
 		{
 			return (OdDbRasterImageDef*)(*(long*)(ptr));
 		}
@@ -1131,7 +1131,7 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbRasterVariables* GetRasterVariables(atc* ptr)
+		internal unsafe static OdDbRasterVariables* GetRasterVariables(DbRasterVariablesPtr* ptr)
 		{
 			return (OdDbRasterVariables*)(*(long*)(ptr));
 		}
@@ -1145,12 +1145,12 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbRay* GetRay(aqr* ptr)
+		internal unsafe static OdDbRay* GetRay(DbRayPtr* ptr)
 		{
 			return (OdDbRay*)(*(long*)(ptr));
 		}
 
-		internal unsafe static OdDbRay* GetRayAlt(aqr* ptr)
+		internal unsafe static OdDbRay* GetRayAlt(DbRayPtr* ptr)
 		{
 			return (OdDbRay*)(*(long*)(ptr));
 		}
@@ -1173,12 +1173,12 @@ internal partial class Module1
 		{
 		}
 
-		internal unsafe static OdDbRegAppTableRecord* GetRegAppRecord(bhz* ptr)
+		internal unsafe static OdDbRegAppTableRecord* GetRegAppRecord(DbRegAppTableRecordPtr* ptr)
 		{
 			return (OdDbRegAppTableRecord*)(*(long*)(ptr));
 		}
 
-		internal unsafe static bhz* AssignRegAppRecord(bhz* ptr, OdRxObjectPtr* source)
+		internal unsafe static DbRegAppTableRecordPtr* AssignRegAppRecord(DbRegAppTableRecordPtr* ptr, OdRxObjectPtr* source)
 		{
 			*(long*)(ptr) = 0L;
 			amzg(ptr, (OdRxObject*)(*(long*)(source)));

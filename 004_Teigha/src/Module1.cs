@@ -26,12 +26,12 @@ internal partial class Module1
 		return descriptor;
 	}
 
-	internal static unsafe void ReleaseBufferHeader(NativeBlockHazel* block)
+	internal static unsafe void ReleaseBufferHeader(NativeResBufArray* block)
 	{
 		// The buffer header sits 16 bytes before the data pointer that the block stores, so the
 		// header is found by stepping back from the stored address. Any change to the header
 		// layout must change this offset too.
-		ReleaseHazelBuffer((NativeBlockHazel.Buffer*)(*(long*)block - 16L));
+		ReleaseHazelBuffer((NativeResBufArray.Buffer*)(*(long*)block - 16L));
 	}
 
 	internal static unsafe std.FactoryAllocator* AsStdBufferPointer(std.FactoryVectorStorage* storage)
@@ -39,11 +39,11 @@ internal partial class Module1
 		return (std.FactoryAllocator*)storage;
 	}
 
-	internal static unsafe NativeBlockHazel.Buffer* GetBufferHeader(NativeBlockHazel* block)
+	internal static unsafe NativeResBufArray.Buffer* GetBufferHeader(NativeResBufArray* block)
 	{
 		// The stored pointer addresses the element data, and the header starts 16 bytes earlier.
 		// For example, a stored value of 0x1010 gives a header at 0x1000.
-		return (NativeBlockHazel.Buffer*)(*(long*)block - 16L);
+		return (NativeResBufArray.Buffer*)(*(long*)block - 16L);
 	}
 
 	internal static unsafe std.FactoryAllocator* AsStdBufferPointerFromBiv(std.FactoryVectorBase* vector)
@@ -110,12 +110,12 @@ internal partial class Module1
 
 	internal static unsafe nint CreateLineSeg2dHandle(OdGeLineSeg2d* pT, [MarshalAs(UnmanagedType.U1)] bool bOwner)
 	{
-		NativeSlot06* ptr = null;
-		NativeSlot06* ptr2;
+		LineSeg2dSlot* ptr = null;
+		LineSeg2dSlot* ptr2;
 		try
 		{
 			// The size here must also match the delete size in the catch block.
-			ptr = (NativeSlot06*)@new(32uL);
+			ptr = (LineSeg2dSlot*)@new(32uL);
 			if (ptr != null)
 			{
 				ptr2 = ConstructLineSeg2dHandle(ptr, pT, bOwner);
@@ -169,7 +169,7 @@ internal partial class Module1
 		odrxFree(p);
 	}
 
-	internal static unsafe NativeBlock1392* InitMaterialColorHandle(NativeBlock1392* holder, OdGiMaterialColorNet* pObject, OdRxObjMod modifier)
+	internal static unsafe MaterialColorNetPtr* InitMaterialColorHandle(MaterialColorNetPtr* holder, OdGiMaterialColorNet* pObject, OdRxObjMod modifier)
 	{
 		*(long*)holder = (long)pObject;
 		return holder;
@@ -688,7 +688,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal unsafe static NativeHandle43* CopyAssignAil(NativeHandle43* target, NativeHandle43* source)
+	internal unsafe static NativePoint2dArray* CopyAssignAil(NativePoint2dArray* target, NativePoint2dArray* source)
 	{
 		long num = *(long*)source;
 		*(long*)target = num;
@@ -917,7 +917,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseBinaryData(OdBinaryData* data)
 	{
-		DestroyBinaryData((NativeBlockDynamo*)data);
+		DestroyBinaryData((NativeBinaryData*)data);
 	}
 
 	internal static unsafe OdResBuf* GetResBuf(ValueSlot* slot)
@@ -1042,12 +1042,12 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe OdGiContextForDbDatabase* GetGiContextForDatabase(NativeBlock1022* block)
+	internal static unsafe OdGiContextForDbDatabase* GetGiContextForDatabase(GiContextForDbDatabasePtr* block)
 	{
 		return (OdGiContextForDbDatabase*)*(long*)block;
 	}
 
-	internal static unsafe NativeBlock1022* AssignGiContextForDatabase(NativeBlock1022* block, OdRxObjectPtr* pObject)
+	internal static unsafe GiContextForDbDatabasePtr* AssignGiContextForDatabase(GiContextForDbDatabasePtr* block, OdRxObjectPtr* pObject)
 	{
 		*(long*)block = 0L;
 		AttachGiContextForDatabase(block, (OdRxObject*)*(long*)pObject);
@@ -1059,12 +1059,12 @@ internal partial class Module1
 		return _Where;
 	}
 
-	internal static unsafe OdGiDisplayStyle* GetGiDisplayStyle(NativeBlock1132* block)
+	internal static unsafe OdGiDisplayStyle* GetGiDisplayStyle(GiDisplayStylePtr* block)
 	{
 		return (OdGiDisplayStyle*)*(long*)block;
 	}
 
-	internal static unsafe NativeBlock1132* AssignGiDisplayStyle(NativeBlock1132* block, OdRxObjectPtr* pObject)
+	internal static unsafe GiDisplayStylePtr* AssignGiDisplayStyle(GiDisplayStylePtr* block, OdRxObjectPtr* pObject)
 	{
 		*(long*)block = 0L;
 		AttachGiDisplayStyle(block, (OdRxObject*)*(long*)pObject);
@@ -1076,12 +1076,12 @@ internal partial class Module1
 		return _Where;
 	}
 
-	internal static unsafe OdGiDistantLightTraits* GetDistantLightTraits(NativeBlock1142* block)
+	internal static unsafe OdGiDistantLightTraits* GetDistantLightTraits(GiDistantLightTraitsPtr* block)
 	{
 		return (OdGiDistantLightTraits*)*(long*)block;
 	}
 
-	internal static unsafe NativeBlock1142* AssignDistantLightTraits(NativeBlock1142* block, OdRxObjectPtr* pObject)
+	internal static unsafe GiDistantLightTraitsPtr* AssignDistantLightTraits(GiDistantLightTraitsPtr* block, OdRxObjectPtr* pObject)
 	{
 		*(long*)block = 0L;
 		AttachDistantLightTraits(block, (OdRxObject*)*(long*)pObject);

@@ -69,22 +69,22 @@ public partial struct MgStreamBufPtr { }
 public partial struct MgWorldDrawPtr { }
 public partial struct MgWorldGeometryPtr { }
 public partial struct NativeBlock0132 { }
-public partial struct NativeBlock0912 { }
-public partial struct NativeBlock1022 { }
-public partial struct NativeBlock1132 { }
-public partial struct NativeBlock1142 { }
+public partial struct FileDependencyInfoPtr { }
+public partial struct GiContextForDbDatabasePtr { }
+public partial struct GiDisplayStylePtr { }
+public partial struct GiDistantLightTraitsPtr { }
 public partial struct NativeBlock115 { }
-public partial struct NativeBlock1392 { }
-public unsafe partial struct NativeBlockAmber {
+public partial struct MaterialColorNetPtr { }
+public unsafe partial struct NativeEntityArray {
  public partial struct Buffer { }
 }
-public unsafe partial struct NativeBlockBronze {
+public unsafe partial struct NativeFieldArray {
  public partial struct Buffer { }
 }
 public unsafe partial struct NativeBlockCharlie {
  public partial struct Buffer { }
 }
-public partial struct NativeBlockDynamo { }
+public partial struct NativeBinaryData { }
 public unsafe partial struct NativeBlockEmber {
  public partial struct Buffer { }
 }
@@ -94,67 +94,67 @@ public unsafe partial struct NativeBlockGolf {
 public unsafe partial struct NativeBlockHarbor {
  public partial struct Buffer { }
 }
-public unsafe partial struct NativeBlockHazel {
+public unsafe partial struct NativeResBufArray {
  public partial struct Buffer { }
 }
 public unsafe partial struct NativeBlockIsland {
  public partial struct Buffer { }
 }
-public partial struct NativeBlockLima { }
-public partial struct NativeBlockLotus { }
+public partial struct PageParamsArray { }
+public partial struct DwfPageDataArray { }
 public unsafe partial struct NativeBlockPearl {
  public partial struct Buffer { }
 }
 public unsafe partial struct NativeBlockQuartz {
  public partial struct Buffer { }
 }
-public unsafe partial struct NativeBlockRomeo {
+public unsafe partial struct NativeGripDataPtrArray {
  internal static void free(System.IntPtr a0) { }
 }
-public partial struct NativeBlockSage { }
+public partial struct NativeDoubleArray { }
 public unsafe partial struct NativeBlockSierra {
  public partial struct Buffer { }
 }
-public partial struct NativeBlockTopaz { }
+public partial struct NativeLineTypeArray { }
 public unsafe partial struct NativeBlockVelvet {
  public partial struct Buffer { }
 }
-public unsafe partial struct NativeBlockWhiskey {
+public unsafe partial struct NativeDbCurveArray {
  public partial struct Buffer { }
 }
-public unsafe partial struct NativeBlockXenon {
+public unsafe partial struct NativeIntArray {
  public partial struct Buffer { }
 }
-public partial struct NativeBlockYankee { }
-public unsafe partial struct NativeBlockZulu {
+public partial struct NativeDataCellArray { }
+public unsafe partial struct NativeDynBlockPropertyArray {
  public partial struct Buffer { }
 }
 public partial struct NativeBoundedPlaneStorage { }
 public partial struct NativeDimensionDataCollection { }
 public partial struct NativeEntry { }
-public unsafe partial struct NativeHandle07 {
+public unsafe partial struct NativeEntityColorArray {
  public partial struct Buffer { }
 }
-public unsafe partial struct NativeHandle08 {
+public unsafe partial struct NativeTransparencyArray {
  public partial struct Buffer { }
 }
-public partial struct NativeHandle10 { }
-public unsafe partial struct NativeHandle12 {
+public partial struct NativeBlkParamPropDescArray { }
+public unsafe partial struct NativeDimDataArray {
  public partial struct Buffer { }
 }
-public unsafe partial struct NativeHandle13 {
+public unsafe partial struct NativeFullSubentPathArray {
  public partial struct Buffer { }
 }
-public unsafe partial struct NativeHandle14 {
+public unsafe partial struct NativeGraphNodeArray {
  public partial struct Buffer { }
 }
 public unsafe partial struct NativeHandle23 {
  public partial struct Buffer { }
 }
-public partial struct NativeHandle37 { }
-public partial struct NativeHandle39 { }
-public partial struct NativeHandle43 { }
-public unsafe partial struct NativeHandle44 {
+public partial struct NativeCurve2dArray { }
+public partial struct NativeCurve3dArray { }
+public partial struct NativePoint2dArray { }
+public unsafe partial struct NativePoint3dArray {
  public partial struct Buffer { }
 }
 public unsafe partial class NativeModule {
@@ -190,37 +190,37 @@ public partial struct NativeRecord131 { }
 public partial struct NativeRecord132 { }
 public partial struct NativeRecord134 { }
 public partial struct NativeRecord135 { }
-public partial struct NativeSlot01 { }
-public partial struct NativeSlot02 { }
-public partial struct NativeSlot03 { }
-public partial struct NativeSlot05 { }
-public partial struct NativeSlot06 { }
-public partial struct NativeSlot07 { }
-public partial struct NativeSlot08 { }
-public partial struct NativeSlot09 { }
-public partial struct NativeSlot10 { }
-public partial struct NativeSlot11 { }
-public partial struct NativeSlot12 { }
-public partial struct NativeSlot13 { }
-public partial struct NativeSlot14 { }
-public partial struct NativeSlot15 { }
-public partial struct NativeSlot16 { }
-public partial struct NativeSlot17 { }
-public partial struct NativeSlot18 { }
-public partial struct NativeSlot19 { }
-public partial struct NativeSlot20 { }
-public partial struct NativeSlot21 { }
-public partial struct NativeSlot22 { }
-public partial struct NativeSlot23 { }
-public partial struct NativeSlot25 { }
-public partial struct NativeSlot26 { }
-public partial struct NativeSlot27 { }
-public partial struct NativeSlot28 { }
-public partial struct NativeSlot29 { }
-public partial struct NativeSlot32 { }
-public partial struct NativeSlot33 { }
-public partial struct NativeSlot34 { }
-public partial struct NativeSlot35 { }
+public partial struct ExternalCurve2dStorage { }
+public partial struct ExternalCurve3dStorage { }
+public partial struct ExternalSurfaceStorage { }
+public partial struct Line3dStorage { }
+public partial struct LineSeg2dSlot { }
+public partial struct LineSegment3dStorage { }
+public partial struct LinearEnt2dWrapper { }
+public partial struct LinearEntity3dStorage { }
+public partial struct NurbCurve2dWrapper { }
+public partial struct NurbCurve3dWrapper { }
+public partial struct NurbSurfaceWrapper { }
+public partial struct OffsetCurve2dStorage { }
+public partial struct OffsetCurve3dStorage { }
+public partial struct OffsetSurfaceStorage { }
+public partial struct PlanarEntityStorage { }
+public partial struct PlaneStorage { }
+public partial struct PointEntity2dStorage { }
+public partial struct PointEntity3dStorage { }
+public partial struct PointOnCurve2dStorage { }
+public partial struct PointOnCurve3dStorage { }
+public partial struct PointOnSurfaceStorage { }
+public partial struct PolylineCurve2dStorage { }
+public partial struct Position2dStorage { }
+public partial struct Position3dStorage { }
+public partial struct Ray2dStorage { }
+public partial struct Ray3dStorage { }
+public partial struct SphereStorage { }
+public partial struct SurfaceSurfaceIntersectorStorage { }
+public partial struct SurfaceStorage { }
+public partial struct SurfaceCurve2dTo3dStorage { }
+public partial struct TorusStorage { }
 public partial struct NativeSubentityOverrule { }
 public unsafe partial struct NativeVector3dArray {
  public partial struct Buffer { }
@@ -689,37 +689,37 @@ public partial struct abl { }
 public unsafe partial struct an {
  public partial struct __clr_placement_new_t { }
 }
-public partial struct anj { }
-public partial struct aoa { }
-public partial struct aog { }
+public partial struct DbNurbSurfacePtr { }
+public partial struct DbRegionPtr { }
+public partial struct DbPlotSettingsPtr { }
 public unsafe partial struct ap {
  public partial struct __clr_placement_new_t { }
 }
-public partial struct aqr { }
-public partial struct aqy { }
-public partial struct arf { }
-public partial struct ary { }
-public partial struct asr { }
-public partial struct asz { }
-public partial struct ata { }
-public partial struct atc { }
-public partial struct atu { }
+public partial struct DbRayPtr { }
+public partial struct DbRadialDimensionPtr { }
+public partial struct DbOrdinateDimensionPtr { }
+public partial struct DbPlaneSurfacePtr { }
+public partial struct DbPolygonMeshVertexPtr { }
+public partial struct DbRasterImageDefPtr { }
+public partial struct DbRasterImagePtr { }
+public partial struct DbRasterVariablesPtr { }
+public partial struct DbPolyFaceMeshVertexPtr { }
 public unsafe partial struct au {
  public partial struct __clr_placement_new_t { }
 }
-public partial struct aua { }
-public partial struct aus { }
-public partial struct auv { }
+public partial struct DbHatchPtr { }
+public partial struct DbMPolygonPtr { }
+public partial struct DbPointCloudExPtr { }
 public unsafe partial struct ay {
  public partial struct __clr_placement_new_t { }
 }
 public unsafe partial struct bd {
  public partial struct __clr_placement_new_t { }
 }
-public partial struct bds { }
+public partial struct DbObjectContextCollectionIteratorPtr { }
 public partial struct bdu { }
-public partial struct bev { }
-public partial struct bhz { }
+public partial struct DbPointCloudDefExPtr { }
+public partial struct DbRegAppTableRecordPtr { }
 public unsafe partial struct bn {
  public partial struct __clr_placement_new_t { }
 }
@@ -736,24 +736,24 @@ public partial struct bux { }
 public unsafe partial struct bw {
  public partial struct __clr_placement_new_t { }
 }
-public partial struct byd { }
-public partial struct byu { }
-public partial struct bzl { }
-public partial struct bzm { }
-public partial struct bzp { }
-public partial struct bzq { }
-public partial struct bzs { }
-public partial struct bzy { }
+public partial struct EllipArc2dWrapper { }
+public partial struct EllipArc3dWrapper { }
+public partial struct CurveCurveInt2dHolder { }
+public partial struct CurveCurveInt2dWrapper { }
+public partial struct CurveCurveInt3dHolder { }
+public partial struct CurveCurveInt3dWrapper { }
+public partial struct CylinderHolder { }
+public partial struct EllipConeHolder { }
 public unsafe partial struct ca {
  public partial struct __clr_placement_new_t { }
 }
-public partial struct cab { }
-public partial struct cag { }
-public partial struct cak { }
-public partial struct caw { }
-public partial struct caz { }
-public partial struct cbg { }
-public partial struct cbq { }
+public partial struct EllipCylinderHolder { }
+public partial struct ExternalBoundedSurfaceHolder { }
+public partial struct ExternalSurfaceHolder { }
+public partial struct Ray2dHolder { }
+public partial struct Ray3dHolder { }
+public partial struct Polyline2dHolder { }
+public partial struct OffsetSurfaceHolder { }
 public unsafe partial struct ck {
  public partial struct __clr_placement_new_t { }
 }
@@ -763,23 +763,23 @@ public unsafe partial struct cv {
 public unsafe partial struct cy {
  public partial struct __clr_placement_new_t { }
 }
-public partial struct czr { }
-public partial struct czs { }
-public partial struct czt { }
-public partial struct czu { }
-public partial struct czv { }
-public partial struct czw { }
-public partial struct czx { }
-public partial struct czy { }
+public partial struct MgPropertiesOverrulePtr { }
+public partial struct MgPropertiesOverruleBase { }
+public partial struct PropertiesOverruleHandle { }
+public partial struct NativePropertiesOverrule { }
+public partial struct MgObjectOverrulePtr { }
+public partial struct MgObjectOverruleBase { }
+public partial struct ObjectOverruleHandle { }
+public partial struct NativeObjectOverrule { }
 public partial struct dak { }
 public partial struct dal { }
 public partial struct dam { }
-public partial struct dan { }
-public partial struct dbm { }
-public partial struct dbn { }
-public partial struct dbo { }
-public partial struct dbp { }
-public partial struct dcp { }
+public partial struct UnknownPtr { }
+public partial struct MgOsnapOverrulePtr { }
+public partial struct MgOsnapOverruleBase { }
+public partial struct OsnapOverruleHandle { }
+public partial struct NativeOsnapOverrule { }
+public partial struct DbRadialDimensionLargePtr { }
 public unsafe partial struct de {
  public partial struct __clr_placement_new_t { }
 }
@@ -789,7 +789,7 @@ public unsafe partial struct dq {
 public unsafe partial struct ds {
  public partial struct __clr_placement_new_t { }
 }
-public partial struct dtg { }
+public partial struct NativeTransformOverrule { }
 public unsafe partial struct dz {
  public partial struct __clr_placement_new_t { }
 }
@@ -989,7 +989,7 @@ public unsafe partial struct tc {
  public partial struct __clr_placement_new_t { }
 }
 public partial struct wrTriangulationParams { }
-public partial struct zh { }
+public partial struct DbObjectContextPtr { }
 namespace TD_DWF_EXPORT {
 public partial struct DwExportParams { }
 public partial struct Dwf3dExportParams { }
@@ -997,10 +997,10 @@ public partial struct DwfPageData { }
 }
 namespace Teigha {
 public unsafe partial struct Globals {
- internal static void aghn(NativeBlockTopaz* a0) { }
- internal static void aghs(NativeBlockTopaz* a0) { }
+ internal static void aghn(NativeLineTypeArray* a0) { }
+ internal static void aghs(NativeLineTypeArray* a0) { }
  internal static void asop(OdGiTextStyle* a0, double a1) { }
- internal static void delete(NativeBlockTopaz* a0, int a1) { }
+ internal static void delete(NativeLineTypeArray* a0, int a1) { }
  internal static void delete(OdGiImageBGRA32* a0, int a1) { }
 }
 }
@@ -1024,8 +1024,8 @@ internal static void AcDb3dSolid_slice(OdDbEntity* a0, Teigha.Geometry.Plane a1,
 internal static void AcDb3dSolid_slice(OdDbEntity* a0, Teigha.DatabaseServices.Surface a1, bool a2) { }
 internal static double AcDbArc_radius(OdDbEntity* a0) => default;
 internal static double AcDbArc_totalAngle(OdDbEntity* a0) => default;
-internal static int AcDbBlkParamPropDescArray_count(NativeHandle10* a0) => default;
-internal static void AcDbBlkParamPropDescArray_delete(NativeHandle10* a0) { Module1.delete(a0); }
+internal static int AcDbBlkParamPropDescArray_count(NativeBlkParamPropDescArray* a0) => default;
+internal static void AcDbBlkParamPropDescArray_delete(NativeBlkParamPropDescArray* a0) { Module1.delete(a0); }
 internal static void AcDbBlockTableRecord_decrementInsPtHandlerCount() { }
 internal static System.Collections.IEnumerator AcDbBlockTableRecord_getEnumerator(OdDbObject* a0) => default;
 internal static void AcDbBlockTableRecord_incrementInsPtHandlerCount() { }
@@ -1086,15 +1086,15 @@ internal static void AcDbXrefFullSubentityPath_dxfOut(OdDbXrefFullSubentPath* a0
 internal static void AcGiTransientManager_delete(OdGiTransientManager* a0) { Module1.delete(a0); }
 internal static void* AllocateAligned(ulong a0) => default;
 internal static void AssertBlaIndex(NativeBlockIsland* a0, uint a1) { }
-internal static void AssertDimDataIndex(NativeHandle12* a0, uint a1) { }
-internal static void AssertGraphNodeIndex(NativeHandle14* a0, uint a1) { }
-internal static void AssertIndexHandle07(NativeHandle07* a0, uint a1) { }
-internal static void AssertIndexHandle08(NativeHandle08* a0, uint a1) { }
+internal static void AssertDimDataIndex(NativeDimDataArray* a0, uint a1) { }
+internal static void AssertGraphNodeIndex(NativeGraphNodeArray* a0, uint a1) { }
+internal static void AssertIndexEntityColorArray(NativeEntityColorArray* a0, uint a1) { }
+internal static void AssertIndexTransparencyArray(NativeTransparencyArray* a0, uint a1) { }
 internal static void AssertIndexVector3dArray(NativeVector3dArray* a0, uint a1) { }
-internal static void AssertIndexXenon(NativeBlockXenon* a0, uint a1) { }
-internal static void AssertObjectIndex(NativeBlockZulu* a0, uint a1) { }
+internal static void AssertIndexIntArray(NativeIntArray* a0, uint a1) { }
+internal static void AssertObjectIndex(NativeDynBlockPropertyArray* a0, uint a1) { }
 internal static void AssertSlotIndex(NativeBlockPearl* a0, uint a1) { }
-internal static void AssertSubentPathIndex(NativeHandle13* a0, uint a1) { }
+internal static void AssertSubentPathIndex(NativeFullSubentPathArray* a0, uint a1) { }
 internal static void AssignDbPolylinePointer(DbPolylinePtr* a0, OdDbPolyline* a1) { }
 internal static void AssignDimension(NativeRecord113* a0, OdDbDimension* a1) { }
 internal static void AssignViewportTraitsPointer(NativeRecord041* a0, OdRxObject* a1) { }
@@ -1102,18 +1102,18 @@ internal static void AssignVisualStylePointer(NativeRecord0422* a0, OdRxObject* 
 internal static void AttachBaseObject(NativeRecord038* a0, long a1) { }
 internal static void AttachBaseObject(NativeBlock0132* a0, OdRxObject* a1) { }
 internal static void AttachBlock115Object(NativeBlock115* a0, OdRxObject* a1) { }
-internal static void AttachDistantLightTraits(NativeBlock1142* a0, OdRxObject* a1) { }
+internal static void AttachDistantLightTraits(GiDistantLightTraitsPtr* a0, OdRxObject* a1) { }
 internal static void AttachFieldBase(NativeRecord112* a0, long a1) { }
 internal static void AttachGeoMarker(GeoMarkerHandle* a0, long a1) { }
-internal static void AttachGiContextForDatabase(NativeBlock1022* a0, OdRxObject* a1) { }
-internal static void AttachGiDisplayStyle(NativeBlock1132* a0, OdRxObject* a1) { }
+internal static void AttachGiContextForDatabase(GiContextForDbDatabasePtr* a0, OdRxObject* a1) { }
+internal static void AttachGiDisplayStyle(GiDisplayStylePtr* a0, OdRxObject* a1) { }
 internal static void AttachGraphNode(GraphNodeHandle* a0, long a1) { }
 internal static void AttachRxClass(NativeRecord097* a0, OdRxObject* a1) { }
 internal static void AttachRxDictionary(NativeRecord1042* a0, OdRxObject* a1) { }
 internal static void AttachSystemServicesImpl(SystemServicesPtr* a0, RxSystemServicesImpl* a1) { }
 internal static OdResult BaseGetGeomExtents(OdDbGeometryOverrule* a0, OdDbEntity* a1, OdGeExtents3d* a2) => default;
-internal static OdResult BaseIntersectWith(OdDbGeometryOverrule* a0, OdDbEntity* a1, OdDbEntity* a2, OdDb.Intersect a3, NativeHandle44* a4, long a5, long a6) => default;
-internal static OdResult BaseIntersectWith(OdDbGeometryOverrule* a0, OdDbEntity* a1, OdDbEntity* a2, OdDb.Intersect a3, OdGePlane* a4, NativeHandle44* a5, long a6, long a7) => default;
+internal static OdResult BaseIntersectWith(OdDbGeometryOverrule* a0, OdDbEntity* a1, OdDbEntity* a2, OdDb.Intersect a3, NativePoint3dArray* a4, long a5, long a6) => default;
+internal static OdResult BaseIntersectWith(OdDbGeometryOverrule* a0, OdDbEntity* a1, OdDbEntity* a2, OdDb.Intersect a3, OdGePlane* a4, NativePoint3dArray* a5, long a6, long a7) => default;
 internal static uint BaseSetAttributes(OdGiDrawableOverrule* a0, OdGiDrawable* a1, OdGiDrawableTraits* a2) => default;
 internal static int BaseSupportFlags(OdGiDrawableOverrule* a0, OdGiDrawable* a1) => default;
 internal static void BaseViewportDraw(OdGiDrawableOverrule* a0, OdGiDrawable* a1, OdGiViewportDraw* a2) { }
@@ -1127,30 +1127,30 @@ internal static NativeBoundedPlaneStorage* ConstructBoundedPlaneWrapper(NativeBo
 internal static CircArc2dSlot* ConstructCircArc2dHandle(CircArc2dSlot* a0, OdGeCircArc2d* a1, bool a2) => a0;
 internal static CircArc3dSlot* ConstructCircArc3dHandle(CircArc3dSlot* a0, OdGeCircArc3d* a1, bool a2) => a0;
 internal static ClipBoundary2dWrapper* ConstructClipBoundary2dWrapper(ClipBoundary2dWrapper* a0, OdGeClipBoundary2d* a1, bool a2) => a0;
-internal static NativeSlot06* ConstructLineSeg2dHandle(NativeSlot06* a0, OdGeLineSeg2d* a1, bool a2) => a0;
-internal static void CopyBeforeWriteHandle07(NativeHandle07* a0) { }
-internal static void CopyBeforeWriteHandle08(NativeHandle08* a0) { }
+internal static LineSeg2dSlot* ConstructLineSeg2dHandle(LineSeg2dSlot* a0, OdGeLineSeg2d* a1, bool a2) => a0;
+internal static void CopyBeforeWriteEntityColorArray(NativeEntityColorArray* a0) { }
+internal static void CopyBeforeWriteTransparencyArray(NativeTransparencyArray* a0) { }
 internal static void CopyBeforeWriteVector3dArray(NativeVector3dArray* a0) { }
-internal static void CopyBeforeWriteXenon(NativeBlockXenon* a0) { }
+internal static void CopyBeforeWriteIntArray(NativeIntArray* a0) { }
 internal static void CopyBlaIfShared(NativeBlockIsland* a0) { }
-internal static void CopyDimDataIfShared(NativeHandle12* a0) { }
+internal static void CopyDimDataIfShared(NativeDimDataArray* a0) { }
 internal static void CopyFieldElements(NativeRecord135* a0, NativeRecord135* a1, uint a2) { }
-internal static void CopyGraphNodesIfShared(NativeHandle14* a0) { }
+internal static void CopyGraphNodesIfShared(NativeGraphNodeArray* a0) { }
 internal static void CopyObjectElements(NativeRecord119* a0, NativeRecord119* a1, uint a2) { }
-internal static void CopyObjectsIfShared(NativeBlockZulu* a0) { }
+internal static void CopyObjectsIfShared(NativeDynBlockPropertyArray* a0) { }
 internal static void CopySlotsIfShared(NativeBlockPearl* a0) { }
-internal static void CopySubentPathsIfShared(NativeHandle13* a0) { }
+internal static void CopySubentPathsIfShared(NativeFullSubentPathArray* a0) { }
 internal static void CopyValueElements(ValueSlot* a0, ValueSlot* a1, uint a2) { }
 internal static void CopyYzElements(YzSlot* a0, YzSlot* a1, uint a2) { }
 internal static Curve3dWrapper* Curve3dWrapperConstruct(Curve3dWrapper* a0, OdGeCurve3d* a1, bool a2) => a0;
 internal static void CurveBoundaryWrapperDestruct(CurveBoundaryWrapper* a0) { }
 internal static CurveStorage2d* CurveStorage2dConstruct(CurveStorage2d* a0, OdGeCurve2d* a1, bool a2) => a0;
 internal static void DWFImageResource_delete(TD_DWF_EXPORT.ImageResource* a0) { Module1.delete(a0); }
-internal static void DestroyBinaryData(NativeBlockDynamo* a0) { }
+internal static void DestroyBinaryData(NativeBinaryData* a0) { }
 internal static void DestroyDbHostAppServices(OdDbHostAppServices* a0) { }
-internal static void DestroyDimDataArray(NativeHandle12* a0) { }
+internal static void DestroyDimDataArray(NativeDimDataArray* a0) { }
 internal static void DestroyGeEntity3d(OdGeEntity3d* a0) { }
-internal static void DestroyGraphNodeArray(NativeHandle14* a0) { }
+internal static void DestroyGraphNodeArray(NativeGraphNodeArray* a0) { }
 internal static void DestroyHostAppServices(ExHostAppServices* a0) { }
 internal static void DestroyPropertyDescriptor(OdDbBlkParamPropertyDescriptor* a0) { }
 internal static void DestructEntity2d(OdGeEntity2d* a0) { }
@@ -1164,8 +1164,8 @@ internal static void Entity2dWrapperDestruct(Entity2dWrapper* a0) { }
 internal static void Entity3dWrapperDestruct(Entity3dWrapper* a0) { }
 internal static OdString* GetOdStringChars(OdString* a0) => a0;
 internal static int GetRefCount(OdRefCounter* a0) => default;
-internal static OdDbGraphNode** GraphNodesBegin(NativeHandle14* a0) => default;
-internal static OdDbGraphNode** GraphNodesBeginConst(NativeHandle14* a0) => default;
+internal static OdDbGraphNode** GraphNodesBegin(NativeGraphNodeArray* a0) => default;
+internal static OdDbGraphNode** GraphNodesBeginConst(NativeGraphNodeArray* a0) => default;
 internal static void IncrementRefCount(OdRefCounter* a0) { }
 internal static void IncrementRefCounter(OdRefCounter* a0) { }
 internal static void InitBaseSubentPath(OdDbBaseFullSubentPath* a0) { }
@@ -1368,16 +1368,16 @@ internal static object OdGeEntity3d_copy(Entity3dWrapper* a0) => default;
 internal static void OdGeInterval_delete(OdGeInterval* a0) { Module1.delete(a0); }
 internal static System.IntPtr OdGeInterval_new() => (System.IntPtr)Module1.@new(64);
 internal static double OdGeLineSeg2d_getSegmentLength(LineSegmentStorage2d* a0, double a1, double a2, Teigha.Geometry.Tolerance a3) => default;
-internal static Teigha.Geometry.Point3d[] OdGeLinearEnt3d_intersectWith(NativeSlot09* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static Teigha.Geometry.Point3d[] OdGeLinearEnt3d_intersectWith(NativeSlot09* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGeLinearEnt3d_isColinearTo(NativeSlot09* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGeLinearEnt3d_isOn(NativeSlot09* a0, Teigha.Geometry.Plane a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGeLinearEnt3d_isParallelTo(NativeSlot09* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGeLinearEnt3d_isParallelTo(NativeSlot09* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGeLinearEnt3d_isPerpendicularTo(NativeSlot09* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGeLinearEnt3d_isPerpendicularTo(NativeSlot09* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
-internal static Teigha.Geometry.LinearEntity3d OdGeLinearEnt3d_overlap(NativeSlot09* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static Teigha.Geometry.Point3d[] OdGeLinearEnt3d_projectedIntersectWith(NativeSlot09* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Vector3d a2, Teigha.Geometry.Tolerance a3) => default;
+internal static Teigha.Geometry.Point3d[] OdGeLinearEnt3d_intersectWith(LinearEntity3dStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.Geometry.Point3d[] OdGeLinearEnt3d_intersectWith(LinearEntity3dStorage* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGeLinearEnt3d_isColinearTo(LinearEntity3dStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGeLinearEnt3d_isOn(LinearEntity3dStorage* a0, Teigha.Geometry.Plane a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGeLinearEnt3d_isParallelTo(LinearEntity3dStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGeLinearEnt3d_isParallelTo(LinearEntity3dStorage* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGeLinearEnt3d_isPerpendicularTo(LinearEntity3dStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGeLinearEnt3d_isPerpendicularTo(LinearEntity3dStorage* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.Geometry.LinearEntity3d OdGeLinearEnt3d_overlap(LinearEntity3dStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.Geometry.Point3d[] OdGeLinearEnt3d_projectedIntersectWith(LinearEntity3dStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Vector3d a2, Teigha.Geometry.Tolerance a3) => default;
 internal static Teigha.Geometry.DoubleCollection OdGeNurbCurve2d_getParametersOfC1Discontinuity(NurbCurve2dStorage* a0, Teigha.Geometry.Tolerance a1) => default;
 internal static Teigha.Geometry.DoubleCollection OdGeNurbCurve2d_getParametersOfG1Discontinuity(NurbCurve2dStorage* a0, Teigha.Geometry.Tolerance a1) => default;
 internal static void OdGeNurbCurve2d_setFitData(NurbCurve2dStorage* a0, Teigha.Geometry.Point2dCollection a1, Teigha.Geometry.Vector2d a2, Teigha.Geometry.Vector2d a3, Teigha.Geometry.Tolerance a4) { }
@@ -1387,33 +1387,33 @@ internal static void OdGeNurbCurve3d_setFitData(NurbCurve3dStorage* a0, int a1, 
 internal static void OdGeNurbCurve3d_setFitData(NurbCurve3dStorage* a0, Teigha.Geometry.KnotCollection a1, Teigha.Geometry.Point3dCollection a2, Teigha.Geometry.Vector3d a3, Teigha.Geometry.Vector3d a4, Teigha.Geometry.Tolerance a5, bool a6) { }
 internal static void OdGeNurbCurve3d_setFitData(NurbCurve3dStorage* a0, Teigha.Geometry.Point3dCollection a1, Teigha.Geometry.Vector3d a2, Teigha.Geometry.Vector3d a3, Teigha.Geometry.Tolerance a4) { }
 internal static void OdGeNurbSurface_set(NurbSurfaceStorage* a0, int a1, int a2, int a3, int a4, int a5, int a6, Teigha.Geometry.Point3dCollection a7, Teigha.Geometry.DoubleCollection a8, Teigha.Geometry.KnotCollection a9, Teigha.Geometry.KnotCollection a10, Teigha.Geometry.Tolerance a11) { }
-internal static void* OdGeOffsetCurve3d_getImpObj(NativeSlot14* a0) => default;
-internal static Teigha.Geometry.Point3d[] OdGePlanarEnt_closestPointToLinearEntity(NativeSlot16* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static Teigha.Geometry.Point3d[] OdGePlanarEnt_closestPointToPlanarEntity(NativeSlot16* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
-internal static Teigha.Geometry.Point3d[] OdGePlanarEnt_intersectWith(NativeSlot16* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGePlanarEnt_isCoplanarTo(NativeSlot16* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGePlanarEnt_isParallelTo(NativeSlot16* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGePlanarEnt_isParallelTo(NativeSlot16* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGePlanarEnt_isPerpendicularTo(NativeSlot16* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGePlanarEnt_isPerpendicularTo(NativeSlot16* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
-internal static void* OdGePlane_getImpObj(NativeSlot17* a0) => default;
-internal static Teigha.Geometry.LineSegment3d OdGePlane_intersectWith(NativeSlot17* a0, Teigha.Geometry.BoundedPlane a1, Teigha.Geometry.Tolerance a2) => default;
-internal static Teigha.Geometry.Line3d OdGePlane_intersectWith(NativeSlot17* a0, Teigha.Geometry.Plane a1, Teigha.Geometry.Tolerance a2) => default;
-internal static void* OdGePointOnCurve2d_getImpObj(NativeSlot20* a0) => default;
-internal static void* OdGePointOnCurve3d_getImpObj(NativeSlot21* a0) => default;
-internal static bool OdGePointOnCurve3d_isSingular(NativeSlot21* a0, Teigha.Geometry.Tolerance a1) => default;
-internal static Teigha.Geometry.Point3d[] OdGeSphere_intersectWith(NativeSlot29* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGeSphere_isClosed(NativeSlot29* a0, Teigha.Geometry.Tolerance a1) => default;
+internal static void* OdGeOffsetCurve3d_getImpObj(OffsetCurve3dStorage* a0) => default;
+internal static Teigha.Geometry.Point3d[] OdGePlanarEnt_closestPointToLinearEntity(PlanarEntityStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.Geometry.Point3d[] OdGePlanarEnt_closestPointToPlanarEntity(PlanarEntityStorage* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.Geometry.Point3d[] OdGePlanarEnt_intersectWith(PlanarEntityStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGePlanarEnt_isCoplanarTo(PlanarEntityStorage* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGePlanarEnt_isParallelTo(PlanarEntityStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGePlanarEnt_isParallelTo(PlanarEntityStorage* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGePlanarEnt_isPerpendicularTo(PlanarEntityStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGePlanarEnt_isPerpendicularTo(PlanarEntityStorage* a0, Teigha.Geometry.PlanarEntity a1, Teigha.Geometry.Tolerance a2) => default;
+internal static void* OdGePlane_getImpObj(PlaneStorage* a0) => default;
+internal static Teigha.Geometry.LineSegment3d OdGePlane_intersectWith(PlaneStorage* a0, Teigha.Geometry.BoundedPlane a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.Geometry.Line3d OdGePlane_intersectWith(PlaneStorage* a0, Teigha.Geometry.Plane a1, Teigha.Geometry.Tolerance a2) => default;
+internal static void* OdGePointOnCurve2d_getImpObj(PointOnCurve2dStorage* a0) => default;
+internal static void* OdGePointOnCurve3d_getImpObj(PointOnCurve3dStorage* a0) => default;
+internal static bool OdGePointOnCurve3d_isSingular(PointOnCurve3dStorage* a0, Teigha.Geometry.Tolerance a1) => default;
+internal static Teigha.Geometry.Point3d[] OdGeSphere_intersectWith(SphereStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGeSphere_isClosed(SphereStorage* a0, Teigha.Geometry.Tolerance a1) => default;
 internal static int OdGeSplineEnt2d_getContinuityAtKnot(SplineEntity2dStorage* a0, int a1, Teigha.Geometry.Tolerance a2) => default;
 internal static int OdGeSplineEnt3d_getContinuityAtKnot(SplineEntity3dStorage* a0, int a1, Teigha.Geometry.Tolerance a2) => default;
-internal static Teigha.Geometry.Point3d OdGeSurface_closestPointTo(NativeSlot33* a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static double OdGeSurface_distanceTo(NativeSlot33* a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static Teigha.Geometry.PointOnSurface OdGeSurface_getClosestPointTo(NativeSlot33* a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static bool OdGeSurface_isClosedInU(NativeSlot33* a0, Teigha.Geometry.Tolerance a1) => default;
-internal static bool OdGeSurface_isClosedInV(NativeSlot33* a0, Teigha.Geometry.Tolerance a1) => default;
-internal static bool OdGeSurface_isOn(NativeSlot33* a0, Teigha.Geometry.Point3d a1, out Teigha.Geometry.Point2d a2, Teigha.Geometry.Tolerance a3) { a2 = default; return default; }
-internal static Teigha.Geometry.Point2d OdGeSurface_parameterOf(NativeSlot33* a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Tolerance a2) => default;
-internal static Teigha.Geometry.Point3d[] OdGeTorus_intersectWith(NativeSlot35* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.Geometry.Point3d OdGeSurface_closestPointTo(SurfaceStorage* a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static double OdGeSurface_distanceTo(SurfaceStorage* a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.Geometry.PointOnSurface OdGeSurface_getClosestPointTo(SurfaceStorage* a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static bool OdGeSurface_isClosedInU(SurfaceStorage* a0, Teigha.Geometry.Tolerance a1) => default;
+internal static bool OdGeSurface_isClosedInV(SurfaceStorage* a0, Teigha.Geometry.Tolerance a1) => default;
+internal static bool OdGeSurface_isOn(SurfaceStorage* a0, Teigha.Geometry.Point3d a1, out Teigha.Geometry.Point2d a2, Teigha.Geometry.Tolerance a3) { a2 = default; return default; }
+internal static Teigha.Geometry.Point2d OdGeSurface_parameterOf(SurfaceStorage* a0, Teigha.Geometry.Point3d a1, Teigha.Geometry.Tolerance a2) => default;
+internal static Teigha.Geometry.Point3d[] OdGeTorus_intersectWith(TorusStorage* a0, Teigha.Geometry.LinearEntity3d a1, Teigha.Geometry.Tolerance a2) => default;
 internal static Teigha.DatabaseServices.Database OdGiContext_database(OdGiContextForDbDatabase* a0) => default;
 internal static bool OdGiContext_isPlotGeneration(OdGiContextForDbDatabase* a0) => default;
 internal static Teigha.GraphicsInterface.Context OdGiViewportDraw_context(OdGiViewportDraw* a0) => default;
@@ -1513,7 +1513,7 @@ internal static OdGeCurve3d* PointOnCurve3dCurve(void* a0) => default;
 internal static double PointOnCurve3dParameter(void* a0) => default;
 internal static OdRxObject* QueryFactoryObject(ManagedFactoryBase* a0, OdRxClass* a1) => default;
 internal static void ReallocBla(NativeBlockIsland* a0, uint a1, bool a2) { }
-internal static void ReallocDimData(NativeHandle12* a0, uint a1, bool a2) { }
+internal static void ReallocDimData(NativeDimDataArray* a0, uint a1, bool a2) { }
 internal static int RefCountOf(long a0) => default;
 internal static void ReleaseCenArrayBuffer(long a0) { }
 internal static void ReleaseCharlieBuffer(NativeBlockCharlie.Buffer* a0) { }
@@ -1521,7 +1521,7 @@ internal static void ReleaseEmberBuffer(NativeBlockEmber.Buffer* a0) { }
 internal static void ReleaseFieldArrayBuffer(long a0) { }
 internal static void ReleaseGolfBuffer(NativeBlockGolf.Buffer* a0) { }
 internal static void ReleaseHarborBuffer(NativeBlockHarbor.Buffer* a0) { }
-internal static void ReleaseHazelBuffer(NativeBlockHazel.Buffer* a0) { }
+internal static void ReleaseHazelBuffer(NativeResBufArray.Buffer* a0) { }
 internal static void ReleaseMaterialMapNet(OdGiMaterialMapNet* a0) { }
 internal static void ReleaseOverruleBase(OverruleRecord* a0) { }
 internal static void ReleaseQuartzBuffer(NativeBlockQuartz.Buffer* a0) { }
@@ -1531,9 +1531,9 @@ internal static void ReleaseRxOverrule(OdRxOverrule* a0) { }
 internal static void ReleaseSierraBuffer(NativeBlockSierra.Buffer* a0) { }
 internal static void ReleaseSubentPathArrayBuffer(long a0) { }
 internal static void ReleaseValue(OdValue* a0) { }
-internal static void ResizeHandle07(NativeHandle07* a0, uint a1, bool a2) { }
-internal static void ResizeHandle08(NativeHandle08* a0, uint a1, bool a2) { }
-internal static void ResizeXenon(NativeBlockXenon* a0, uint a1, bool a2) { }
+internal static void ResizeEntityColorArray(NativeEntityColorArray* a0, uint a1, bool a2) { }
+internal static void ResizeTransparencyArray(NativeTransparencyArray* a0, uint a1, bool a2) { }
+internal static void ResizeIntArray(NativeIntArray* a0, uint a1, bool a2) { }
 internal static void SelectionReactor_delete(OdGsSelectionReactor* a0) { Module1.delete(a0); }
 internal static void ThrowBadArrayNewLength() { }
 internal static void TriangulationParams_delete(wrTriangulationParams* a0) { Module1.delete(a0); }
@@ -1541,47 +1541,47 @@ internal static bool OdGiMapper_isEqual(OdGiMapper* a0, OdGiMapper* a1) => defau
 internal static void acsl(abl* a0, OdRxObject* a1) { }
 internal static void OdCmEntityColor_setColorMethod(uint* a0, OdCmEntityColor.ColorMethod a1) { }
 internal static void OdCmEntityColor_setRGB(uint* a0, byte a1, byte a2, byte a3) { }
-internal static void afez(asz* a0, OdRxObject* a1) { }
-internal static bzm* aima(bzm* a0, OdGeCurveCurveInt2d* a1, bool a2) => a0;
-internal static bzq* aimm(bzq* a0, OdGeCurveCurveInt3d* a1, bool a2) => a0;
+internal static void afez(DbRasterImageDefPtr* a0, OdRxObject* a1) { }
+internal static CurveCurveInt2dWrapper* aima(CurveCurveInt2dWrapper* a0, OdGeCurveCurveInt2d* a1, bool a2) => a0;
+internal static CurveCurveInt3dWrapper* aimm(CurveCurveInt3dWrapper* a0, OdGeCurveCurveInt3d* a1, bool a2) => a0;
 internal static CylinderImp* aimy(CylinderImp* a0, OdGeCylinder* a1, bool a2) => a0;
-internal static byd* ainh(byd* a0, OdGeEllipArc2d* a1, bool a2) => a0;
-internal static byu* ainp(byu* a0, OdGeEllipArc3d* a1, bool a2) => a0;
+internal static EllipArc2dWrapper* ainh(EllipArc2dWrapper* a0, OdGeEllipArc2d* a1, bool a2) => a0;
+internal static EllipArc3dWrapper* ainp(EllipArc3dWrapper* a0, OdGeEllipArc3d* a1, bool a2) => a0;
 internal static EllipticalConeImp* aiob(EllipticalConeImp* a0, OdGeEllipCone* a1, bool a2) => a0;
 internal static EllipticalCylinderImp* aion(EllipticalCylinderImp* a0, OdGeEllipCylinder* a1, bool a2) => a0;
-internal static NativeSlot03* aipe(NativeSlot03* a0, OdGeExternalSurface* a1, bool a2) => a0;
+internal static ExternalSurfaceStorage* aipe(ExternalSurfaceStorage* a0, OdGeExternalSurface* a1, bool a2) => a0;
 internal static ExternalBoundedSurfaceImp* aipf(ExternalBoundedSurfaceImp* a0, OdGeExternalBoundedSurface* a1, bool a2) => a0;
-internal static NativeSlot01* aiqa(NativeSlot01* a0, OdGeExternalCurve2d* a1, bool a2) => a0;
-internal static NativeSlot10* aiqb(NativeSlot10* a0, OdGeNurbCurve2d* a1, bool a2) => a0;
-internal static NativeSlot02* aiql(NativeSlot02* a0, OdGeExternalCurve3d* a1, bool a2) => a0;
-internal static NativeSlot08* aire(NativeSlot08* a0, OdGeLinearEnt2d* a1, bool a2) => a0;
-internal static NativeSlot28* airw(NativeSlot28* a0, OdGeRay3d* a1, bool a2) => a0;
-internal static NativeSlot09* airx(NativeSlot09* a0, OdGeLinearEnt3d* a1, bool a2) => a0;
-internal static NativeSlot11* aitb(NativeSlot11* a0, OdGeNurbCurve3d* a1, bool a2) => a0;
-internal static NativeSlot12* aitk(NativeSlot12* a0, OdGeNurbSurface* a1, bool a2) => a0;
-internal static NativeSlot13* aitt(NativeSlot13* a0, OdGeOffsetCurve2d* a1, bool a2) => a0;
-internal static NativeSlot14* aiuc(NativeSlot14* a0, OdGeOffsetCurve3d* a1, bool a2) => a0;
-internal static void amld(NativeBlockWhiskey.Buffer* a0) { }
+internal static ExternalCurve2dStorage* aiqa(ExternalCurve2dStorage* a0, OdGeExternalCurve2d* a1, bool a2) => a0;
+internal static NurbCurve2dWrapper* aiqb(NurbCurve2dWrapper* a0, OdGeNurbCurve2d* a1, bool a2) => a0;
+internal static ExternalCurve3dStorage* aiql(ExternalCurve3dStorage* a0, OdGeExternalCurve3d* a1, bool a2) => a0;
+internal static LinearEnt2dWrapper* aire(LinearEnt2dWrapper* a0, OdGeLinearEnt2d* a1, bool a2) => a0;
+internal static Ray3dStorage* airw(Ray3dStorage* a0, OdGeRay3d* a1, bool a2) => a0;
+internal static LinearEntity3dStorage* airx(LinearEntity3dStorage* a0, OdGeLinearEnt3d* a1, bool a2) => a0;
+internal static NurbCurve3dWrapper* aitb(NurbCurve3dWrapper* a0, OdGeNurbCurve3d* a1, bool a2) => a0;
+internal static NurbSurfaceWrapper* aitk(NurbSurfaceWrapper* a0, OdGeNurbSurface* a1, bool a2) => a0;
+internal static OffsetCurve2dStorage* aitt(OffsetCurve2dStorage* a0, OdGeOffsetCurve2d* a1, bool a2) => a0;
+internal static OffsetCurve3dStorage* aiuc(OffsetCurve3dStorage* a0, OdGeOffsetCurve3d* a1, bool a2) => a0;
+internal static void amld(NativeDbCurveArray.Buffer* a0) { }
 internal static void amly(NativeRecord094* a0, NativeRecord094* a1, uint a2) { }
 internal static void ammh(bdu* a0, OdRxObject* a1) { }
-internal static void PropertiesOverrule_setIdFilter(czu* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
-internal static void ObjectOverrule_setIdFilter(czy* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
-internal static void amov(czy* a0) { }
-internal static void amox(czu* a0) { }
-internal static void OsnapOverrule_setIdFilter(dbp* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
-internal static void amth(dbp* a0) { }
+internal static void PropertiesOverrule_setIdFilter(NativePropertiesOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
+internal static void ObjectOverrule_setIdFilter(NativeObjectOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
+internal static void amov(NativeObjectOverrule* a0) { }
+internal static void amox(NativePropertiesOverrule* a0) { }
+internal static void OsnapOverrule_setIdFilter(NativeOsnapOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
+internal static void amth(NativeOsnapOverrule* a0) { }
 internal static void FreeBlock(NativeBlockHeader.Buffer* a0) { }
 internal static void FreeBlock(long a0) { }
 internal static void amvp(NativeBlockHeader* a0, uint a1) { }
 internal static void amvq(NativeBlockHeader* a0) { }
 internal static void amwt(MovableToken* a0, MovableToken* a1, uint a2) { }
 internal static void amxv(NativeRecord025* a0, OdDb2dVertex* a1) { }
-internal static void amyo(dcp* a0, OdRxObject* a1) { }
-internal static void amzg(bhz* a0, OdRxObject* a1) { }
+internal static void amyo(DbRadialDimensionLargePtr* a0, OdRxObject* a1) { }
+internal static void amzg(DbRegAppTableRecordPtr* a0, OdRxObject* a1) { }
 internal static void SubentityOverrule_setIdFilter(NativeSubentityOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
-internal static void TransformOverrule_setIdFilter(dtg* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
-internal static void PageParamsArray_append(NativeBlockLima* a0, OdGsPageParams* a1) { }
-internal static void DwfPageDataArray_append(NativeBlockLotus* a0, TD_DWF_EXPORT.DwfPageData* a1) { }
+internal static void TransformOverrule_setIdFilter(NativeTransformOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
+internal static void PageParamsArray_append(PageParamsArray* a0, OdGsPageParams* a1) { }
+internal static void DwfPageDataArray_append(DwfPageDataArray* a0, TD_DWF_EXPORT.DwfPageData* a1) { }
 internal static void aqas(OdRefCounter* a0) { }
 internal static void OdString_destruct(OdString* a0) { }
 internal static int aqbz(OdRefCounter* a0) => default;
@@ -1600,8 +1600,8 @@ internal static void avbr(OdDbPropertiesOverrule* a0, OdDbEntity* a1) { }
 internal static OdResult avbt(OdDbObjectOverrule* a0, OdDbObject* a1, OdDb.OpenMode a2) => default;
 internal static OdResult avbu(OdDbObjectOverrule* a0, OdDbObject* a1) => default;
 internal static OdResult avbv(OdDbObjectOverrule* a0, OdDbObject* a1, bool a2) => default;
-internal static OdResult avcg(OdDbOsnapOverrule* a0, OdDbEntity* a1, OdDb.OsnapMode a2, long a3, OdGePoint3d* a4, OdGePoint3d* a5, OdGeMatrix3d* a6, NativeHandle44* a7) => default;
-internal static OdResult avcg(OdDbOsnapOverrule* a0, OdDbEntity* a1, OdDb.OsnapMode a2, long a3, OdGePoint3d* a4, OdGePoint3d* a5, OdGeMatrix3d* a6, NativeHandle44* a7, OdGeMatrix3d* a8) => default;
+internal static OdResult avcg(OdDbOsnapOverrule* a0, OdDbEntity* a1, OdDb.OsnapMode a2, long a3, OdGePoint3d* a4, OdGePoint3d* a5, OdGeMatrix3d* a6, NativePoint3dArray* a7) => default;
+internal static OdResult avcg(OdDbOsnapOverrule* a0, OdDbEntity* a1, OdDb.OsnapMode a2, long a3, OdGePoint3d* a4, OdGePoint3d* a5, OdGeMatrix3d* a6, NativePoint3dArray* a7, OdGeMatrix3d* a8) => default;
 internal static bool avch(OdDbOsnapOverrule* a0, OdDbEntity* a1) => default;
 internal static void OdDbSectionManagerIterator_start(OdDbSectionManagerIterator* a0) { }
 internal static void OdDbSectionManagerIterator_step(OdDbSectionManagerIterator* a0) { }

@@ -57,14 +57,14 @@ namespace Tekla.Account.Client
             // Delays are fixed once here and reused for every request. Each cap is three times the
             // previous delay, bounded by the maximum. For example, min 100 and max 1000 gives caps
             // of 300, then up to 900, then 1000.
-            double num = minRetryDelay.TotalMilliseconds;
+            double delay = minRetryDelay.TotalMilliseconds;
             for (int i = 0; i < maxRetries; i++)
             {
-                double num2 = Math.Min(maxRetryDelay.TotalMilliseconds, num * 3.0);
+                double cap = Math.Min(maxRetryDelay.TotalMilliseconds, delay * 3.0);
                 // If the minimum exceeds the maximum, the bounds are reversed and the delays fall
                 // between them.
-                num = Uniform(minRetryDelay.TotalMilliseconds, num2);
-                timeSpans.Add(TimeSpan.FromMilliseconds(num));
+                delay = Uniform(minRetryDelay.TotalMilliseconds, cap);
+                timeSpans.Add(TimeSpan.FromMilliseconds(delay));
             }
         }
 
@@ -101,21 +101,21 @@ namespace Tekla.Account.Client
 
         private static bool Near(double value1, double value2, int allowedErrorInUnitsInLastPlace = 10)
         {
-            long num = new DoubleBits(value1).Bits;
-            if (num < 0)
+            long bits1 = new DoubleBits(value1).Bits;
+            if (bits1 < 0)
             {
                 // Maps negative doubles onto a scale that rises with the value, so the integer
                 // difference counts ULPs across zero.
-                num = long.MinValue - num;
+                bits1 = long.MinValue - bits1;
             }
-            long num2 = new DoubleBits(value2).Bits;
-            if (num2 < 0)
+            long bits2 = new DoubleBits(value2).Bits;
+            if (bits2 < 0)
             {
-                num2 = long.MinValue - num2;
+                bits2 = long.MinValue - bits2;
             }
-            long num3 = num - num2;
+            long difference = bits1 - bits2;
             // long.MinValue is excluded because Math.Abs would overflow on it.
-            return num3 > long.MinValue && Math.Abs(num3) < allowedErrorInUnitsInLastPlace;
+            return difference > long.MinValue && Math.Abs(difference) < allowedErrorInUnitsInLastPlace;
         }
 
         private double Uniform(double a, double b)

@@ -80,7 +80,7 @@ internal unsafe partial class Module1
   {
     // Teardown runs before any free so the entity is still readable while it is dismantled;
     // reversing the order would touch released memory.
-    arag((OdGeEntity2d*) entity);
+    OdGeEntity2d_destruct((OdGeEntity2d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -98,7 +98,7 @@ internal unsafe partial class Module1
   internal static unsafe void ReleaseCurveCurveInt2d(
     OdGeCurveCurveInt2d* entity)
   {
-    arag((OdGeEntity2d*) entity);
+    OdGeEntity2d_destruct((OdGeEntity2d*) entity);
   }
 
   internal static unsafe IntPtr CreateCurveCurveInt2dWrapper(
@@ -106,7 +106,7 @@ internal unsafe partial class Module1
     [MarshalAs(UnmanagedType.U1)] bool bOwner)
   {
     CurveCurveInt2dWrapper* nativeObjectBase = (CurveCurveInt2dWrapper*) @new(32UL);
-    // flag1 is set only after aima returns, so if aima throws, the finally block frees the 32-byte
+    // flag1 is set only after CurveCurveInt2dWrapper_construct returns, so if CurveCurveInt2dWrapper_construct throws, the finally block frees the 32-byte
     // block and no half-built holder leaks; the exception still propagates.
     bool flag1 = false;
     CurveCurveInt2dWrapper* nativeObjectBase1;
@@ -114,7 +114,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase != null)
       {
-        nativeObjectBase1 = aima(nativeObjectBase, pT, bOwner);
+        nativeObjectBase1 = CurveCurveInt2dWrapper_construct(nativeObjectBase, pT, bOwner);
         flag1 = true;
       }
       else
@@ -148,14 +148,14 @@ internal unsafe partial class Module1
   }
 
   /// <summary>
-  /// Same flag rules as DeleteCurveCurveInt2d, with the 3D teardown aqkm in place of arag; 3D
-  /// entities must go through aqkm and 2D ones through arag.
+  /// Same flag rules as DeleteCurveCurveInt2d, with the 3D teardown OdGeEntity3d_destruct in place of OdGeEntity2d_destruct; 3D
+  /// entities must go through OdGeEntity3d_destruct and 2D ones through OdGeEntity2d_destruct.
   /// </summary>
   internal static unsafe void* DeleteCurveCurveInt3d(
     OdGeCurveCurveInt3d* entity,
     uint flags)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -169,7 +169,7 @@ internal unsafe partial class Module1
   internal static unsafe void ReleaseCurveCurveInt3d(
     OdGeCurveCurveInt3d* entity)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
   }
 
   internal static unsafe IntPtr CreateCurveCurveInt3dWrapper(
@@ -183,7 +183,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase != null)
       {
-        nativeObjectBase1 = aimm(nativeObjectBase, pT, bOwner);
+        nativeObjectBase1 = CurveCurveInt3dWrapper_construct(nativeObjectBase, pT, bOwner);
         flag1 = true;
       }
       else
@@ -220,7 +220,7 @@ internal unsafe partial class Module1
   /// </summary>
   internal static unsafe void* DeleteCylinder(OdGeCylinder* entity, uint flags)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -233,7 +233,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void ReleaseCylinder(OdGeCylinder* entity)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
   }
 
   internal static unsafe IntPtr CreateCylinderWrapper(
@@ -249,7 +249,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase != null)
       {
-        nativeObjectBase1 = aimy(nativeObjectBase, pT, bOwner);
+        nativeObjectBase1 = CylinderImp_construct(nativeObjectBase, pT, bOwner);
         flag1 = true;
       }
       else
@@ -285,7 +285,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void* DeleteEllipArc2d(OdGeEllipArc2d* entity, uint flags)
   {
-    arag((OdGeEntity2d*) entity);
+    OdGeEntity2d_destruct((OdGeEntity2d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -298,7 +298,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void ReleaseEllipArc2d(OdGeEllipArc2d* entity)
   {
-    arag((OdGeEntity2d*) entity);
+    OdGeEntity2d_destruct((OdGeEntity2d*) entity);
   }
 
   internal static unsafe IntPtr CreateEllipArc2dWrapper(
@@ -312,7 +312,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase != null)
       {
-        nativeObjectBase1 = ainh(nativeObjectBase, pT, bOwner);
+        nativeObjectBase1 = EllipArc2dWrapper_construct(nativeObjectBase, pT, bOwner);
         flag1 = true;
       }
       else
@@ -340,7 +340,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void* DeleteEllipArc3d(OdGeEllipArc3d* entity, uint flags)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -362,7 +362,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase != null)
       {
-        nativeObjectBase1 = ainp(nativeObjectBase, pT, bOwner);
+        nativeObjectBase1 = EllipArc3dWrapper_construct(nativeObjectBase, pT, bOwner);
         flag1 = true;
       }
       else
@@ -395,7 +395,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void* DeleteEllipCone(OdGeEllipCone* entity, uint flags)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -408,7 +408,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void ReleaseEllipCone(OdGeEllipCone* entity)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
   }
 
   internal static unsafe IntPtr CreateEllipConeWrapper(
@@ -422,7 +422,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase != null)
       {
-        nativeObjectBase1 = aiob(nativeObjectBase, pT, bOwner);
+        nativeObjectBase1 = EllipticalConeImp_construct(nativeObjectBase, pT, bOwner);
         flag1 = true;
       }
       else
@@ -455,7 +455,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void* DeleteEllipCylinder(OdGeEllipCylinder* entity, uint flags)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -468,7 +468,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void ReleaseEllipCylinder(OdGeEllipCylinder* entity)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
   }
 
   internal static unsafe IntPtr CreateEllipCylinderWrapper(
@@ -482,7 +482,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase != null)
       {
-        nativeObjectBase1 = aion(nativeObjectBase, pT, bOwner);
+        nativeObjectBase1 = EllipticalCylinderImp_construct(nativeObjectBase, pT, bOwner);
         flag1 = true;
       }
       else
@@ -530,7 +530,7 @@ internal unsafe partial class Module1
   internal static unsafe void ReleaseExternalSurface(
     OdGeExternalSurface* entity)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
   }
 
   internal static unsafe OdGeExternalBoundedSurface* ReadExternalBoundedSurfacePointer(ExternalBoundedSurfaceHolder* holder)
@@ -542,7 +542,7 @@ internal unsafe partial class Module1
     OdGeExternalBoundedSurface* entity,
     uint flags)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -556,7 +556,7 @@ internal unsafe partial class Module1
   internal static unsafe void ReleaseExternalBoundedSurface(
     OdGeExternalBoundedSurface* entity)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
   }
 
   internal static unsafe IntPtr CreateExternalBoundedSurfaceWrapper(
@@ -570,7 +570,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase != null)
       {
-        nativeObjectBase1 = aipf(nativeObjectBase, pT, bOwner);
+        nativeObjectBase1 = ExternalBoundedSurfaceImp_construct(nativeObjectBase, pT, bOwner);
         flag1 = true;
       }
       else
@@ -599,7 +599,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase1 != null)
       {
-        nativeObjectBase2 = aipe(nativeObjectBase1, pT, bOwner);
+        nativeObjectBase2 = ExternalSurfaceStorage_construct(nativeObjectBase1, pT, bOwner);
         flag1 = true;
       }
       else
@@ -610,7 +610,7 @@ internal unsafe partial class Module1
     }
     finally
     {
-      // Frees only when aipe threw; on success, or when allocation itself failed, nothing is
+      // Frees only when ExternalSurfaceStorage_construct threw; on success, or when allocation itself failed, nothing is
       // released here.
       if (!flag1)
         delete((void*) nativeObjectBase1, 32UL);
@@ -622,7 +622,7 @@ internal unsafe partial class Module1
     OdGeExternalSurface* entity,
     uint flags)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -643,14 +643,14 @@ internal unsafe partial class Module1
 
   internal static unsafe void ReleaseNurbCurve2d(OdGeNurbCurve2d* entity)
   {
-    arag((OdGeEntity2d*) entity);
+    OdGeEntity2d_destruct((OdGeEntity2d*) entity);
   }
 
   internal static unsafe void* DeleteExternalCurve2d(
     OdGeExternalCurve2d* entity,
     uint flags)
   {
-    arag((OdGeEntity2d*) entity);
+    OdGeEntity2d_destruct((OdGeEntity2d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -667,7 +667,7 @@ internal unsafe partial class Module1
   /// </summary>
   internal static unsafe void* DeleteNurbCurve2d(OdGeNurbCurve2d* entity, uint flags)
   {
-    arag((OdGeEntity2d*) entity);
+    OdGeEntity2d_destruct((OdGeEntity2d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -681,7 +681,7 @@ internal unsafe partial class Module1
   internal static unsafe void ReleaseExternalCurve2d(
     OdGeExternalCurve2d* entity)
   {
-    arag((OdGeEntity2d*) entity);
+    OdGeEntity2d_destruct((OdGeEntity2d*) entity);
   }
 
   internal static unsafe IntPtr CreateExternalCurve2dWrapper(
@@ -695,7 +695,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase != null)
       {
-        nativeObjectBase1 = aiqa(nativeObjectBase, pT, bOwner);
+        nativeObjectBase1 = ExternalCurve2dStorage_construct(nativeObjectBase, pT, bOwner);
         flag1 = true;
       }
       else
@@ -724,7 +724,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase1 != null)
       {
-        nativeObjectBase2 = aiqb(nativeObjectBase1, pT, bOwner);
+        nativeObjectBase2 = NurbCurve2dWrapper_construct(nativeObjectBase1, pT, bOwner);
         flag1 = true;
       }
       else
@@ -753,7 +753,7 @@ internal unsafe partial class Module1
     OdGeExternalCurve3d* entity,
     uint flags)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -767,7 +767,7 @@ internal unsafe partial class Module1
   internal static unsafe void ReleaseExternalCurve3d(
     OdGeExternalCurve3d* entity)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
   }
 
   internal static unsafe IntPtr CreateExternalCurve3dWrapper(
@@ -781,7 +781,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase != null)
       {
-        nativeObjectBase1 = aiql(nativeObjectBase, pT, bOwner);
+        nativeObjectBase1 = ExternalCurve3dStorage_construct(nativeObjectBase, pT, bOwner);
         flag1 = true;
       }
       else
@@ -813,7 +813,7 @@ internal unsafe partial class Module1
   }
 
   /// <summary>
-  /// Builds the same kind of holder as CreateExternalSurfaceObject through aipe; the two differ
+  /// Builds the same kind of holder as CreateExternalSurfaceObject through ExternalSurfaceStorage_construct; the two differ
   /// only in return type, so both must stay in step if the holder layout changes.
   /// </summary>
   internal static unsafe IntPtr CreateExternalSurfaceWrapper(
@@ -827,7 +827,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase != null)
       {
-        nativeObjectBase1 = aipe(nativeObjectBase, pT, bOwner);
+        nativeObjectBase1 = ExternalSurfaceStorage_construct(nativeObjectBase, pT, bOwner);
         flag1 = true;
       }
       else
@@ -887,11 +887,11 @@ internal unsafe partial class Module1
 
   /// <summary>
   /// Unlike the entity deleters there is no bit 4 choice: when bit 1 is set the knot vector is
-  /// always released through delete with a size of 16 after atff tears it down.
+  /// always released through delete with a size of 16 after OdGeKnotVector_destruct tears it down.
   /// </summary>
   internal static unsafe void* DeleteKnotVector(OdGeKnotVector* entity, uint flags)
   {
-    atff(entity);
+    OdGeKnotVector_destruct(entity);
     if (((int) flags & 1) != 0)
       delete((void*) entity, 16UL);
     return (void*) entity;
@@ -938,7 +938,7 @@ internal unsafe partial class Module1
     OdGeLinearEnt2d* entity,
     uint flags)
   {
-    arag((OdGeEntity2d*) entity);
+    OdGeEntity2d_destruct((OdGeEntity2d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -960,7 +960,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase1 != null)
       {
-        nativeObjectBase2 = aire(nativeObjectBase1, pT, bOwner);
+        nativeObjectBase2 = LinearEnt2dWrapper_construct(nativeObjectBase1, pT, bOwner);
         flag1 = true;
       }
       else
@@ -992,7 +992,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void* DeleteRay3d(OdGeRay3d* entity, uint flags)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -1005,7 +1005,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void* DeleteLinearEnt3d(OdGeLinearEnt3d* entity, uint flags)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -1018,7 +1018,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void ReleaseRay3d(OdGeRay3d* entity)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
   }
 
   internal static unsafe IntPtr CreateRay3dWrapper(
@@ -1032,7 +1032,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase != null)
       {
-        nativeObjectBase1 = airw(nativeObjectBase, pT, bOwner);
+        nativeObjectBase1 = Ray3dStorage_construct(nativeObjectBase, pT, bOwner);
         flag1 = true;
       }
       else
@@ -1061,7 +1061,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase1 != null)
       {
-        nativeObjectBase2 = airx(nativeObjectBase1, pT, bOwner);
+        nativeObjectBase2 = LinearEntity3dStorage_construct(nativeObjectBase1, pT, bOwner);
         flag1 = true;
       }
       else
@@ -1197,7 +1197,7 @@ internal unsafe partial class Module1
   }
 
   /// <summary>
-  /// Same holder as CreateNurbCurve2dObject, built by aiqb, but returned as an IntPtr; both paths
+  /// Same holder as CreateNurbCurve2dObject, built by NurbCurve2dWrapper_construct, but returned as an IntPtr; both paths
   /// allocate 32 bytes and must agree on that size.
   /// </summary>
   internal static unsafe IntPtr CreateNurbCurve2dWrapper(
@@ -1211,7 +1211,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase1 != null)
       {
-        nativeObjectBase2 = aiqb(nativeObjectBase1, pT, bOwner);
+        nativeObjectBase2 = NurbCurve2dWrapper_construct(nativeObjectBase1, pT, bOwner);
         flag1 = true;
       }
       else
@@ -1278,7 +1278,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void* DeleteNurbCurve3d(OdGeNurbCurve3d* entity, uint flags)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -1291,7 +1291,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void ReleaseNurbCurve3d(OdGeNurbCurve3d* entity)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
   }
 
   internal static unsafe IntPtr CreateNurbCurve3dWrapper(
@@ -1305,7 +1305,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase != null)
       {
-        nativeObjectBase1 = aitb(nativeObjectBase, pT, bOwner);
+        nativeObjectBase1 = NurbCurve3dWrapper_construct(nativeObjectBase, pT, bOwner);
         flag1 = true;
       }
       else
@@ -1340,12 +1340,12 @@ internal unsafe partial class Module1
   }
 
   /// <summary>
-  /// Bit 1 releases memory after aqkm; with bit 4 set the release uses delete with size 8,
+  /// Bit 1 releases memory after OdGeEntity3d_destruct; with bit 4 set the release uses delete with size 8,
   /// otherwise odrxFree.
   /// </summary>
   internal static unsafe void* DeleteNurbSurface(OdGeNurbSurface* entity, uint flags)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -1358,7 +1358,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void ReleaseNurbSurface(OdGeNurbSurface* entity)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
   }
 
   internal static unsafe IntPtr CreateNurbSurfaceWrapper(
@@ -1372,7 +1372,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase != null)
       {
-        nativeObjectBase1 = aitk(nativeObjectBase, pT, bOwner);
+        nativeObjectBase1 = NurbSurfaceWrapper_construct(nativeObjectBase, pT, bOwner);
         flag1 = true;
       }
       else
@@ -1410,7 +1410,7 @@ internal unsafe partial class Module1
     OdGeOffsetCurve2d* entity,
     uint flags)
   {
-    arag((OdGeEntity2d*) entity);
+    OdGeEntity2d_destruct((OdGeEntity2d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -1423,7 +1423,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void ReleaseOffsetCurve2d(OdGeOffsetCurve2d* entity)
   {
-    arag((OdGeEntity2d*) entity);
+    OdGeEntity2d_destruct((OdGeEntity2d*) entity);
   }
 
   internal static unsafe IntPtr CreateOffsetCurve2dWrapper(
@@ -1437,7 +1437,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase != null)
       {
-        nativeObjectBase1 = aitt(nativeObjectBase, pT, bOwner);
+        nativeObjectBase1 = OffsetCurve2dStorage_construct(nativeObjectBase, pT, bOwner);
         flag1 = true;
       }
       else
@@ -1467,7 +1467,7 @@ internal unsafe partial class Module1
     OdGeOffsetCurve3d* entity,
     uint flags)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -1480,7 +1480,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void ReleaseOffsetCurve3d(OdGeOffsetCurve3d* entity)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
   }
 
   internal static unsafe IntPtr CreateOffsetCurve3dWrapper(
@@ -1494,7 +1494,7 @@ internal unsafe partial class Module1
     {
       if (nativeObjectBase != null)
       {
-        nativeObjectBase1 = aiuc(nativeObjectBase, pT, bOwner);
+        nativeObjectBase1 = OffsetCurve3dStorage_construct(nativeObjectBase, pT, bOwner);
         flag1 = true;
       }
       else
@@ -1530,7 +1530,7 @@ internal unsafe partial class Module1
 
   internal static unsafe void* DeleteOffsetSurface(OdGeOffsetSurface* entity, uint flags)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
     if (((int) flags & 1) != 0)
     {
       if (((int) flags & 4) == 0)
@@ -1543,6 +1543,6 @@ internal unsafe partial class Module1
 
   internal static unsafe void ReleaseOffsetSurface(OdGeOffsetSurface* entity)
   {
-    aqkm((OdGeEntity3d*) entity);
+    OdGeEntity3d_destruct((OdGeEntity3d*) entity);
   }
 }

@@ -1542,25 +1542,25 @@ internal static void acsl(abl* a0, OdRxObject* a1) { }
 internal static void OdCmEntityColor_setColorMethod(uint* a0, OdCmEntityColor.ColorMethod a1) { }
 internal static void OdCmEntityColor_setRGB(uint* a0, byte a1, byte a2, byte a3) { }
 internal static void afez(DbRasterImageDefPtr* a0, OdRxObject* a1) { }
-internal static CurveCurveInt2dWrapper* aima(CurveCurveInt2dWrapper* a0, OdGeCurveCurveInt2d* a1, bool a2) => a0;
-internal static CurveCurveInt3dWrapper* aimm(CurveCurveInt3dWrapper* a0, OdGeCurveCurveInt3d* a1, bool a2) => a0;
-internal static CylinderImp* aimy(CylinderImp* a0, OdGeCylinder* a1, bool a2) => a0;
-internal static EllipArc2dWrapper* ainh(EllipArc2dWrapper* a0, OdGeEllipArc2d* a1, bool a2) => a0;
-internal static EllipArc3dWrapper* ainp(EllipArc3dWrapper* a0, OdGeEllipArc3d* a1, bool a2) => a0;
-internal static EllipticalConeImp* aiob(EllipticalConeImp* a0, OdGeEllipCone* a1, bool a2) => a0;
-internal static EllipticalCylinderImp* aion(EllipticalCylinderImp* a0, OdGeEllipCylinder* a1, bool a2) => a0;
-internal static ExternalSurfaceStorage* aipe(ExternalSurfaceStorage* a0, OdGeExternalSurface* a1, bool a2) => a0;
-internal static ExternalBoundedSurfaceImp* aipf(ExternalBoundedSurfaceImp* a0, OdGeExternalBoundedSurface* a1, bool a2) => a0;
-internal static ExternalCurve2dStorage* aiqa(ExternalCurve2dStorage* a0, OdGeExternalCurve2d* a1, bool a2) => a0;
-internal static NurbCurve2dWrapper* aiqb(NurbCurve2dWrapper* a0, OdGeNurbCurve2d* a1, bool a2) => a0;
-internal static ExternalCurve3dStorage* aiql(ExternalCurve3dStorage* a0, OdGeExternalCurve3d* a1, bool a2) => a0;
-internal static LinearEnt2dWrapper* aire(LinearEnt2dWrapper* a0, OdGeLinearEnt2d* a1, bool a2) => a0;
-internal static Ray3dStorage* airw(Ray3dStorage* a0, OdGeRay3d* a1, bool a2) => a0;
-internal static LinearEntity3dStorage* airx(LinearEntity3dStorage* a0, OdGeLinearEnt3d* a1, bool a2) => a0;
-internal static NurbCurve3dWrapper* aitb(NurbCurve3dWrapper* a0, OdGeNurbCurve3d* a1, bool a2) => a0;
-internal static NurbSurfaceWrapper* aitk(NurbSurfaceWrapper* a0, OdGeNurbSurface* a1, bool a2) => a0;
-internal static OffsetCurve2dStorage* aitt(OffsetCurve2dStorage* a0, OdGeOffsetCurve2d* a1, bool a2) => a0;
-internal static OffsetCurve3dStorage* aiuc(OffsetCurve3dStorage* a0, OdGeOffsetCurve3d* a1, bool a2) => a0;
+internal static CurveCurveInt2dWrapper* CurveCurveInt2dWrapper_construct(CurveCurveInt2dWrapper* a0, OdGeCurveCurveInt2d* a1, bool a2) => a0;
+internal static CurveCurveInt3dWrapper* CurveCurveInt3dWrapper_construct(CurveCurveInt3dWrapper* a0, OdGeCurveCurveInt3d* a1, bool a2) => a0;
+internal static CylinderImp* CylinderImp_construct(CylinderImp* a0, OdGeCylinder* a1, bool a2) => a0;
+internal static EllipArc2dWrapper* EllipArc2dWrapper_construct(EllipArc2dWrapper* a0, OdGeEllipArc2d* a1, bool a2) => a0;
+internal static EllipArc3dWrapper* EllipArc3dWrapper_construct(EllipArc3dWrapper* a0, OdGeEllipArc3d* a1, bool a2) => a0;
+internal static EllipticalConeImp* EllipticalConeImp_construct(EllipticalConeImp* a0, OdGeEllipCone* a1, bool a2) => a0;
+internal static EllipticalCylinderImp* EllipticalCylinderImp_construct(EllipticalCylinderImp* a0, OdGeEllipCylinder* a1, bool a2) => a0;
+internal static ExternalSurfaceStorage* ExternalSurfaceStorage_construct(ExternalSurfaceStorage* a0, OdGeExternalSurface* a1, bool a2) => a0;
+internal static ExternalBoundedSurfaceImp* ExternalBoundedSurfaceImp_construct(ExternalBoundedSurfaceImp* a0, OdGeExternalBoundedSurface* a1, bool a2) => a0;
+internal static ExternalCurve2dStorage* ExternalCurve2dStorage_construct(ExternalCurve2dStorage* a0, OdGeExternalCurve2d* a1, bool a2) => a0;
+internal static NurbCurve2dWrapper* NurbCurve2dWrapper_construct(NurbCurve2dWrapper* a0, OdGeNurbCurve2d* a1, bool a2) => a0;
+internal static ExternalCurve3dStorage* ExternalCurve3dStorage_construct(ExternalCurve3dStorage* a0, OdGeExternalCurve3d* a1, bool a2) => a0;
+internal static LinearEnt2dWrapper* LinearEnt2dWrapper_construct(LinearEnt2dWrapper* a0, OdGeLinearEnt2d* a1, bool a2) => a0;
+internal static Ray3dStorage* Ray3dStorage_construct(Ray3dStorage* a0, OdGeRay3d* a1, bool a2) => a0;
+internal static LinearEntity3dStorage* LinearEntity3dStorage_construct(LinearEntity3dStorage* a0, OdGeLinearEnt3d* a1, bool a2) => a0;
+internal static NurbCurve3dWrapper* NurbCurve3dWrapper_construct(NurbCurve3dWrapper* a0, OdGeNurbCurve3d* a1, bool a2) => a0;
+internal static NurbSurfaceWrapper* NurbSurfaceWrapper_construct(NurbSurfaceWrapper* a0, OdGeNurbSurface* a1, bool a2) => a0;
+internal static OffsetCurve2dStorage* OffsetCurve2dStorage_construct(OffsetCurve2dStorage* a0, OdGeOffsetCurve2d* a1, bool a2) => a0;
+internal static OffsetCurve3dStorage* OffsetCurve3dStorage_construct(OffsetCurve3dStorage* a0, OdGeOffsetCurve3d* a1, bool a2) => a0;
 internal static void amld(NativeDbCurveArray.Buffer* a0) { }
 internal static void amly(NativeRecord094* a0, NativeRecord094* a1, uint a2) { }
 internal static void ammh(bdu* a0, OdRxObject* a1) { }
@@ -1586,14 +1586,14 @@ internal static void aqas(OdRefCounter* a0) { }
 internal static void OdString_destruct(OdString* a0) { }
 internal static int aqbz(OdRefCounter* a0) => default;
 internal static void aqcb(OdRxObject* a0) { }
-internal static void aqkm(OdGeEntity3d* a0) { }
+internal static void OdGeEntity3d_destruct(OdGeEntity3d* a0) { }
 internal static void OdGiEdgeStyle_set(OdGiEdgeStyle* a0, OdGiEdgeStyle* a1) { }
-internal static void arag(OdGeEntity2d* a0) { }
+internal static void OdGeEntity2d_destruct(OdGeEntity2d* a0) { }
 internal static void OdGiDisplayStyle_set(OdGiDisplayStyle* a0, OdGiDisplayStyle* a1) { }
 internal static void asnh(OdRxOverrule* a0) { }
 internal static void OdGiFaceStyle_set(OdGiFaceStyle* a0, OdGiFaceStyle* a1) { }
 internal static void OdGiVisualStyle_configureForType(OdGiVisualStyle* a0, OdGiVisualStyle.Type a1) { }
-internal static void atff(OdGeKnotVector* a0) { }
+internal static void OdGeKnotVector_destruct(OdGeKnotVector* a0) { }
 internal static void OdGePlane_set(void* a0, double a1, double a2, double a3, double a4) { }
 internal static OdResult avbq(OdDbPropertiesOverrule* a0, OdDbObject* a1, void* a2) => default;
 internal static void avbr(OdDbPropertiesOverrule* a0, OdDbEntity* a1) { }

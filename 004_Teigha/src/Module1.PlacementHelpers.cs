@@ -52,19 +52,19 @@ internal partial class Module1
 		internal unsafe static void ReleaseBuffer(NativeDbCurveArray* array)
 		{
 			// Steps back 16 bytes from the stored data pointer to reach the buffer header before
-			// handing it to amld; passing the data pointer itself would address the wrong memory.
-			amld((NativeDbCurveArray.Buffer*)(*(long*)(array) - 16L));
+			// handing it to DbCurveArrayBuffer_release; passing the data pointer itself would address the wrong memory.
+			DbCurveArrayBuffer_release((NativeDbCurveArray.Buffer*)(*(long*)(array) - 16L));
 		}
 
 		[SpecialName]
 		internal unsafe static bux* CopyReference(bux* target, bux* source)
 		{
-			// Target and source end up sharing one buffer, so amld is called on the header to
+			// Target and source end up sharing one buffer, so OdRefCounter_increment is called on the header to
 			// account for the extra holder; the header is again found 16 bytes before the data
 			// pointer.
 			long value = *(long*)(source);
 			*(long*)(target) = value;
-			aqas((OdRefCounter*)(value - 16L));
+			OdRefCounter_increment((OdRefCounter*)(value - 16L));
 			return target;
 		}
 
@@ -80,7 +80,7 @@ internal partial class Module1
 
 		internal unsafe static void FreeBuffer(NativeDbCurveArray.Buffer* buffer)
 		{
-			aqas((OdRefCounter*)(buffer));
+			OdRefCounter_increment((OdRefCounter*)(buffer));
 		}
 
 		internal unsafe static NativeDbCurveArray.Buffer* GetBufferHeader(NativeDbCurveArray* array)
@@ -100,7 +100,7 @@ internal partial class Module1
 		{
 			// A count above one means another array shares this buffer, so writing through it
 			// would be seen by that other holder too.
-			return aqbz((OdRefCounter*)(*(long*)(array) - 16L)) > 1;
+			return OdRefCounter_count((OdRefCounter*)(*(long*)(array) - 16L)) > 1;
 		}
 
 		internal unsafe static void MoveCurve(NativeRecord094* element, NativeRecord094* value)
@@ -118,8 +118,8 @@ internal partial class Module1
 
 		internal unsafe static void CopyCurves(NativeDbCurveArray* array, NativeRecord094* dest, NativeRecord094* source, uint length)
 		{
-			// The array argument is not used; amly copies length elements from source to dest.
-			amly(dest, source, length);
+			// The array argument is not used; DbCurvePtrAllocator_copy copies length elements from source to dest.
+			DbCurvePtrAllocator_copy(dest, source, length);
 		}
 
 		internal unsafe static NativeRecord094* ForwardCurvePointer(NativeRecord094* value)
@@ -732,9 +732,9 @@ internal partial class Module1
 		{
 			long value = *(long*)(source);
 			*(long*)(target) = value;
-			// Both arrays now share one buffer; amld is told of the new holder through the header
+			// Both arrays now share one buffer; OdRefCounter_increment is told of the new holder through the header
 			// 16 bytes before the data.
-			aqas((OdRefCounter*)(value - 16L));
+			OdRefCounter_increment((OdRefCounter*)(value - 16L));
 			return target;
 		}
 
@@ -762,7 +762,7 @@ internal partial class Module1
 
 		internal unsafe static void FreeStyleBuffer(NativeBlockHeader.Buffer* buffer)
 		{
-			aqas((OdRefCounter*)(buffer));
+			OdRefCounter_increment((OdRefCounter*)(buffer));
 		}
 
 		internal unsafe static NativeBlockHeader.Buffer* GetStyleBufferHeader(NativeBlockHeader* array)
@@ -779,7 +779,7 @@ internal partial class Module1
 		internal unsafe static bool HasMultipleStyleReferences(NativeBlockHeader* array)
 		{
 			// True when another array still shares this buffer.
-			return aqbz((OdRefCounter*)(*(long*)(array) - 16L)) > 1;
+			return OdRefCounter_count((OdRefCounter*)(*(long*)(array) - 16L)) > 1;
 		}
 
 		internal unsafe static void MovePlotStyleValue(MovableToken* element, MovableToken* value)
@@ -795,8 +795,8 @@ internal partial class Module1
 
 		internal unsafe static void CopyPlotStyles(NativeBlockHeader* array, MovableToken* dest, MovableToken* source, uint length)
 		{
-			// The array argument is not used; amwt copies length elements.
-			amwt(dest, source, length);
+			// The array argument is not used; PlotStylePtrAllocator_copy copies length elements.
+			PlotStylePtrAllocator_copy(dest, source, length);
 		}
 
 		internal unsafe static OdPsPlotStyle* GetPlotStylePointer(MovableToken* ptr)
@@ -1018,7 +1018,7 @@ internal partial class Module1
 
 		internal unsafe static void FreeBufferAlt(NativeHandle23.Buffer* buffer)
 		{
-			aqas((OdRefCounter*)(buffer));
+			OdRefCounter_increment((OdRefCounter*)(buffer));
 		}
 
 		internal unsafe static NativeHandle23.Buffer* GetBufferHeaderThird(NativeHandle23* array)

@@ -1561,8 +1561,8 @@ internal static NurbCurve3dWrapper* NurbCurve3dWrapper_construct(NurbCurve3dWrap
 internal static NurbSurfaceWrapper* NurbSurfaceWrapper_construct(NurbSurfaceWrapper* a0, OdGeNurbSurface* a1, bool a2) => a0;
 internal static OffsetCurve2dStorage* OffsetCurve2dStorage_construct(OffsetCurve2dStorage* a0, OdGeOffsetCurve2d* a1, bool a2) => a0;
 internal static OffsetCurve3dStorage* OffsetCurve3dStorage_construct(OffsetCurve3dStorage* a0, OdGeOffsetCurve3d* a1, bool a2) => a0;
-internal static void amld(NativeDbCurveArray.Buffer* a0) { }
-internal static void amly(NativeRecord094* a0, NativeRecord094* a1, uint a2) { }
+internal static void DbCurveArrayBuffer_release(NativeDbCurveArray.Buffer* a0) { }
+internal static void DbCurvePtrAllocator_copy(NativeRecord094* a0, NativeRecord094* a1, uint a2) { }
 internal static void ammh(bdu* a0, OdRxObject* a1) { }
 internal static void PropertiesOverrule_setIdFilter(NativePropertiesOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
 internal static void ObjectOverrule_setIdFilter(NativeObjectOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
@@ -1574,7 +1574,7 @@ internal static void FreeBlock(NativeBlockHeader.Buffer* a0) { }
 internal static void FreeBlock(long a0) { }
 internal static void amvp(NativeBlockHeader* a0, uint a1) { }
 internal static void amvq(NativeBlockHeader* a0) { }
-internal static void amwt(MovableToken* a0, MovableToken* a1, uint a2) { }
+internal static void PlotStylePtrAllocator_copy(MovableToken* a0, MovableToken* a1, uint a2) { }
 internal static void amxv(NativeRecord025* a0, OdDb2dVertex* a1) { }
 internal static void amyo(DbRadialDimensionLargePtr* a0, OdRxObject* a1) { }
 internal static void amzg(DbRegAppTableRecordPtr* a0, OdRxObject* a1) { }
@@ -1582,9 +1582,9 @@ internal static void SubentityOverrule_setIdFilter(NativeSubentityOverrule* a0, 
 internal static void TransformOverrule_setIdFilter(NativeTransformOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
 internal static void PageParamsArray_append(PageParamsArray* a0, OdGsPageParams* a1) { }
 internal static void DwfPageDataArray_append(DwfPageDataArray* a0, TD_DWF_EXPORT.DwfPageData* a1) { }
-internal static void aqas(OdRefCounter* a0) { }
+internal static void OdRefCounter_increment(OdRefCounter* a0) { }
 internal static void OdString_destruct(OdString* a0) { }
-internal static int aqbz(OdRefCounter* a0) => default;
+internal static int OdRefCounter_count(OdRefCounter* a0) => default;
 internal static void aqcb(OdRxObject* a0) { }
 internal static void OdGeEntity3d_destruct(OdGeEntity3d* a0) { }
 internal static void OdGiEdgeStyle_set(OdGiEdgeStyle* a0, OdGiEdgeStyle* a1) { }

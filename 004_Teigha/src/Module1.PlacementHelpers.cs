@@ -968,7 +968,7 @@ internal partial class Module1
 
 		internal unsafe static NativeRecord025* Assign2dVertex(NativeRecord025* ptr, OdDb2dVertex* vertex)
 		{
-			amxv(ptr, vertex);
+			OdDb2dVertexPtr_assign(ptr, vertex);
 			return ptr;
 		}
 
@@ -1076,7 +1076,7 @@ internal partial class Module1
 		internal unsafe static DbRadialDimensionLargePtr* AssignRadialDimension(DbRadialDimensionLargePtr* ptr, OdRxObjectPtr* source)
 		{
 			*(long*)(ptr) = 0L;
-			amyo(ptr, (OdRxObject*)(*(long*)(source)));
+			OdDbRadialDimensionLargePtr_internalQueryX(ptr, (OdRxObject*)(*(long*)(source)));
 			return ptr;
 		}
 
@@ -1097,7 +1097,7 @@ internal partial class Module1
 		internal unsafe static DbRasterImageDefPtr* AssignRasterImageDef(DbRasterImageDefPtr* ptr, OdBaseObjectPtr* source)
 		{
 			*(long*)(ptr) = 0L;
-			afez(ptr, (OdRxObject*)(*(long*)(source)));
+			OdDbRasterImageDefPtr_internalQueryX(ptr, (OdRxObject*)(*(long*)(source)));
 			return ptr;
 		}
 
@@ -1181,7 +1181,7 @@ internal partial class Module1
 		internal unsafe static DbRegAppTableRecordPtr* AssignRegAppRecord(DbRegAppTableRecordPtr* ptr, OdRxObjectPtr* source)
 		{
 			*(long*)(ptr) = 0L;
-			amzg(ptr, (OdRxObject*)(*(long*)(source)));
+			OdDbRegAppTableRecordPtr_internalQueryX(ptr, (OdRxObject*)(*(long*)(source)));
 			return ptr;
 		}
 }

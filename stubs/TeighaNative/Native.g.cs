@@ -1541,7 +1541,7 @@ internal static bool OdGiMapper_isEqual(OdGiMapper* a0, OdGiMapper* a1) => defau
 internal static void acsl(abl* a0, OdRxObject* a1) { }
 internal static void OdCmEntityColor_setColorMethod(uint* a0, OdCmEntityColor.ColorMethod a1) { }
 internal static void OdCmEntityColor_setRGB(uint* a0, byte a1, byte a2, byte a3) { }
-internal static void afez(DbRasterImageDefPtr* a0, OdRxObject* a1) { }
+internal static void OdDbRasterImageDefPtr_internalQueryX(DbRasterImageDefPtr* a0, OdRxObject* a1) { }
 internal static CurveCurveInt2dWrapper* CurveCurveInt2dWrapper_construct(CurveCurveInt2dWrapper* a0, OdGeCurveCurveInt2d* a1, bool a2) => a0;
 internal static CurveCurveInt3dWrapper* CurveCurveInt3dWrapper_construct(CurveCurveInt3dWrapper* a0, OdGeCurveCurveInt3d* a1, bool a2) => a0;
 internal static CylinderImp* CylinderImp_construct(CylinderImp* a0, OdGeCylinder* a1, bool a2) => a0;
@@ -1575,9 +1575,9 @@ internal static void FreeBlock(long a0) { }
 internal static void amvp(NativeBlockHeader* a0, uint a1) { }
 internal static void amvq(NativeBlockHeader* a0) { }
 internal static void PlotStylePtrAllocator_copy(MovableToken* a0, MovableToken* a1, uint a2) { }
-internal static void amxv(NativeRecord025* a0, OdDb2dVertex* a1) { }
-internal static void amyo(DbRadialDimensionLargePtr* a0, OdRxObject* a1) { }
-internal static void amzg(DbRegAppTableRecordPtr* a0, OdRxObject* a1) { }
+internal static void OdDb2dVertexPtr_assign(NativeRecord025* a0, OdDb2dVertex* a1) { }
+internal static void OdDbRadialDimensionLargePtr_internalQueryX(DbRadialDimensionLargePtr* a0, OdRxObject* a1) { }
+internal static void OdDbRegAppTableRecordPtr_internalQueryX(DbRegAppTableRecordPtr* a0, OdRxObject* a1) { }
 internal static void SubentityOverrule_setIdFilter(NativeSubentityOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
 internal static void TransformOverrule_setIdFilter(NativeTransformOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
 internal static void PageParamsArray_append(PageParamsArray* a0, OdGsPageParams* a1) { }

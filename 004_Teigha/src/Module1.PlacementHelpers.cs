@@ -319,32 +319,32 @@ internal partial class Module1
 
 		internal unsafe static void ReleaseMgObjectOverruleBase(MgObjectOverruleBase* overrule)
 		{
-			amov((NativeObjectOverrule*)(overrule));
+			ObjectOverrule_destruct((NativeObjectOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseMgObjectOverrule(MgObjectOverrule* overrule)
 		{
-			amov((NativeObjectOverrule*)(overrule));
+			ObjectOverrule_destruct((NativeObjectOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseMgPropertiesOverruleBase(MgPropertiesOverruleBase* overrule)
 		{
-			amox((NativePropertiesOverrule*)(overrule));
+			PropertiesOverrule_destruct((NativePropertiesOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseMgPropertiesOverrule(MgPropertiesOverrule* overrule)
 		{
-			amox((NativePropertiesOverrule*)(overrule));
+			PropertiesOverrule_destruct((NativePropertiesOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseObjectOverrule(OdDbObjectOverrule* overrule)
 		{
-			asnh((OdRxOverrule*)(overrule));
+			OdRxOverrule_destruct((OdRxOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleasePropertiesOverrule(OdDbPropertiesOverrule* overrule)
 		{
-			asnh((OdRxOverrule*)(overrule));
+			OdRxOverrule_destruct((OdRxOverrule*)(overrule));
 		}
 
 		internal unsafe static void FreeRawMemoryAlt(void* memory)
@@ -411,22 +411,22 @@ internal partial class Module1
 
 		internal unsafe static void ReleaseFlatMemStream(OdFlatMemStream* stream)
 		{
-			aqcb((OdRxObject*)(stream));
+			OdRxObject_destruct((OdRxObject*)(stream));
 		}
 
 		internal unsafe static void ReleaseRxObject(dak* obj)
 		{
-			aqcb((OdRxObject*)(obj));
+			OdRxObject_destruct((OdRxObject*)(obj));
 		}
 
 		internal unsafe static void ReleaseRxObjectAlt(dal* obj)
 		{
-			aqcb((OdRxObject*)(obj));
+			OdRxObject_destruct((OdRxObject*)(obj));
 		}
 
 		internal unsafe static void ReleaseRxObjectAlt2(dam* obj)
 		{
-			aqcb((OdRxObject*)(obj));
+			OdRxObject_destruct((OdRxObject*)(obj));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -538,17 +538,17 @@ internal partial class Module1
 
 		internal unsafe static void ReleaseMgOsnapOverruleBase(MgOsnapOverruleBase* overrule)
 		{
-			amth((NativeOsnapOverrule*)(overrule));
+			OsnapOverrule_destruct((NativeOsnapOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseMgOsnapOverrule(MgOsnapOverrule* overrule)
 		{
-			amth((NativeOsnapOverrule*)(overrule));
+			OsnapOverrule_destruct((NativeOsnapOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseOsnapOverrule(OdDbOsnapOverrule* overrule)
 		{
-			asnh((OdRxOverrule*)(overrule));
+			OdRxOverrule_destruct((OdRxOverrule*)(overrule));
 		}
 
 		internal unsafe static void FreeOsnapMemoryAlt(void* memory)

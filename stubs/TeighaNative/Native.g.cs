@@ -1566,10 +1566,10 @@ internal static void DbCurvePtrAllocator_copy(NativeRecord094* a0, NativeRecord0
 internal static void ammh(bdu* a0, OdRxObject* a1) { }
 internal static void PropertiesOverrule_setIdFilter(NativePropertiesOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
 internal static void ObjectOverrule_setIdFilter(NativeObjectOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
-internal static void amov(NativeObjectOverrule* a0) { }
-internal static void amox(NativePropertiesOverrule* a0) { }
+internal static void ObjectOverrule_destruct(NativeObjectOverrule* a0) { }
+internal static void PropertiesOverrule_destruct(NativePropertiesOverrule* a0) { }
 internal static void OsnapOverrule_setIdFilter(NativeOsnapOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
-internal static void amth(NativeOsnapOverrule* a0) { }
+internal static void OsnapOverrule_destruct(NativeOsnapOverrule* a0) { }
 internal static void FreeBlock(NativeBlockHeader.Buffer* a0) { }
 internal static void FreeBlock(long a0) { }
 internal static void amvp(NativeBlockHeader* a0, uint a1) { }
@@ -1585,12 +1585,12 @@ internal static void DwfPageDataArray_append(DwfPageDataArray* a0, TD_DWF_EXPORT
 internal static void OdRefCounter_increment(OdRefCounter* a0) { }
 internal static void OdString_destruct(OdString* a0) { }
 internal static int OdRefCounter_count(OdRefCounter* a0) => default;
-internal static void aqcb(OdRxObject* a0) { }
+internal static void OdRxObject_destruct(OdRxObject* a0) { }
 internal static void OdGeEntity3d_destruct(OdGeEntity3d* a0) { }
 internal static void OdGiEdgeStyle_set(OdGiEdgeStyle* a0, OdGiEdgeStyle* a1) { }
 internal static void OdGeEntity2d_destruct(OdGeEntity2d* a0) { }
 internal static void OdGiDisplayStyle_set(OdGiDisplayStyle* a0, OdGiDisplayStyle* a1) { }
-internal static void asnh(OdRxOverrule* a0) { }
+internal static void OdRxOverrule_destruct(OdRxOverrule* a0) { }
 internal static void OdGiFaceStyle_set(OdGiFaceStyle* a0, OdGiFaceStyle* a1) { }
 internal static void OdGiVisualStyle_configureForType(OdGiVisualStyle* a0, OdGiVisualStyle.Type a1) { }
 internal static void OdGeKnotVector_destruct(OdGeKnotVector* a0) { }

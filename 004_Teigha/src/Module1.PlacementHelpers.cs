@@ -212,27 +212,27 @@ internal partial class Module1
 		/// </summary>
 		internal unsafe static OdResult CallObjectOverruleOpen(MgObjectOverrule* overrule, OdDbObject* subject, OdDb.OpenMode mode)
 		{
-			return avbt((OdDbObjectOverrule*)(overrule), subject, mode);
+			return OdDbObjectOverrule_open((OdDbObjectOverrule*)(overrule), subject, mode);
 		}
 
 		internal unsafe static OdResult CallObjectOverruleClose(MgObjectOverrule* overrule, OdDbObject* subject)
 		{
-			return avbu((OdDbObjectOverrule*)(overrule), subject);
+			return OdDbObjectOverrule_close((OdDbObjectOverrule*)(overrule), subject);
 		}
 
 		internal unsafe static OdResult CallObjectOverruleErase(MgObjectOverrule* overrule, OdDbObject* subject, [MarshalAs(UnmanagedType.U1)] bool erasing)
 		{
-			return avbv((OdDbObjectOverrule*)(overrule), subject, erasing);
+			return OdDbObjectOverrule_erase((OdDbObjectOverrule*)(overrule), subject, erasing);
 		}
 
 		internal unsafe static OdResult CallPropertiesOverruleIsApplicable(MgPropertiesOverrule* overrule, OdDbObject* subject, void* classId)
 		{
-			return avbq((OdDbPropertiesOverrule*)(overrule), subject, classId);
+			return OdDbPropertiesOverrule_getClassID((OdDbPropertiesOverrule*)(overrule), subject, classId);
 		}
 
 		internal unsafe static void CallPropertiesOverruleApply(MgPropertiesOverrule* overrule, OdDbEntity* subject)
 		{
-			avbr((OdDbPropertiesOverrule*)(overrule), subject);
+			OdDbPropertiesOverrule_list((OdDbPropertiesOverrule*)(overrule), subject);
 		}
 
 		internal unsafe static MgPropertiesOverrule* GetMgPropertiesOverrule(MgPropertiesOverrulePtr* ptr)
@@ -483,7 +483,7 @@ internal partial class Module1
 		/// </summary>
 		internal unsafe static OdResult CallOsnapOverrule(MgOsnapOverrule* overrule, OdDbEntity* subject, OdDb.OsnapMode osnapMode, long gsSelectionMark, OdGePoint3d* pickPoint, OdGePoint3d* lastPoint, OdGeMatrix3d* worldToEye, NativePoint3dArray* snapPoints)
 		{
-			return avcg((OdDbOsnapOverrule*)(overrule), subject, osnapMode, gsSelectionMark, pickPoint, lastPoint, worldToEye, snapPoints);
+			return OdDbOsnapOverrule_getOsnapPoints((OdDbOsnapOverrule*)(overrule), subject, osnapMode, gsSelectionMark, pickPoint, lastPoint, worldToEye, snapPoints);
 		}
 
 		/// <summary>
@@ -492,13 +492,13 @@ internal partial class Module1
 		/// </summary>
 		internal unsafe static OdResult CallOsnapOverruleWithInsertion(MgOsnapOverrule* overrule, OdDbEntity* subject, OdDb.OsnapMode osnapMode, long gsSelectionMark, OdGePoint3d* pickPoint, OdGePoint3d* lastPoint, OdGeMatrix3d* worldToEye, NativePoint3dArray* snapPoints, OdGeMatrix3d* insertionMatrix)
 		{
-			return avcg((OdDbOsnapOverrule*)(overrule), subject, osnapMode, gsSelectionMark, pickPoint, lastPoint, worldToEye, snapPoints, insertionMatrix);
+			return OdDbOsnapOverrule_getOsnapPoints((OdDbOsnapOverrule*)(overrule), subject, osnapMode, gsSelectionMark, pickPoint, lastPoint, worldToEye, snapPoints, insertionMatrix);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal unsafe static bool CallOsnapOverruleIsApplicable(MgOsnapOverrule* overrule, OdDbEntity* subject)
 		{
-			return avch((OdDbOsnapOverrule*)(overrule), subject);
+			return OdDbOsnapOverrule_isContentSnappable((OdDbOsnapOverrule*)(overrule), subject);
 		}
 
 		internal unsafe static MgOsnapOverrule* GetMgOsnapOverrule(MgOsnapOverrulePtr* ptr)

@@ -1595,14 +1595,14 @@ internal static void OdGiFaceStyle_set(OdGiFaceStyle* a0, OdGiFaceStyle* a1) { }
 internal static void OdGiVisualStyle_configureForType(OdGiVisualStyle* a0, OdGiVisualStyle.Type a1) { }
 internal static void OdGeKnotVector_destruct(OdGeKnotVector* a0) { }
 internal static void OdGePlane_set(void* a0, double a1, double a2, double a3, double a4) { }
-internal static OdResult avbq(OdDbPropertiesOverrule* a0, OdDbObject* a1, void* a2) => default;
-internal static void avbr(OdDbPropertiesOverrule* a0, OdDbEntity* a1) { }
-internal static OdResult avbt(OdDbObjectOverrule* a0, OdDbObject* a1, OdDb.OpenMode a2) => default;
-internal static OdResult avbu(OdDbObjectOverrule* a0, OdDbObject* a1) => default;
-internal static OdResult avbv(OdDbObjectOverrule* a0, OdDbObject* a1, bool a2) => default;
-internal static OdResult avcg(OdDbOsnapOverrule* a0, OdDbEntity* a1, OdDb.OsnapMode a2, long a3, OdGePoint3d* a4, OdGePoint3d* a5, OdGeMatrix3d* a6, NativePoint3dArray* a7) => default;
-internal static OdResult avcg(OdDbOsnapOverrule* a0, OdDbEntity* a1, OdDb.OsnapMode a2, long a3, OdGePoint3d* a4, OdGePoint3d* a5, OdGeMatrix3d* a6, NativePoint3dArray* a7, OdGeMatrix3d* a8) => default;
-internal static bool avch(OdDbOsnapOverrule* a0, OdDbEntity* a1) => default;
+internal static OdResult OdDbPropertiesOverrule_getClassID(OdDbPropertiesOverrule* a0, OdDbObject* a1, void* a2) => default;
+internal static void OdDbPropertiesOverrule_list(OdDbPropertiesOverrule* a0, OdDbEntity* a1) { }
+internal static OdResult OdDbObjectOverrule_open(OdDbObjectOverrule* a0, OdDbObject* a1, OdDb.OpenMode a2) => default;
+internal static OdResult OdDbObjectOverrule_close(OdDbObjectOverrule* a0, OdDbObject* a1) => default;
+internal static OdResult OdDbObjectOverrule_erase(OdDbObjectOverrule* a0, OdDbObject* a1, bool a2) => default;
+internal static OdResult OdDbOsnapOverrule_getOsnapPoints(OdDbOsnapOverrule* a0, OdDbEntity* a1, OdDb.OsnapMode a2, long a3, OdGePoint3d* a4, OdGePoint3d* a5, OdGeMatrix3d* a6, NativePoint3dArray* a7) => default;
+internal static OdResult OdDbOsnapOverrule_getOsnapPoints(OdDbOsnapOverrule* a0, OdDbEntity* a1, OdDb.OsnapMode a2, long a3, OdGePoint3d* a4, OdGePoint3d* a5, OdGeMatrix3d* a6, NativePoint3dArray* a7, OdGeMatrix3d* a8) => default;
+internal static bool OdDbOsnapOverrule_isContentSnappable(OdDbOsnapOverrule* a0, OdDbEntity* a1) => default;
 internal static void OdDbSectionManagerIterator_start(OdDbSectionManagerIterator* a0) { }
 internal static void OdDbSectionManagerIterator_step(OdDbSectionManagerIterator* a0) { }
 internal static bool OdDbSectionManagerIterator_done(OdDbSectionManagerIterator* a0) => default;

@@ -997,9 +997,9 @@ public partial struct DwfPageData { }
 }
 namespace Teigha {
 public unsafe partial struct Globals {
- internal static void aghn(NativeLineTypeArray* a0) { }
- internal static void aghs(NativeLineTypeArray* a0) { }
- internal static void asop(OdGiTextStyle* a0, double a1) { }
+ internal static void LineTypeArray_destruct(NativeLineTypeArray* a0) { }
+ internal static void LineTypeArray_clear(NativeLineTypeArray* a0) { }
+ internal static void OdGiTextStyle_setTrackingPercent(OdGiTextStyle* a0, double a1) { }
  internal static void delete(NativeLineTypeArray* a0, int a1) { }
  internal static void delete(OdGiImageBGRA32* a0, int a1) { }
 }

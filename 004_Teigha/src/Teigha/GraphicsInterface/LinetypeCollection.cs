@@ -40,7 +40,7 @@ namespace Teigha.GraphicsInterface
     }
     public unsafe void Clear()
     {
-      Teigha.Globals.aghs(GetImpObj());
+      Teigha.Globals.LineTypeArray_clear(GetImpObj());
       System.GC.KeepAlive(this); 
     }
     /// <summary>
@@ -53,7 +53,7 @@ namespace Teigha.GraphicsInterface
       NativeLineTypeArray *p = GetImpObj();
       if ( p != null )
       {
-        Teigha.Globals.aghn(p);
+        Teigha.Globals.LineTypeArray_destruct(p);
         Teigha.Globals.delete(p, 8);
       }
       System.GC.KeepAlive(this); 

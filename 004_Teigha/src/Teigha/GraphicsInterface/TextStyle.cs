@@ -53,7 +53,7 @@ namespace Teigha.GraphicsInterface
     /// </summary>
     public unsafe void SetTrackKerning(double trackPercent)
     {
-      Teigha.Globals.asop(GetImpObj(), trackPercent);
+      Teigha.Globals.OdGiTextStyle_setTrackingPercent(GetImpObj(), trackPercent);
       System.GC.KeepAlive(this); 
     }
   } // class TextStyle

@@ -145,9 +145,9 @@ internal partial class Module1
 
     internal static unsafe object BoxOdString(OdString* val)
     {
-        // This copies the characters returned by nwv into a new managed string. Later changes to
+        // This copies the characters returned by OdString_c_str into a new managed string. Later changes to
         // the native string are not reflected in the copy.
-        return new string((char*)nwv((OdString*)val));
+        return new string((char*)OdString_c_str((OdString*)val));
     }
 
     internal static unsafe object BoxProxyImage(OdDb.ProxyImage* val)
@@ -208,29 +208,29 @@ internal partial class Module1
 
     internal static unsafe void DestroyCancel(OdEdCancel* a)
     {
-        srr((OdError*)a);
+        OdError_destruct((OdError*)a);
     }
 
     internal static unsafe OdEdCancel* AssignCancel(OdEdCancel* a, OdEdCancel* source)
     {
-        srw((OdError*)a, (OdError*)source);
+        OdError_assign((OdError*)a, (OdError*)source);
         return a;
     }
 
     internal static unsafe OdEdException* AssignException(OdEdException* a, OdEdException* source)
     {
-        srw((OdError*)a, (OdError*)source);
+        OdError_assign((OdError*)a, (OdError*)source);
         return a;
     }
 
     internal static unsafe void DestroyException(OdEdException* a)
     {
-        srr((OdError*)a);
+        OdError_destruct((OdError*)a);
     }
 
     internal static unsafe void DisposeReactor(NativeBlock64_121* a)
     {
-        nmh((global::Teigha.ApplicationServices.Core.OdUnmgdApplicationReactor*)a);
+        OdUnmgdApplicationReactor_destruct((global::Teigha.ApplicationServices.Core.OdUnmgdApplicationReactor*)a);
     }
 
     /// <summary>
@@ -550,7 +550,7 @@ internal partial class Module1
 
     internal static unsafe NativeStandard.Blob8Slot027* FindSelectionSetNode(NativeStandard.MapCursorBase* a, NativeStandard.Blob8Slot027* b, CFxSelectionSet** _Keyval)
     {
-        *(long*)b = nrg(a, _Keyval);
+        *(long*)b = SelectionSetMap_find(a, _Keyval);
         return b;
     }
 
@@ -578,7 +578,7 @@ internal partial class Module1
 
     internal static unsafe NativeStandard.Blob8Slot025* FindDocumentNode(NativeStandard.DocumentCursorBase* a, NativeStandard.Blob8Slot025* b, CFxDocument** _Keyval)
     {
-        *(long*)b = nri(a, _Keyval);
+        *(long*)b = DocumentMap_find(a, _Keyval);
         return b;
     }
 
@@ -839,7 +839,7 @@ internal partial class Module1
 
     internal static unsafe QString* ConstructQStringFromChars(QString* a, f.CharSequence* ch)
     {
-        *(long*)a = spz((sbyte*)ch, 7);
+        *(long*)a = QString_fromAscii((sbyte*)ch, 7);
         return a;
     }
 

@@ -89,17 +89,17 @@ public partial struct OdUnmgdApplicationReactor { }
 }
 internal unsafe partial class Module1 {
 internal static void nlx(CFxSelectionSet* a0) { }
-internal static void nmh(Teigha.ApplicationServices.Core.OdUnmgdApplicationReactor* a0) { }
-internal static long nrg(NativeStandard.MapCursorBase* a0, CFxSelectionSet** a1) => default;
+internal static void OdUnmgdApplicationReactor_destruct(Teigha.ApplicationServices.Core.OdUnmgdApplicationReactor* a0) { }
+internal static long SelectionSetMap_find(NativeStandard.MapCursorBase* a0, CFxSelectionSet** a1) => default;
 internal static void nrh(NativeStandard.Blob16Slot101* a0, NativeStandard.ListSentinel* a1) { }
-internal static long nri(NativeStandard.DocumentCursorBase* a0, CFxDocument** a1) => default;
+internal static long DocumentMap_find(NativeStandard.DocumentCursorBase* a0, CFxDocument** a1) => default;
 internal static void nvk(BaseObjectPtrSlot* a0, long a1) { }
-internal static char* nwv(OdString* a0) => default;
+internal static char* OdString_c_str(OdString* a0) => default;
 internal static void FreeBlock(long a0) { }
 internal static void SetItemHandlerCommand(NativeRibbonItemHandler* a0, System.Windows.Input.ICommand a1) { }
-internal static long spz(sbyte* a0, int a1) => default;
-internal static void srr(OdError* a0) { }
-internal static void srw(OdError* a0, OdError* a1) { }
+internal static long QString_fromAscii(sbyte* a0, int a1) => default;
+internal static void OdError_destruct(OdError* a0) { }
+internal static void OdError_assign(OdError* a0, OdError* a1) { }
 internal static void sse(QEvent* a0) { }
 internal static CFxDocument* DocumentOfWindow(QObject* a0) => default;
 }

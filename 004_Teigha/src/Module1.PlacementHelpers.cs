@@ -59,12 +59,12 @@ internal partial class Module1
 		[SpecialName]
 		internal unsafe static bux* CopyReference(bux* target, bux* source)
 		{
-			// Target and source end up sharing one buffer, so OdRefCounter_increment is called on the header to
+			// Target and source end up sharing one buffer, so aqas is called on the header to
 			// account for the extra holder; the header is again found 16 bytes before the data
 			// pointer.
 			long value = *(long*)(source);
 			*(long*)(target) = value;
-			OdRefCounter_increment((OdRefCounter*)(value - 16L));
+			aqas((OdRefCounter*)(value - 16L));
 			return target;
 		}
 
@@ -80,7 +80,7 @@ internal partial class Module1
 
 		internal unsafe static void FreeBuffer(NativeDbCurveArray.Buffer* buffer)
 		{
-			OdRefCounter_increment((OdRefCounter*)(buffer));
+			aqas((OdRefCounter*)(buffer));
 		}
 
 		internal unsafe static NativeDbCurveArray.Buffer* GetBufferHeader(NativeDbCurveArray* array)
@@ -732,9 +732,9 @@ internal partial class Module1
 		{
 			long value = *(long*)(source);
 			*(long*)(target) = value;
-			// Both arrays now share one buffer; OdRefCounter_increment is told of the new holder through the header
+			// Both arrays now share one buffer; aqas is told of the new holder through the header
 			// 16 bytes before the data.
-			OdRefCounter_increment((OdRefCounter*)(value - 16L));
+			aqas((OdRefCounter*)(value - 16L));
 			return target;
 		}
 
@@ -762,7 +762,7 @@ internal partial class Module1
 
 		internal unsafe static void FreeStyleBuffer(NativeBlockHeader.Buffer* buffer)
 		{
-			OdRefCounter_increment((OdRefCounter*)(buffer));
+			aqas((OdRefCounter*)(buffer));
 		}
 
 		internal unsafe static NativeBlockHeader.Buffer* GetStyleBufferHeader(NativeBlockHeader* array)
@@ -1018,7 +1018,7 @@ internal partial class Module1
 
 		internal unsafe static void FreeBufferAlt(NativeHandle23.Buffer* buffer)
 		{
-			OdRefCounter_increment((OdRefCounter*)(buffer));
+			aqas((OdRefCounter*)(buffer));
 		}
 
 		internal unsafe static NativeHandle23.Buffer* GetBufferHeaderThird(NativeHandle23* array)

@@ -1582,7 +1582,7 @@ internal static void SubentityOverrule_setIdFilter(NativeSubentityOverrule* a0, 
 internal static void TransformOverrule_setIdFilter(NativeTransformOverrule* a0, Teigha.DatabaseServices.ObjectId[] a1) { }
 internal static void PageParamsArray_append(PageParamsArray* a0, OdGsPageParams* a1) { }
 internal static void DwfPageDataArray_append(DwfPageDataArray* a0, TD_DWF_EXPORT.DwfPageData* a1) { }
-internal static void OdRefCounter_increment(OdRefCounter* a0) { }
+internal static void aqas(OdRefCounter* a0) { }
 internal static void OdString_destruct(OdString* a0) { }
 internal static int OdRefCounter_count(OdRefCounter* a0) => default;
 internal static void OdRxObject_destruct(OdRxObject* a0) { }

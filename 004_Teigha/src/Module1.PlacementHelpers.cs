@@ -52,14 +52,14 @@ internal partial class Module1
 		internal unsafe static void ReleaseBuffer(NativeDbCurveArray* array)
 		{
 			// Steps back 16 bytes from the stored data pointer to reach the buffer header before
-			// handing it to amld; passing the data pointer itself would address the wrong memory.
-			amld((NativeDbCurveArray.Buffer*)(*(long*)(array) - 16L));
+			// handing it to DbCurveArrayBuffer_release; passing the data pointer itself would address the wrong memory.
+			DbCurveArrayBuffer_release((NativeDbCurveArray.Buffer*)(*(long*)(array) - 16L));
 		}
 
 		[SpecialName]
 		internal unsafe static bux* CopyReference(bux* target, bux* source)
 		{
-			// Target and source end up sharing one buffer, so amld is called on the header to
+			// Target and source end up sharing one buffer, so aqas is called on the header to
 			// account for the extra holder; the header is again found 16 bytes before the data
 			// pointer.
 			long value = *(long*)(source);
@@ -100,7 +100,7 @@ internal partial class Module1
 		{
 			// A count above one means another array shares this buffer, so writing through it
 			// would be seen by that other holder too.
-			return aqbz((OdRefCounter*)(*(long*)(array) - 16L)) > 1;
+			return OdRefCounter_count((OdRefCounter*)(*(long*)(array) - 16L)) > 1;
 		}
 
 		internal unsafe static void MoveCurve(NativeRecord094* element, NativeRecord094* value)
@@ -118,8 +118,8 @@ internal partial class Module1
 
 		internal unsafe static void CopyCurves(NativeDbCurveArray* array, NativeRecord094* dest, NativeRecord094* source, uint length)
 		{
-			// The array argument is not used; amly copies length elements from source to dest.
-			amly(dest, source, length);
+			// The array argument is not used; DbCurvePtrAllocator_copy copies length elements from source to dest.
+			DbCurvePtrAllocator_copy(dest, source, length);
 		}
 
 		internal unsafe static NativeRecord094* ForwardCurvePointer(NativeRecord094* value)
@@ -212,27 +212,27 @@ internal partial class Module1
 		/// </summary>
 		internal unsafe static OdResult CallObjectOverruleOpen(MgObjectOverrule* overrule, OdDbObject* subject, OdDb.OpenMode mode)
 		{
-			return avbt((OdDbObjectOverrule*)(overrule), subject, mode);
+			return OdDbObjectOverrule_open((OdDbObjectOverrule*)(overrule), subject, mode);
 		}
 
 		internal unsafe static OdResult CallObjectOverruleClose(MgObjectOverrule* overrule, OdDbObject* subject)
 		{
-			return avbu((OdDbObjectOverrule*)(overrule), subject);
+			return OdDbObjectOverrule_close((OdDbObjectOverrule*)(overrule), subject);
 		}
 
 		internal unsafe static OdResult CallObjectOverruleErase(MgObjectOverrule* overrule, OdDbObject* subject, [MarshalAs(UnmanagedType.U1)] bool erasing)
 		{
-			return avbv((OdDbObjectOverrule*)(overrule), subject, erasing);
+			return OdDbObjectOverrule_erase((OdDbObjectOverrule*)(overrule), subject, erasing);
 		}
 
 		internal unsafe static OdResult CallPropertiesOverruleIsApplicable(MgPropertiesOverrule* overrule, OdDbObject* subject, void* classId)
 		{
-			return avbq((OdDbPropertiesOverrule*)(overrule), subject, classId);
+			return OdDbPropertiesOverrule_getClassID((OdDbPropertiesOverrule*)(overrule), subject, classId);
 		}
 
 		internal unsafe static void CallPropertiesOverruleApply(MgPropertiesOverrule* overrule, OdDbEntity* subject)
 		{
-			avbr((OdDbPropertiesOverrule*)(overrule), subject);
+			OdDbPropertiesOverrule_list((OdDbPropertiesOverrule*)(overrule), subject);
 		}
 
 		internal unsafe static MgPropertiesOverrule* GetMgPropertiesOverrule(MgPropertiesOverrulePtr* ptr)
@@ -319,32 +319,32 @@ internal partial class Module1
 
 		internal unsafe static void ReleaseMgObjectOverruleBase(MgObjectOverruleBase* overrule)
 		{
-			amov((NativeObjectOverrule*)(overrule));
+			ObjectOverrule_destruct((NativeObjectOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseMgObjectOverrule(MgObjectOverrule* overrule)
 		{
-			amov((NativeObjectOverrule*)(overrule));
+			ObjectOverrule_destruct((NativeObjectOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseMgPropertiesOverruleBase(MgPropertiesOverruleBase* overrule)
 		{
-			amox((NativePropertiesOverrule*)(overrule));
+			PropertiesOverrule_destruct((NativePropertiesOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseMgPropertiesOverrule(MgPropertiesOverrule* overrule)
 		{
-			amox((NativePropertiesOverrule*)(overrule));
+			PropertiesOverrule_destruct((NativePropertiesOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseObjectOverrule(OdDbObjectOverrule* overrule)
 		{
-			asnh((OdRxOverrule*)(overrule));
+			OdRxOverrule_destruct((OdRxOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleasePropertiesOverrule(OdDbPropertiesOverrule* overrule)
 		{
-			asnh((OdRxOverrule*)(overrule));
+			OdRxOverrule_destruct((OdRxOverrule*)(overrule));
 		}
 
 		internal unsafe static void FreeRawMemoryAlt(void* memory)
@@ -411,22 +411,22 @@ internal partial class Module1
 
 		internal unsafe static void ReleaseFlatMemStream(OdFlatMemStream* stream)
 		{
-			aqcb((OdRxObject*)(stream));
+			OdRxObject_destruct((OdRxObject*)(stream));
 		}
 
 		internal unsafe static void ReleaseRxObject(dak* obj)
 		{
-			aqcb((OdRxObject*)(obj));
+			OdRxObject_destruct((OdRxObject*)(obj));
 		}
 
 		internal unsafe static void ReleaseRxObjectAlt(dal* obj)
 		{
-			aqcb((OdRxObject*)(obj));
+			OdRxObject_destruct((OdRxObject*)(obj));
 		}
 
 		internal unsafe static void ReleaseRxObjectAlt2(dam* obj)
 		{
-			aqcb((OdRxObject*)(obj));
+			OdRxObject_destruct((OdRxObject*)(obj));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -483,7 +483,7 @@ internal partial class Module1
 		/// </summary>
 		internal unsafe static OdResult CallOsnapOverrule(MgOsnapOverrule* overrule, OdDbEntity* subject, OdDb.OsnapMode osnapMode, long gsSelectionMark, OdGePoint3d* pickPoint, OdGePoint3d* lastPoint, OdGeMatrix3d* worldToEye, NativePoint3dArray* snapPoints)
 		{
-			return avcg((OdDbOsnapOverrule*)(overrule), subject, osnapMode, gsSelectionMark, pickPoint, lastPoint, worldToEye, snapPoints);
+			return OdDbOsnapOverrule_getOsnapPoints((OdDbOsnapOverrule*)(overrule), subject, osnapMode, gsSelectionMark, pickPoint, lastPoint, worldToEye, snapPoints);
 		}
 
 		/// <summary>
@@ -492,13 +492,13 @@ internal partial class Module1
 		/// </summary>
 		internal unsafe static OdResult CallOsnapOverruleWithInsertion(MgOsnapOverrule* overrule, OdDbEntity* subject, OdDb.OsnapMode osnapMode, long gsSelectionMark, OdGePoint3d* pickPoint, OdGePoint3d* lastPoint, OdGeMatrix3d* worldToEye, NativePoint3dArray* snapPoints, OdGeMatrix3d* insertionMatrix)
 		{
-			return avcg((OdDbOsnapOverrule*)(overrule), subject, osnapMode, gsSelectionMark, pickPoint, lastPoint, worldToEye, snapPoints, insertionMatrix);
+			return OdDbOsnapOverrule_getOsnapPoints((OdDbOsnapOverrule*)(overrule), subject, osnapMode, gsSelectionMark, pickPoint, lastPoint, worldToEye, snapPoints, insertionMatrix);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal unsafe static bool CallOsnapOverruleIsApplicable(MgOsnapOverrule* overrule, OdDbEntity* subject)
 		{
-			return avch((OdDbOsnapOverrule*)(overrule), subject);
+			return OdDbOsnapOverrule_isContentSnappable((OdDbOsnapOverrule*)(overrule), subject);
 		}
 
 		internal unsafe static MgOsnapOverrule* GetMgOsnapOverrule(MgOsnapOverrulePtr* ptr)
@@ -538,17 +538,17 @@ internal partial class Module1
 
 		internal unsafe static void ReleaseMgOsnapOverruleBase(MgOsnapOverruleBase* overrule)
 		{
-			amth((NativeOsnapOverrule*)(overrule));
+			OsnapOverrule_destruct((NativeOsnapOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseMgOsnapOverrule(MgOsnapOverrule* overrule)
 		{
-			amth((NativeOsnapOverrule*)(overrule));
+			OsnapOverrule_destruct((NativeOsnapOverrule*)(overrule));
 		}
 
 		internal unsafe static void ReleaseOsnapOverrule(OdDbOsnapOverrule* overrule)
 		{
-			asnh((OdRxOverrule*)(overrule));
+			OdRxOverrule_destruct((OdRxOverrule*)(overrule));
 		}
 
 		internal unsafe static void FreeOsnapMemoryAlt(void* memory)
@@ -732,7 +732,7 @@ internal partial class Module1
 		{
 			long value = *(long*)(source);
 			*(long*)(target) = value;
-			// Both arrays now share one buffer; amld is told of the new holder through the header
+			// Both arrays now share one buffer; aqas is told of the new holder through the header
 			// 16 bytes before the data.
 			aqas((OdRefCounter*)(value - 16L));
 			return target;
@@ -779,7 +779,7 @@ internal partial class Module1
 		internal unsafe static bool HasMultipleStyleReferences(NativeBlockHeader* array)
 		{
 			// True when another array still shares this buffer.
-			return aqbz((OdRefCounter*)(*(long*)(array) - 16L)) > 1;
+			return OdRefCounter_count((OdRefCounter*)(*(long*)(array) - 16L)) > 1;
 		}
 
 		internal unsafe static void MovePlotStyleValue(MovableToken* element, MovableToken* value)
@@ -795,8 +795,8 @@ internal partial class Module1
 
 		internal unsafe static void CopyPlotStyles(NativeBlockHeader* array, MovableToken* dest, MovableToken* source, uint length)
 		{
-			// The array argument is not used; amwt copies length elements.
-			amwt(dest, source, length);
+			// The array argument is not used; PlotStylePtrAllocator_copy copies length elements.
+			PlotStylePtrAllocator_copy(dest, source, length);
 		}
 
 		internal unsafe static OdPsPlotStyle* GetPlotStylePointer(MovableToken* ptr)
@@ -968,7 +968,7 @@ internal partial class Module1
 
 		internal unsafe static NativeRecord025* Assign2dVertex(NativeRecord025* ptr, OdDb2dVertex* vertex)
 		{
-			amxv(ptr, vertex);
+			OdDb2dVertexPtr_assign(ptr, vertex);
 			return ptr;
 		}
 
@@ -1076,7 +1076,7 @@ internal partial class Module1
 		internal unsafe static DbRadialDimensionLargePtr* AssignRadialDimension(DbRadialDimensionLargePtr* ptr, OdRxObjectPtr* source)
 		{
 			*(long*)(ptr) = 0L;
-			amyo(ptr, (OdRxObject*)(*(long*)(source)));
+			OdDbRadialDimensionLargePtr_internalQueryX(ptr, (OdRxObject*)(*(long*)(source)));
 			return ptr;
 		}
 
@@ -1097,7 +1097,7 @@ internal partial class Module1
 		internal unsafe static DbRasterImageDefPtr* AssignRasterImageDef(DbRasterImageDefPtr* ptr, OdBaseObjectPtr* source)
 		{
 			*(long*)(ptr) = 0L;
-			afez(ptr, (OdRxObject*)(*(long*)(source)));
+			OdDbRasterImageDefPtr_internalQueryX(ptr, (OdRxObject*)(*(long*)(source)));
 			return ptr;
 		}
 
@@ -1181,7 +1181,7 @@ internal partial class Module1
 		internal unsafe static DbRegAppTableRecordPtr* AssignRegAppRecord(DbRegAppTableRecordPtr* ptr, OdRxObjectPtr* source)
 		{
 			*(long*)(ptr) = 0L;
-			amzg(ptr, (OdRxObject*)(*(long*)(source)));
+			OdDbRegAppTableRecordPtr_internalQueryX(ptr, (OdRxObject*)(*(long*)(source)));
 			return ptr;
 		}
 }

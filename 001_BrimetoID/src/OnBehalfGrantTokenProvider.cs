@@ -146,8 +146,7 @@ namespace Brimeto.ID
             var token = await RetrieveToken();
             // The expiry is assumed to be one hour from the time of the exchange, not taken from
             // the response.
-            var expiry = _accessTokenExpiry;
-            return new AccessToken(token, expiry);
+            return new AccessToken(token, _accessTokenExpiry);
         }
 
         internal OnBehalfGrantTokenProvider(IEndpointProvider endpointProvider, string consumerKey,

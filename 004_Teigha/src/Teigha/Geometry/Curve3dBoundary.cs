@@ -123,8 +123,7 @@ namespace Teigha.Geometry
       set
       {
         // The orientation arguments follow the same 3d-then-2d order as the curve arrays.
-        bool orientation = value.orientation2d;
-        this.Set(value.numElements, value.curve3ds, value.curve2ds, value.orientation3d, orientation);
+        this.Set(value.numElements, value.curve3ds, value.curve2ds, value.orientation3d, value.orientation2d);
       }
     }
   }

@@ -1420,6 +1420,7 @@ internal static Teigha.GraphicsInterface.Context OdGiViewportDraw_context(OdGiVi
 internal static double OdGiViewportDraw_deviation(OdGiViewportDraw* a0, Teigha.GraphicsInterface.DeviationType a1, Teigha.Geometry.Point3d a2) => default;
 internal static Teigha.GraphicsInterface.ViewportGeometry OdGiViewportDraw_geometry(OdGiViewportDraw* a0) => default;
 internal static bool OdGiViewportDraw_isDragging(OdGiViewportDraw* a0) => default;
+internal static bool OdGiViewportDraw_isValidId(OdGiViewportDraw* a0, System.IntPtr a1) => default;
 internal static int OdGiViewportDraw_numberOfIsolines(OdGiViewportDraw* a0) => default;
 internal static Teigha.GraphicsInterface.Geometry OdGiViewportDraw_rawGeometry(OdGiViewportDraw* a0) => default;
 internal static bool OdGiViewportDraw_regenAbort(OdGiViewportDraw* a0) => default;
@@ -1539,8 +1540,6 @@ internal static void ThrowBadArrayNewLength() { }
 internal static void TriangulationParams_delete(wrTriangulationParams* a0) { Module1.delete(a0); }
 internal static bool OdGiMapper_isEqual(OdGiMapper* a0, OdGiMapper* a1) => default;
 internal static void acsl(abl* a0, OdRxObject* a1) { }
-internal static void OdCmEntityColor_setColorMethod(uint* a0, OdCmEntityColor.ColorMethod a1) { }
-internal static void OdCmEntityColor_setRGB(uint* a0, byte a1, byte a2, byte a3) { }
 internal static void OdDbRasterImageDefPtr_internalQueryX(DbRasterImageDefPtr* a0, OdRxObject* a1) { }
 internal static CurveCurveInt2dWrapper* CurveCurveInt2dWrapper_construct(CurveCurveInt2dWrapper* a0, OdGeCurveCurveInt2d* a1, bool a2) => a0;
 internal static CurveCurveInt3dWrapper* CurveCurveInt3dWrapper_construct(CurveCurveInt3dWrapper* a0, OdGeCurveCurveInt3d* a1, bool a2) => a0;

@@ -49,10 +49,20 @@ namespace Tests.Teigha004
         }
 
         [Fact]
-        public void ColourAndTransparencyValues()
+        public unsafe void ViewportDrawAsksTheNativeDrawWhetherAnIdIsValid()
+        {
+            using (var draw = new Teigha.GraphicsInterface.ImpViewportDraw((IntPtr)Module1.odrxCreateObject("OdGiViewportDraw"), true))
+                Assert.False(draw.IsValidId(new IntPtr(1)));
+        }
+
+        [Fact]
+        public unsafe void ColourAndTransparencyValues()
         {
             var color = new EntityColor { m_RGBM = 0xC2FF8010 };
             Assert.Equal(new byte[] { 255, 128, 16 }, new[] { color.Red, color.Green, color.Blue });
+            uint native = 0;
+            new EntityColor { m_RGBM = 0xC3000007 }.toOdCmEntityColor((OdCmEntityColor*)&native);
+            Assert.Equal(0xC3000007u, native);
 
             var a = new Transparency { mWhole = 0x020000FF };
             var b = new Transparency { mWhole = 0x020000FF };

@@ -17,14 +17,12 @@ namespace Teigha.Colors
     /// </summary>
     internal uint m_RGBM;
     /// <summary>
-    /// This always writes a by-color value built from the red, green and blue bytes, whatever
-    /// method this value holds, and returns the pointer it was given.
+    /// This writes the whole packed word, so the method (by layer, by block, by ACI index or by
+    /// color) and its value stay as they are, and returns the pointer it was given.
     /// </summary>
     internal unsafe OdCmEntityColor* toOdCmEntityColor(OdCmEntityColor* pNative)
     {
-      byte nBlue = Blue, nGreen = Green, nRed = Red;
-      Module1.OdCmEntityColor_setColorMethod((uint*)pNative, OdCmEntityColor.ColorMethod.kByColor);
-      Module1.OdCmEntityColor_setRGB((uint*)pNative, nRed, nGreen, nBlue);
+      *(uint*)pNative = m_RGBM;
       return pNative;
     }
 

@@ -10,7 +10,7 @@ namespace Teigha.GraphicsInterface
   /// <summary>
   /// Unmanaged type OdGiImageBackgroundTraits, <offile_link>class_OdGiImageBackgroundTraits.htm</offile_link>.
   /// </summary>
-  [Teigha.Runtime.Wrapper("AcGiImageBackgroundTraits")]
+  [Teigha.Runtime.Wrapper("OdGiImageBackgroundTraits")]
   public abstract class ImageBackgroundTraits : Teigha.GraphicsInterface.NonEntityTraits
   {
     /// <summary>

@@ -48,6 +48,6 @@ namespace Teigha.GraphicsInterface
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    public virtual bool IsValidId(IntPtr id) => IsValidId(id);
+    public virtual unsafe bool IsValidId(IntPtr id) => Module1.OdGiViewportDraw_isValidId(GetImpObj(), id);
   }
 }

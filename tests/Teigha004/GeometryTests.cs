@@ -132,5 +132,22 @@ namespace Tests.Teigha004
             Assert.True(DoubleCollection.IsEqualTo(w1, w2, 0.1));
             Assert.False(DoubleCollection.IsEqualTo(w1, w2, 0.01));
         }
+
+        [Fact]
+        public unsafe void NativeIntegerArraysReadThroughTheirView()
+        {
+            int* native = stackalloc int[] { 4, 5, 6 };
+            var view = new ReadOnlyIntegerCollectionOnUnmanagedStorage(native, 3);
+            Assert.Equal(3, view.Count);
+            Assert.Equal(new[] { 4, 5, 6 }, view.ToArray());
+            Assert.Equal(5, view[1]);
+            var copy = new int[4];
+            view.CopyTo(copy, 1);
+            Assert.Equal(new[] { 0, 4, 5, 6 }, copy);
+            Assert.Throws<NotSupportedException>(() => view.Add(7));
+
+            view.Dispose();
+            Assert.Empty(view.ToArray());
+        }
     }
 }

@@ -10,6 +10,7 @@ namespace Teigha.Geometry
     internal sealed class ReadOnlyIntegerCollectionOnUnmanagedStorage : IntegerCollection, IDisposable
     {
         private unsafe Int32* m_pImp;
+        private int m_count;
         /// <summary>
         /// Clears only the pointer; the memory stays with its owner.
         /// </summary>
@@ -18,11 +19,19 @@ namespace Teigha.Geometry
             m_pImp = null;
         }
         /// <summary>
-        /// count is not stored here, so Count comes from the base class, not from this argument.
+        /// count is the number of elements in the native array; Count reports it.
         /// </summary>
         public unsafe ReadOnlyIntegerCollectionOnUnmanagedStorage(Int32* pArray, uint count)
         {
             m_pImp = pArray;
+            m_count = (int)count;
+        }
+        public override int Count
+        {
+            get
+            {
+                return m_count;
+            }
         }
         /// <summary>
         /// Every mutator throws, so the native memory is never written through this class.
@@ -152,25 +161,35 @@ namespace Teigha.Geometry
             }
         }
         /// <summary>
-        /// Only the setter is overridden; reads use the base indexer.
+        /// Reads come from the native array; the setter throws.
         /// </summary>
-        public override int this[int index]
+        public override unsafe int this[int index]
         {
+            get
+            {
+                if ((uint)index >= (uint)m_count)
+                    throw new ArgumentOutOfRangeException("index");
+                return m_pImp[index];
+            }
             set
             {
                 throw new NotSupportedException("read only collection");
             }
         }
         /// <summary>
-        /// Only the explicit path clears the pointer; there is no finalizer, so false does nothing.
+        /// Only the explicit path clears the pointer and the count; there is no finalizer, so false
+        /// does nothing.
         /// </summary>
         protected unsafe void Dispose(bool bDefault)
         {
             if (bDefault)
+            {
                 m_pImp = null;
+                m_count = 0;
+            }
         }
         /// <summary>
-        /// After disposing, m_pImp is null, so any later non-empty copy would read through null.
+        /// After disposing, the view is empty, so no later copy reads through the null pointer.
         /// </summary>
         public void Dispose()
         {

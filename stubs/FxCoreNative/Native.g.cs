@@ -124,7 +124,6 @@ internal static int CFxDocumentManager_windowCount(CFxDocumentManager* a0) => de
 internal static void CFxDocument_addDatabaseReactor(CFxDocument* a0) { }
 internal static void CFxDocument_close(CFxDocument* a0, bool a1, string a2) { }
 internal static int CFxFileDialog_show(string a0, string a1, string a2, string a3, int a4, string a5) => default;
-internal static System.IntPtr CFxLinetypeDialog_show(System.IntPtr a0, bool a1) => default;
 internal static HWND__* CFxMainFrame_hwnd() => default;
 internal static void CFxRibbonItem_updateStyle(CFxRibbonItem* a0) { }
 internal static void CFxUnmdgEditorEventReactor_setEventMask(CFxUnmdgEditorEventReactor* a0, long a1) { }

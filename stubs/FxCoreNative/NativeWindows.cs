@@ -1,4 +1,5 @@
-// Stand-in for the native application core: palette set widgets and the dock area each one is in.
+// Stand-in for the native application core: palette set widgets and the dock area each one is in,
+// and the linetype dialog.
 using System;
 using System.Collections.Generic;
 
@@ -13,6 +14,9 @@ internal unsafe partial class FxCore
     lock (s_dockAreas)
       return s_dockAreas.TryGetValue((IntPtr)palette, out var area) ? area : CFxMainFrame._DockWidgetArea.NoDockWidgetArea;
   }
+
+  // The user confirms the linetype that the dialog opened with; none chosen is a cancel (zero).
+  internal static IntPtr CFxLinetypeDialog_show(IntPtr current, bool includeByBlockByLayer) => current;
 
   internal static void CFxPaletteSet_setDockArea(QWidget* palette, CFxMainFrame._DockWidgetArea area)
   {

@@ -168,6 +168,16 @@ namespace Tests.Teigha010
         }
 
         [Fact]
+        public void LinetypeDialogOpensWithTheCallersLinetype()
+        {
+            var linetype = new ObjectId(new IntPtr(42));
+            var dialog = new LinetypeDialog { Linetype = linetype };
+            Assert.True(dialog.ShowModal());
+            Assert.Equal(linetype, dialog.Linetype);
+            Assert.False(new LinetypeDialog().ShowModal());
+        }
+
+        [Fact]
         public void RibbonItemsNotifyTheirChangedProperty()
         {
             // Only the base item loads here: the buttons derive from WPF types.

@@ -11,23 +11,19 @@ namespace Teigha.Windows
     internal ObjectId m_objectId;
     internal bool m_byBlockLayer;
 
-    /// <summary>
-    /// The constructor opens the dialog at once, before the caller can set Linetype or
-    /// IncludeByBlockByLayer.
-    /// </summary>
     public LinetypeDialog()
     {
       // ByBlock and ByLayer entries are included unless the caller clears this flag.
       this.m_byBlockLayer = true;
-      this.ShowDialog();
     }
 
     /// <summary>
-    /// Always reports false without showing anything, so callers must not read a result from it.
+    /// Opens the dialog with the caller's Linetype and IncludeByBlockByLayer; true when a linetype
+    /// was chosen, which Linetype then holds.
     /// </summary>
     public bool? ShowModal()
     {
-      return false;
+      return this.ShowDialog();
     }
 
     public ObjectId Linetype

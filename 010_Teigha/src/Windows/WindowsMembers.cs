@@ -111,7 +111,15 @@ namespace Teigha.Windows
 
   public sealed partial class LinetypeDialog
   {
-    private void ShowDialog() => m_objectId = new Teigha.DatabaseServices.ObjectId(FxCore.CFxLinetypeDialog_show(m_objectId.OldIdPtr, m_byBlockLayer));
+    // The native dialog answers the chosen linetype's id, or zero when it is cancelled.
+    private bool ShowDialog()
+    {
+      IntPtr id = FxCore.CFxLinetypeDialog_show(m_objectId.OldIdPtr, m_byBlockLayer);
+      if (id == IntPtr.Zero)
+        return false;
+      m_objectId = new Teigha.DatabaseServices.ObjectId(id);
+      return true;
+    }
   }
 
   public sealed partial class OpenFileDialog

@@ -252,6 +252,8 @@ namespace Brimeto.ID.Desktop
         /// </summary>
         /// <param name="singleSignOut">When true, log the user out of SSO</param>
         /// <returns></returns>
+        /// <exception cref="TimeoutException">Exception thrown if the single sign-out does not return
+        /// to the listener before the operation times out</exception>
         public async Task<bool> Logout(bool singleSignOut = false, CancellationToken cancellationToken = default)
         {
             if (!IsLoggedIn) return true;
@@ -290,6 +292,10 @@ namespace Brimeto.ID.Desktop
 
                 // Open the SSO URL in a browser window on the desktop
                 _browser.Launch(logoutUrl, _browserPreferences);
+
+                // Waits as long as Login does by default
+                if (await Task.WhenAny(logoutCompletionSource.Task, Task.Delay((60 * 1000) * 3)) != logoutCompletionSource.Task)
+                    throw new System.TimeoutException("The operation has timed out.");
 
                 success = await logoutCompletionSource.Task;
             }

@@ -234,6 +234,7 @@ public partial struct OdAbstractViewPE { }
 public partial struct OdBaseObjectPtr { }
 public partial struct OdBinaryData { }
 public partial struct OdCmColor { }
+public partial struct OdCmEntityColor { }
 public partial struct OdCmTransparency { }
 public partial struct OdDb2LineAngularDimension { }
 public partial struct OdDb2dPolyline { }
